@@ -1,0 +1,84 @@
+using System;
+using System.Threading;
+using System.Diagnostics.Contracts;
+
+namespace Minoza.Foundation.ExtensibleFile
+{
+    internal sealed partial class Win32File : IStream
+    {
+        #region inner classes
+
+        /// <summary>
+        /// Takes the lock on construction and releases it on Dispose. Nulling the field makes a
+        /// second Dispose release nothing.
+        /// </summary>
+        internal class ScopedLock : IDisposable
+        {
+            private ILockable _lockable;
+
+            public ScopedLock(ILockable lockable)
+            {
+                this._lockable = lockable;
+                this._lockable.Lock();
+            }
+            public ScopedLock(ILockable lockable, TimeSpan timeout)
+            {
+                this._lockable = lockable;
+                this._lockable.Lock(timeout);
+            }
+
+            public void Dispose()
+            {
+                this._lockable?.Unlock();
+                this._lockable = null;
+            }
+        }
+        #endregion
+
+        #region members
+
+        private Object _lock;
+
+        #endregion
+
+        #region Implementation of ILockable
+        public void Lock()
+        {
+            // The ref flag records whether the lock was actually taken, and Unlock exits only when
+            // it was.
+            Monitor.Enter(_lock, ref _lockWasTaken);
+        }
+
+        public void Lock(TimeSpan timeout)
+        {
+            // On timeout the flag stays false and no exception is thrown.
+            Monitor.TryEnter(_lock, timeout, ref _lockWasTaken);
+        }
+
+        public bool TryLock()
+        {
+            Monitor.TryEnter(_lock, ref _lockWasTaken);
+            return _lockWasTaken;
+        }
+
+        public void Unlock()
+        {
+            // Unlock without a taken lock does nothing.
+            if (_lockWasTaken)
+            {
+                _lockWasTaken = false;
+                Monitor.Exit(_lock);
+            }
+        }
+
+        public bool IsLocked()
+        {
+            // True only for the thread that holds the lock.
+            return Monitor.IsEntered(_lock);
+        }
+
+        private bool _lockWasTaken;
+
+        #endregion Implementation of ILockable
+    }
+}
