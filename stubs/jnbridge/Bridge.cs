@@ -1,0 +1,143 @@
+// Stand-in for the Java/.NET bridge runtime (com.jnbridge.*) that the proxies in 003_java call.
+// The real runtime can't be had; this file gives the types and members the proxies use.
+using System;
+using System.Collections;
+
+namespace com.jnbridge.jnbcore
+{
+    public class JNBObjID
+    {
+        public long javaObjID;
+    }
+
+    public class JNBObject
+    {
+        public object Value;
+    }
+
+    public interface IJNBArgument { }
+
+    public interface JavaWrapper
+    {
+        object WrappedObject { get; }
+    }
+
+    public class JNBException : Exception
+    {
+        public JNBException(string message) : base(message) { }
+    }
+
+    public interface IJNBDispatcher
+    {
+        JNBObjID construct(string cls, Array sig, object args);
+
+        object objectVirtualCall(long id, string method, Array sig, object args);
+        int intVirtualCall(long id, string method, Array sig, object args);
+        bool booleanVirtualCall(long id, string method, Array sig, object args);
+        long longVirtualCall(long id, string method, Array sig, object args);
+        double doubleVirtualCall(long id, string method, Array sig, object args);
+        float floatVirtualCall(long id, string method, Array sig, object args);
+        short shortVirtualCall(long id, string method, Array sig, object args);
+        char charVirtualCall(long id, string method, Array sig, object args);
+        sbyte byteVirtualCall(long id, string method, Array sig, object args);
+
+        object objectStaticCall(string cls, string method, Array sig, object args);
+        int intStaticCall(string cls, string method, Array sig, object args);
+        bool booleanStaticCall(string cls, string method, Array sig, object args);
+        long longStaticCall(string cls, string method, Array sig, object args);
+        double doubleStaticCall(string cls, string method, Array sig, object args);
+        float floatStaticCall(string cls, string method, Array sig, object args);
+        short shortStaticCall(string cls, string method, Array sig, object args);
+        char charStaticCall(string cls, string method, Array sig, object args);
+        sbyte byteStaticCall(string cls, string method, Array sig, object args);
+
+        JNBObject getObjectStaticField(string cls, string field, string sig);
+        int getIntStaticField(string cls, string field);
+        sbyte getByteStaticField(string cls, string field);
+        long getLongStaticField(string cls, string field);
+        double getDoubleStaticField(string cls, string field);
+        float getFloatStaticField(string cls, string field);
+        char getCharStaticField(string cls, string field);
+        short getShortStaticField(string cls, string field);
+        bool getBooleanStaticField(string cls, string field);
+        void setIntStaticField(string cls, string field, string sig, int value);
+        void setBooleanStaticField(string cls, string field, string sig, bool value);
+
+        object getObjectInstanceField(long id, string field, string sig);
+        int getIntInstanceField(long id, string field);
+        double getDoubleInstanceField(long id, string field);
+        bool getBooleanInstanceField(long id, string field);
+        void setObjectInstanceField(long id, string field, string sig, object value);
+        void setIntInstanceField(long id, string field, string sig, int value);
+        void setDoubleInstanceField(long id, string field, string sig, double value);
+        void setBooleanInstanceField(long id, string field, string sig, bool value);
+    }
+
+    public abstract class ObjectWrapper : Exception
+    {
+        public static Hashtable objMap = new Hashtable();
+
+        public static IJNBDispatcher statJnbDispatcher => null;
+
+        public long objID;
+
+        public IJNBDispatcher jnbDispatcher => statJnbDispatcher;
+
+        protected virtual string jnbType => "java.lang.Object";
+
+        public ObjectWrapper() { }
+
+        public void checkDisposed() { }
+
+        public static object[] convertParamsToJava(params object[] args) => args;
+
+        public static object convertObjFromJava(object owner, Type target, object raw) => raw;
+
+        public static object convertObjToJava(Type target, object value) => value;
+    }
+}
+
+namespace com.jnbridge.jnbcore.attr
+{
+    [AttributeUsage(AttributeTargets.All)]
+    public class JavaImplementationAttribute : Attribute { }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class JavaThrowsAttribute : Attribute
+    {
+        public JavaThrowsAttribute(string name) { }
+    }
+}
+
+namespace com.jnbridge.jnbproxy
+{
+    using com.jnbridge.jnbcore;
+
+    public static class ExceptionFactory
+    {
+        public static void throwException(JNBException e, Hashtable objMap) => throw e;
+    }
+
+    [AttributeUsage(AttributeTargets.All)]
+    public class ProxyClassAttribute : Attribute
+    {
+        public ProxyClassAttribute(string name) { }
+        public bool IsException { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.All)]
+    public class JavaProxyAttribute : Attribute
+    {
+        public JavaProxyAttribute() { }
+        public JavaProxyAttribute(string name) { }
+    }
+
+    [AttributeUsage(AttributeTargets.All)]
+    public class JNBProxyAttribute : Attribute
+    {
+        public JNBProxyAttribute(string name) { }
+    }
+
+    [AttributeUsage(AttributeTargets.All)]
+    public class ProxyEnumAttribute : Attribute { }
+}

@@ -1,0 +1,20 @@
+// Namespaces of the bridge runtime that the proxies only import; they hold nothing the proxies use.
+namespace com.jnbridge.jnbcore.attribs { internal static class Placeholder { } }
+namespace com.jnbridge.jnbcore.attribute { internal static class Placeholder { } }
+namespace com.jnbridge.jnbcore.cb { internal static class Placeholder { } }
+namespace com.jnbridge.jnbcore.dcom { internal static class Placeholder { } }
+namespace com.jnbridge.jnbcore.dcom.corba { internal static class Placeholder { } }
+namespace com.jnbridge.jnbcore.dcom.server { internal static class Placeholder { } }
+namespace com.jnbridge.jnbcore.io { internal static class Placeholder { } }
+namespace com.jnbridge.jnbcore.iterators { internal static class Placeholder { } }
+namespace com.jnbridge.jnbcore.remote { internal static class Placeholder { } }
+namespace com.jnbridge.jnbcore.util { internal static class Placeholder { } }
+namespace com.jnbridge.jnboverlay { internal static class Placeholder { } }
+namespace com.jnbridge.jnbprotection { internal static class Placeholder { } }
+namespace com.jnbridge.jnbproxy.compat { internal static class Placeholder { } }
+namespace com.jnbridge.jnbproxy.delegates { internal static class Placeholder { } }
+namespace com.jnbridge.jnbtype { internal static class Placeholder { } }
+namespace com.jnbridge.net { internal static class Placeholder { } }
+namespace com.jnbridge.net2jdk.attributes { internal static class Placeholder { } }
+namespace com.jnbridge.nistubs { internal static class Placeholder { } }
+namespace com.jnbridge.nunitasjunit { internal static class Placeholder { } }
