@@ -87,6 +87,162 @@ public class DataOutputStream : FilterOutputStream, DataOutput
     }
     protected DataOutputStream() : base() {}
     
+    public virtual void write(sbyte[] p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "write", new string[] {"[B"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void write(sbyte[] p1, int p2, int p3)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "write", new string[] {"[B", "I", "I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2, p3}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void writeBoolean(bool p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "writeBoolean", new string[] {"Z"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void writeByte(int p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "writeByte", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void writeBytes(string p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "writeBytes", new string[] {"Ljava.lang.String;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void writeChar(int p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "writeChar", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void writeChars(string p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "writeChars", new string[] {"Ljava.lang.String;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void writeDouble(double p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "writeDouble", new string[] {"D"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void writeFloat(float p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "writeFloat", new string[] {"F"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void writeInt(int p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "writeInt", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void writeLong(long p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "writeLong", new string[] {"J"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void writeShort(int p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "writeShort", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void writeUTF(string p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "writeUTF", new string[] {"Ljava.lang.String;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
 }
 }
 }

@@ -23,7 +23,7 @@ namespace java {
                 // Records this proxy under its Java object id, so a later result carrying the same
                 // id can be matched to a proxy. The entry is a WeakReference, so the map alone
                 // does not keep the proxy alive.
-                com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
             }
             
             /// <summary>
@@ -71,8 +71,8 @@ namespace java {
                         // The descriptor Ljava.lang.Class; gives the Java type of the static field
                         // being read. TYPE is the Class for the primitive int, not the Class for
                         // Integer itself.
-                        System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.getObjectStaticField("java.lang.Integer", "TYPE", "Ljava.lang.Class;");
-                        java.lang.Class result = (java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Class, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu);
+                        global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.getObjectStaticField("java.lang.Integer", "TYPE", "Ljava.lang.Class;");
+                        java.lang.Class result = (java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Class, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu);
                         // The returned Class is also kept in m_TYPE, replacing whatever the last
                         // read stored there.
                         m_TYPE = result;
@@ -110,10 +110,10 @@ namespace java {
                         // Looks up the Java Class through Class.forName, passing the fully
                         // qualified Java name. A failed lookup comes back as a JNBException and is
                         // rethrown below.
-                        System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] {
+                        global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] {
                                     "Ljava.lang.String;"}, new object[] {
                                     "java.lang.Integer"});
-                        return (java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Class"), vyu);
+                        return (java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Class"), vyu);
                     }
                     catch (com.jnbridge.jnbcore.JNBException je) {
                         com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -227,7 +227,7 @@ namespace java {
                     // The descriptors "I","I" give the value followed by the radix, in that order,
                     // matching the parameter array. For example, toString(255, 16) returns "ff". A
                     // radix outside the range Java accepts falls back to 10.
-                    System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "toString", new string[] {
+                    global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "toString", new string[] {
                                 "I",
                                 "I"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                         p1,
@@ -235,7 +235,7 @@ namespace java {
                     // The result comes back as a Java string and is converted to System.String.
                     // Static calls pass null as the owner, while the instance toString passes
                     // this.
-                    return ((string)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), vyu)));
+                    return ((string)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -251,10 +251,10 @@ namespace java {
                 try {
                     // Formats in base 10, with a minus sign for negative values. For example, -42
                     // gives "-42".
-                    System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "toString", new string[] {
+                    global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "toString", new string[] {
                                 "I"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                         p1}))));
-                    return ((string)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), vyu)));
+                    return ((string)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -270,8 +270,8 @@ namespace java {
                 try {
                     base.checkDisposed();
                     // Formats the value held by the remote object, after the disposed check above.
-                    System.Object vyu = jnbDispatcher.objectVirtualCall(objID, "toString", new string[0], ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[0]))));
-                    return ((string)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), vyu)));
+                    global::System.Object vyu = jnbDispatcher.objectVirtualCall(objID, "toString", new string[0], ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[0]))));
+                    return ((string)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -287,10 +287,10 @@ namespace java {
                 try {
                     // Treats the value as unsigned and omits leading zeros. For example, -1 gives
                     // "ffffffff" and 255 gives "ff".
-                    System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "toHexString", new string[] {
+                    global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "toHexString", new string[] {
                                 "I"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                         p1}))));
-                    return ((string)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), vyu)));
+                    return ((string)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -307,10 +307,10 @@ namespace java {
                     // decode accepts a sign and the prefixes 0x, 0X, # or a leading 0. For
                     // example, "0x1F" gives 31 and "010" gives 8. A malformed or null string
                     // raises a Java NumberFormatException, which is rethrown here.
-                    System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "decode", new string[] {
+                    global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "decode", new string[] {
                                 "Ljava.lang.String;"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                         p1}))));
-                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
+                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -326,10 +326,10 @@ namespace java {
                 try {
                     // Parses in base 10. A null, empty or out-of-range string makes Java throw
                     // NumberFormatException, which reaches the caller through throwException.
-                    System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "valueOf", new string[] {
+                    global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "valueOf", new string[] {
                                 "Ljava.lang.String;"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                         p1}))));
-                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
+                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -345,12 +345,12 @@ namespace java {
                 try {
                     // Parses p1 using p2 as the radix, in that argument order. For example, ("ff",
                     // 16) gives an Integer holding 255.
-                    System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "valueOf", new string[] {
+                    global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "valueOf", new string[] {
                                 "Ljava.lang.String;",
                                 "I"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                         p1,
                                         p2}))));
-                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
+                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -366,10 +366,10 @@ namespace java {
                 try {
                     // Boxes p1 in the Java process and returns a proxy for the resulting Java
                     // object.
-                    System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "valueOf", new string[] {
+                    global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "valueOf", new string[] {
                                 "I"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                         p1}))));
-                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
+                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -559,10 +559,10 @@ namespace java {
                     // Reads a system property from the Java process, not from .NET configuration.
                     // It returns null when the property is missing or does not decode as an
                     // integer.
-                    System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "getInteger", new string[] {
+                    global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "getInteger", new string[] {
                                 "Ljava.lang.String;"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                         p1}))));
-                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
+                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -578,12 +578,12 @@ namespace java {
                 try {
                     // As the one-argument version, but returns an Integer holding p2 when the
                     // property is missing or not numeric.
-                    System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "getInteger", new string[] {
+                    global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "getInteger", new string[] {
                                 "Ljava.lang.String;",
                                 "I"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                         p1,
                                         p2}))));
-                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
+                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -598,12 +598,12 @@ namespace java {
             public static java.lang.Integer getInteger(string p1, java.lang.Integer p2) {
                 try {
                     // As above, but the fallback is the Integer p2 itself, which may be null.
-                    System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "getInteger", new string[] {
+                    global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "getInteger", new string[] {
                                 "Ljava.lang.String;",
                                 "Ljava.lang.Integer;"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                         p1,
                                         p2}))));
-                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
+                    return ((java.lang.Integer)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Integer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -748,10 +748,10 @@ namespace java {
                 try {
                     // Unsigned form with no leading zeros. For example, 10 gives "1010" and -1
                     // gives 32 ones.
-                    System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "toBinaryString", new string[] {
+                    global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "toBinaryString", new string[] {
                                 "I"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                         p1}))));
-                    return ((string)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), vyu)));
+                    return ((string)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -767,10 +767,10 @@ namespace java {
                 try {
                     // Unsigned form with no leading zeros. For example, 8 gives "10" and -1 gives
                     // "37777777777".
-                    System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "toOctalString", new string[] {
+                    global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Integer", "toOctalString", new string[] {
                                 "I"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                         p1}))));
-                    return ((string)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), vyu)));
+                    return ((string)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), vyu)));
                 }
                 catch (com.jnbridge.jnbcore.JNBException je) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -794,7 +794,7 @@ namespace java {
                         // The id must be set before the map entry below, because the entry is
                         // keyed by it. If construct throws, neither step runs.
                         objID = idObj.javaObjID;
-                        com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                        com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                     }
                     catch (com.jnbridge.jnbcore.JNBException je) {
                         com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -814,7 +814,7 @@ namespace java {
                                     "I"}, ((object[])(com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {
                                             p1}))));
                         objID = idObj.javaObjID;
-                        com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                        com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                     }
                     catch (com.jnbridge.jnbcore.JNBException je) {
                         com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -849,7 +849,7 @@ namespace java {
                 /// </summary>
                 internal IntegerCache(com.jnbridge.jnbcore.JNBObjID idObj) {
                     objID = idObj.javaObjID;
-                    com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                    com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                 }
                 
                 /// <summary>
@@ -860,10 +860,10 @@ namespace java {
                         try {
                             // Nested Java classes are looked up by their binary name, with $
                             // between the outer and inner names.
-                            System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] {
+                            global::System.Object vyu = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] {
                                         "Ljava.lang.String;"}, new object[] {
                                         "java.lang.Integer$IntegerCache"});
-                            return (java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Class"), vyu);
+                            return (java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Class"), vyu);
                         }
                         catch (com.jnbridge.jnbcore.JNBException je) {
                             com.jnbridge.jnbproxy.ExceptionFactory.throwException(je, com.jnbridge.jnbcore.ObjectWrapper.objMap);

@@ -747,6 +747,30 @@ public class ObjectInputStream : InputStream, ObjectInput, ObjectStreamConstants
     {
          get { return "java.io.ObjectInputStream$BlockDataInputStream"; }
     } // | constructorcheck jnbType
+        public virtual void readFully(sbyte[] p1)
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "readFully", new string[] {"[B"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+            }
+            catch (JNBException e)
+            {
+                ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+            }
+        }
+        public virtual void readFully(sbyte[] p1, int p2, int p3)
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "readFully", new string[] {"[B", "I", "I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2, p3}));
+            }
+            catch (JNBException e)
+            {
+                ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+            }
+        }
     } // BlockDataInputStream
 
     /// <summary>
@@ -1530,6 +1554,30 @@ public class ObjectInputStream : InputStream, ObjectInput, ObjectStreamConstants
     } // | constructorcheck jnbType
     } // Callback
     } // ValidationList
+    public virtual void readFully(sbyte[] p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "readFully", new string[] {"[B"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void readFully(sbyte[] p1, int p2, int p3)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "readFully", new string[] {"[B", "I", "I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2, p3}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
 } // ObjectInputStream
 
 } // end of package java.io

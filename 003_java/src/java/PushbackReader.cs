@@ -167,6 +167,18 @@ public class PushbackReader : FilterReader
     }
     protected PushbackReader() : base() {}
     
+    public override void close()
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "close", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
 }
 }
 }

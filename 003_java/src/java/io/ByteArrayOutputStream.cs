@@ -283,5 +283,17 @@ namespace java.io
 		} // jnbType
 		#endregion
 
+		public override void write(int p1)
+		{
+			try
+			{
+				checkDisposed();
+				jnbDispatcher.objectVirtualCall(objID, "write", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+			}
+			catch (JNBException e)
+			{
+				ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+			}
+		}
 	}// End of java.io.ByteArrayOutputStream
 }// End of namespace java.io

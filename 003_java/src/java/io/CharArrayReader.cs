@@ -153,6 +153,18 @@ namespace java.io
    get {return "java.io.CharArrayReader";}
   }
 #endregion
+     public override void close()
+     {
+         try
+         {
+             checkDisposed();
+             jnbDispatcher.objectVirtualCall(objID, "close", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+         }
+         catch (JNBException e)
+         {
+             ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+         }
+     }
  }
 
 

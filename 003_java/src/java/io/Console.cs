@@ -241,5 +241,17 @@ namespace java.io {
     /// </summary>
     protected override string jnbType{get{return "java.io.Console";}}
 
+        public void flush()
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "flush", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+            }
+            catch (JNBException e)
+            {
+                ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+            }
+        }
   } // end public sealed partial class Console...
 } // end package java.io

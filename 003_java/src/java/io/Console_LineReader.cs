@@ -107,6 +107,18 @@ namespace java.io {
         /// </summary>
         protected override string jnbType{get{return "java.io.Console$LineReader";}}
 
+        public override void close()
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "close", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+            }
+            catch (JNBException e)
+            {
+                ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+            }
+        }
    } //public class LineReader : Reader(...
   } // end public sealed partial class Console...
 } // end package java.io

@@ -352,5 +352,29 @@ namespace java.io
 				return "java.io.DataInputStream";
 			}
 		}
+		public virtual void readFully(sbyte[] p1)
+		{
+			try
+			{
+				checkDisposed();
+				jnbDispatcher.objectVirtualCall(objID, "readFully", new string[] {"[B"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+			}
+			catch (JNBException e)
+			{
+				ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+			}
+		}
+		public virtual void readFully(sbyte[] p1, int p2, int p3)
+		{
+			try
+			{
+				checkDisposed();
+				jnbDispatcher.objectVirtualCall(objID, "readFully", new string[] {"[B", "I", "I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2, p3}));
+			}
+			catch (JNBException e)
+			{
+				ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+			}
+		}
 	}
 }

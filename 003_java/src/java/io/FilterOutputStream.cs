@@ -3,7 +3,6 @@ namespace java.io
 	using System;
 	using com.jnbridge.jnbcore;
 	using com.jnbridge.jnbproxy;
-	using java.util;
 	using java.lang;
 
 		/// <summary>
@@ -74,5 +73,17 @@ namespace java.io
 			}
 		} 
 
+			public override void write(int p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "write", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
 	} 
 }

@@ -1,6 +1,5 @@
 using System;
 using java.lang;
-using java.util;
 namespace java.io
 {
     /// <summary>

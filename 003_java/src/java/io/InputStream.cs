@@ -156,5 +156,17 @@ namespace java.io
                 return "java.io.InputStream";
             }
         }
+        public virtual void close()
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "close", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+            }
+            catch (JNBException e)
+            {
+                ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+            }
+        }
     }
 }

@@ -3,7 +3,6 @@ namespace java.io
 	using System;
 	using com.jnbridge.jnbcore;
 	using com.jnbridge.jnbproxy;
-	using java.util;
 	using java.lang;
 
 		/// <summary>
@@ -814,6 +813,174 @@ namespace java.io
 				}
 			} 
 
+			public override void write(int p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "write", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void write(sbyte[] p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "write", new string[] {"[B"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void write(sbyte[] p1, int p2, int p3)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "write", new string[] {"[B", "I", "I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2, p3}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void writeBoolean(bool p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "writeBoolean", new string[] {"Z"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void writeByte(int p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "writeByte", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void writeBytes(string p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "writeBytes", new string[] {"Ljava.lang.String;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void writeChar(int p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "writeChar", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void writeChars(string p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "writeChars", new string[] {"Ljava.lang.String;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void writeDouble(double p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "writeDouble", new string[] {"D"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void writeFloat(float p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "writeFloat", new string[] {"F"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void writeInt(int p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "writeInt", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void writeLong(long p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "writeLong", new string[] {"J"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void writeShort(int p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "writeShort", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public virtual void writeUTF(string p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "writeUTF", new string[] {"Ljava.lang.String;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
 		} 
 		/// <summary>
 		/// Concrete proxy for the Java implementation class. It declares none of PutField's
@@ -857,6 +1024,126 @@ namespace java.io
 				}
 			} 
 
+			public override void put(string p1, bool p2)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "put", new string[] {"Ljava.lang.String;", "Z"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public override void put(string p1, sbyte p2)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "put", new string[] {"Ljava.lang.String;", "B"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public override void put(string p1, char p2)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "put", new string[] {"Ljava.lang.String;", "C"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public override void put(string p1, short p2)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "put", new string[] {"Ljava.lang.String;", "S"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public override void put(string p1, int p2)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "put", new string[] {"Ljava.lang.String;", "I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public override void put(string p1, long p2)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "put", new string[] {"Ljava.lang.String;", "J"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public override void put(string p1, float p2)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "put", new string[] {"Ljava.lang.String;", "F"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public override void put(string p1, double p2)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "put", new string[] {"Ljava.lang.String;", "D"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public override void put(string p1, java.lang.Object p2)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "put", new string[] {"Ljava.lang.String;", "Ljava.lang.Object;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
+			public override void write(java.io.ObjectOutput p1)
+			{
+				try
+				{
+					checkDisposed();
+					jnbDispatcher.objectVirtualCall(objID, "write", new string[] {"Ljava.io.ObjectOutput;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+				}
+				catch (JNBException e)
+				{
+					ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+				}
+			}
 		} 
 	} 
 }

@@ -58,5 +58,17 @@ get {
 return "java.io.PipedOutputStream";
 }
 }
+    public override void write(int p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "write", new string[] {"I"}, (Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (com.jnbridge.jnbcore.JNBException e)
+        {
+            com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+        }
+    }
 }
 }

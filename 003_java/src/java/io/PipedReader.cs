@@ -120,5 +120,17 @@ get {
 return "java.io.PipedReader";
 }
 }
+    public override void close()
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "close", new string[] {}, (Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {}));
+        }
+        catch (com.jnbridge.jnbcore.JNBException e)
+        {
+            com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+        }
+    }
 }
 }

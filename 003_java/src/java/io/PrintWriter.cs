@@ -354,5 +354,41 @@ namespace java.io {
         return null;
       }
     }
+    public override void close()
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "close", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+      }
+      catch (JNBException e)
+      {
+        ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+      }
+    }
+    public override void flush()
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "flush", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+      }
+      catch (JNBException e)
+      {
+        ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+      }
+    }
+    public override void write(char[] p1, int p2, int p3)
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "write", new string[] {"[C", "I", "I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2, p3}));
+      }
+      catch (JNBException e)
+      {
+        ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+      }
+    }
   }
 }

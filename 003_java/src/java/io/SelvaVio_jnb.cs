@@ -201,13 +201,13 @@ namespace java.lang {
         /// </summary>
         internal Package(com.jnbridge.jnbcore.JNBObjID javaObjID) {
             objID = javaObjID.javaObjID;
-            com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+            com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
         }
         public static java.lang.Class JavaClass {
             get {
                 try {
                     object staticCallResult = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[]{"Ljava.lang.String;"}, new object[]{"java.lang.Package"});
-                    return (java.lang.Class) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Class"), staticCallResult);
+                    return (java.lang.Class) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Class"), staticCallResult);
                 } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                     com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                     return null;
@@ -233,7 +233,7 @@ namespace java.lang {
                 object virtualCallResult = jnbDispatcher.objectVirtualCall(objID, "toString", new string[]{}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{}));
                 // Passing this as the owner ties the conversion to the proxy that made the call;
                 // the result is converted to a .NET string.
-                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
+                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 return null;
@@ -243,7 +243,7 @@ namespace java.lang {
             try {
                 checkDisposed();
                 object virtualCallResult = jnbDispatcher.objectVirtualCall(objID, "getName", new string[]{}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{}));
-                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
+                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 return default(string);
@@ -258,7 +258,7 @@ namespace java.lang {
                 checkDisposed();
                 object virtualCallResult = jnbDispatcher.objectVirtualCall(objID, "getAnnotation", new string[]{"Ljava.lang.Class;"}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{param1}));
                 // Annotations come back as the generic Object proxy, not as a typed annotation.
-                return (java.lang.Object) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.lang.Object, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), virtualCallResult);
+                return (java.lang.Object) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.lang.Object, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), virtualCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 return default(java.lang.Object);
@@ -268,7 +268,7 @@ namespace java.lang {
             try {
                 checkDisposed();
                 object virtualCallResult = jnbDispatcher.objectVirtualCall(objID, "getAnnotations", new string[]{}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{}));
-                return (java.lang.Object[]) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.lang.Object[], SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), virtualCallResult);
+                return (java.lang.Object[]) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.lang.Object[], SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), virtualCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 return default(java.lang.Object[]);
@@ -278,7 +278,7 @@ namespace java.lang {
             try {
                 checkDisposed();
                 object virtualCallResult = jnbDispatcher.objectVirtualCall(objID, "getDeclaredAnnotations", new string[]{}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{}));
-                return (java.lang.Object[]) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.lang.Object[], SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), virtualCallResult);
+                return (java.lang.Object[]) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.lang.Object[], SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), virtualCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 return default(java.lang.Object[]);
@@ -291,7 +291,7 @@ namespace java.lang {
         public static java.lang.Package getPackage(string param1) {
             try {
                 object staticCallResult = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Package", "getPackage", new string[]{"Ljava.lang.String;"}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{param1}));
-                return (java.lang.Package) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Package, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), staticCallResult);
+                return (java.lang.Package) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Package, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), staticCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 // Null here means throwException returned; a Java result of null also yields null
@@ -314,7 +314,7 @@ namespace java.lang {
         public static java.lang.Package[] getPackages() {
             try {
                 object staticCallResult = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Package", "getPackages", new string[]{}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{}));
-                return (java.lang.Package[]) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Package[], SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), staticCallResult);
+                return (java.lang.Package[]) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Package[], SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), staticCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 return null;
@@ -350,7 +350,7 @@ namespace java.lang {
             try {
                 checkDisposed();
                 object virtualCallResult = jnbDispatcher.objectVirtualCall(objID, "getImplementationTitle", new string[]{}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{}));
-                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
+                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 return null;
@@ -360,7 +360,7 @@ namespace java.lang {
             try {
                 checkDisposed();
                 object virtualCallResult = jnbDispatcher.objectVirtualCall(objID, "getImplementationVendor", new string[]{}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{}));
-                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
+                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 return null;
@@ -370,7 +370,7 @@ namespace java.lang {
             try {
                 checkDisposed();
                 object virtualCallResult = jnbDispatcher.objectVirtualCall(objID, "getImplementationVersion", new string[]{}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{}));
-                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
+                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 return null;
@@ -380,7 +380,7 @@ namespace java.lang {
             try {
                 checkDisposed();
                 object virtualCallResult = jnbDispatcher.objectVirtualCall(objID, "getSpecificationTitle", new string[]{}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{}));
-                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
+                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 return null;
@@ -390,7 +390,7 @@ namespace java.lang {
             try {
                 checkDisposed();
                 object virtualCallResult = jnbDispatcher.objectVirtualCall(objID, "getSpecificationVendor", new string[]{}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{}));
-                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
+                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 return null;
@@ -400,7 +400,7 @@ namespace java.lang {
             try {
                 checkDisposed();
                 object virtualCallResult = jnbDispatcher.objectVirtualCall(objID, "getSpecificationVersion", new string[]{}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[]{}));
-                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
+                return (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), virtualCallResult);
             } catch (com.jnbridge.jnbcore.JNBException jnbProJavaExc) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbProJavaExc, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 return null;

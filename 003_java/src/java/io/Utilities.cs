@@ -299,6 +299,17 @@ namespace fr.pelnotor.m2kapi
 				}
 			}
 		}
+		public static void traceData(bool p1, bool p2, bool p3, string p4, fr.pelnotor.m2kapi.SelvaVio p5, fr.pelnotor.m2kapi.Application p6, fr.pelnotor.m2kapi.Request p7, java.nio.ByteBuffer p8, fr.pelnotor.m2kapi.DataDesc p9)
+		{
+			try
+			{
+				ObjectWrapper.statJnbDispatcher.objectStaticCall("fr.pelnotor.m2kapi.Utilities", "traceData", new string[] {"Z", "Z", "Z", "Ljava.lang.String;", "Lfr.pelnotor.m2kapi.SelvaVio;", "Lfr.pelnotor.m2kapi.Application;", "Lfr.pelnotor.m2kapi.Request;", "Ljava.nio.ByteBuffer;", "Lfr.pelnotor.m2kapi.DataDesc;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2, p3, p4, p5, p6, p7, p8, p9}));
+			}
+			catch (JNBException e)
+			{
+				ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+			}
+		}
 	}
 }
 

@@ -32,7 +32,7 @@ namespace java.lang
 				this.objID = jpc__unused.javaObjID; 
 				// objMap holds only a weak reference, so the map alone does not keep this proxy
 				// alive; ExceptionFactory is handed the same map when a Java call fails.
-				ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+				ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
 		} //end constructor
 
 	#endregion
@@ -365,7 +365,7 @@ namespace java.lang
 
 				// The runtime type is looked up by its name through System.Type.GetType, unlike
 				// the typeof(...) used for Class and string elsewhere.
-				Byte jpc__retAsPrimitive = (Byte)ObjectWrapper.convertObjFromJava(null, @System.Type.GetType("java.lang.Byte"), result);
+				Byte jpc__retAsPrimitive = (Byte)ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Byte"), result);
 				return jpc__retAsPrimitive;
 			} // end try
 			catch (JNBException jnbException)
@@ -392,7 +392,7 @@ namespace java.lang
      						(object[])ObjectWrapper.convertParamsToJava(new object[] {__param1})
      					);
 
-				Byte jpc__retAsPrimitive = (Byte)ObjectWrapper.convertObjFromJava(null, @System.Type.GetType("java.lang.Byte"), result);
+				Byte jpc__retAsPrimitive = (Byte)ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Byte"), result);
 				return jpc__retAsPrimitive;
 			} // end try
 			catch (JNBException jnbException)
@@ -417,7 +417,7 @@ namespace java.lang
      						(object[])ObjectWrapper.convertParamsToJava(new object[] {__param1, __param2})
      					);
 
-				Byte jpc__retAsPrimitive = (Byte)ObjectWrapper.convertObjFromJava(null, @System.Type.GetType("java.lang.Byte"), result);
+				Byte jpc__retAsPrimitive = (Byte)ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Byte"), result);
 				return jpc__retAsPrimitive;
 			} // end try
 			catch (JNBException jnbException)
@@ -442,7 +442,7 @@ namespace java.lang
      						(object[])ObjectWrapper.convertParamsToJava(new object[] {__param1})
      					);
 
-				Byte jpc__retAsPrimitive = (Byte)ObjectWrapper.convertObjFromJava(null, @System.Type.GetType("java.lang.Byte"), result);
+				Byte jpc__retAsPrimitive = (Byte)ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Byte"), result);
 				return jpc__retAsPrimitive;
 			} // end try
 			catch (JNBException jnbException)
@@ -687,7 +687,7 @@ namespace java.lang
          						(object[])ObjectWrapper.convertParamsToJava(new object[] {__param1})
          					);
          				this.objID = tmpJObj.javaObjID;
-         				ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+         				ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
          			} // end try
          			catch (JNBException jnbException)
          			{
@@ -716,7 +716,7 @@ namespace java.lang
          						(object[])ObjectWrapper.convertParamsToJava(new object[] {__param1})
          					);
          				this.objID = tmpJObj.javaObjID;
-         				ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+         				ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
          			} // end try
          			catch (JNBException jnbException)
          			{
@@ -771,7 +771,7 @@ namespace java.lang
 			internal ByteCache(JNBObjID jpc__unused)
 			{
 					this.objID = jpc__unused.javaObjID; 
-					ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+					ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
 			} //end constructor
 
 		#endregion

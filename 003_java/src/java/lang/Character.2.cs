@@ -1,5 +1,5 @@
 namespace java.lang {
-    using System;
+    using global::System;
     using com.jnbridge.jnbcore;
     using com.jnbridge.jnbproxy;
     
@@ -175,7 +175,7 @@ namespace java.lang {
                 javaTemp_3[0] = p1;
                 // Arguments are converted to Java form as one array; order in that array must
                 // match the descriptor order.
-                retval = javaDisp_2.booleanStaticCall(javaRef_3, javaRef_4, javaRef_5, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_3))));
+                retval = javaDisp_2.booleanStaticCall(javaRef_3, javaRef_4, javaRef_5, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_3))));
             }
             catch (JNBException jnbEx) {
                 // A normal return from the factory yields false, which reads the same as "not an
@@ -209,7 +209,7 @@ namespace java.lang {
                 string[] javaRef_8 = javaTemp_4;
                 object[] javaTemp_5 = new object[1];
                 javaTemp_5[0] = p1;
-                retval = javaDisp_4.booleanStaticCall(javaRef_6, javaRef_7, javaRef_8, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_5))));
+                retval = javaDisp_4.booleanStaticCall(javaRef_6, javaRef_7, javaRef_8, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_5))));
             }
             catch (JNBException jnbEx) {
                 // False here is also a legitimate answer, so a failure that does not throw is
@@ -243,7 +243,7 @@ namespace java.lang {
                 string[] javaRef_11 = javaTemp_6;
                 object[] javaTemp_7 = new object[1];
                 javaTemp_7[0] = p1;
-                retval = javaDisp_6.booleanStaticCall(javaRef_9, javaRef_10, javaRef_11, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_7))));
+                retval = javaDisp_6.booleanStaticCall(javaRef_9, javaRef_10, javaRef_11, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_7))));
             }
             catch (JNBException jnbEx) {
                 // On a normal factory return the caller sees false.
@@ -291,7 +291,7 @@ namespace java.lang {
                 string[] javaRef_15 = javaTemp_8;
                 object[] javaTemp_9 = new object[1];
                 javaTemp_9[0] = ch;
-                retval = javaDisp_8.booleanStaticCall(javaRef_13, javaRef_14, javaRef_15, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_9))));
+                retval = javaDisp_8.booleanStaticCall(javaRef_13, javaRef_14, javaRef_15, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_9))));
             }
             catch (JNBException jnbEx) {
                 // False on a normal factory return, same value as a genuine "no".
@@ -314,7 +314,7 @@ namespace java.lang {
                 this.checkDisposed();
                 // No parameters, so both the descriptor array and the argument array are empty;
                 // Java's result equals the char value, e.g. 'A' gives 65.
-                retval = jnbDispatcher.intVirtualCall(objID, "hashCode", new string[0], ((System.Array)(ObjectWrapper.convertParamsToJava(new object[0]))));
+                retval = jnbDispatcher.intVirtualCall(objID, "hashCode", new string[0], ((global::System.Array)(ObjectWrapper.convertParamsToJava(new object[0]))));
             }
             catch (JNBException jnbEx) {
                 // A normal factory return leaves 0, which is also the hash of U+0000.
@@ -339,7 +339,7 @@ namespace java.lang {
                 // The Object descriptor binds to Java's equals(Object); the argument is converted
                 // to its Java form before the comparison happens on the Java side.
                 retval = jnbDispatcher.booleanVirtualCall(objID, "equals", new string[] {
-                                "Ljava.lang.Object;"}, ((System.Array)(ObjectWrapper.convertParamsToJava(new object[] {
+                                "Ljava.lang.Object;"}, ((global::System.Array)(ObjectWrapper.convertParamsToJava(new object[] {
                                 p1}))));
             }
             catch (JNBException jnbEx) {
@@ -362,7 +362,7 @@ namespace java.lang {
             try {
                 // Disposal is checked before the virtual call uses this object's id.
                 this.checkDisposed();
-                javaObject = jnbDispatcher.objectVirtualCall(objID, "toString", new string[0], ((System.Array)(ObjectWrapper.convertParamsToJava(new object[0]))));
+                javaObject = jnbDispatcher.objectVirtualCall(objID, "toString", new string[0], ((global::System.Array)(ObjectWrapper.convertParamsToJava(new object[0]))));
                 // This instance is passed as conversion context, unlike the static methods, which
                 // pass null.
                 retval = ((string)(ObjectWrapper.convertObjFromJava(this, typeof(string), javaObject)));
@@ -398,7 +398,7 @@ namespace java.lang {
                 string[] javaRef_20 = javaTemp_12;
                 object[] javaTemp_13 = new object[1];
                 javaTemp_13[0] = p1;
-                javaObject = javaDisp_12.objectStaticCall(javaRef_18, javaRef_19, javaRef_20, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_13))));
+                javaObject = javaDisp_12.objectStaticCall(javaRef_18, javaRef_19, javaRef_20, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_13))));
                 // Result is a one-character string built on the Java side and converted back.
                 retval = ((string)(ObjectWrapper.convertObjFromJava(null, typeof(string), javaObject)));
             }
@@ -433,7 +433,7 @@ namespace java.lang {
                 string[] javaRef_24 = javaTemp_14;
                 object[] javaTemp_15 = new object[1];
                 javaTemp_15[0] = p1;
-                retval = javaDisp_14.intStaticCall(javaRef_22, javaRef_23, javaRef_24, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_15))));
+                retval = javaDisp_14.intStaticCall(javaRef_22, javaRef_23, javaRef_24, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_15))));
             }
             catch (JNBException jnbEx) {
                 // A normal factory return yields 0, a value Java itself never returns here, so 0
@@ -480,7 +480,7 @@ namespace java.lang {
                 object[] javaTemp_17 = new object[2];
                 javaTemp_17[0] = p1;
                 javaTemp_17[1] = p2;
-                retval = javaDisp_16.intStaticCall(javaRef_26, javaRef_27, javaRef_28, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_17))));
+                retval = javaDisp_16.intStaticCall(javaRef_26, javaRef_27, javaRef_28, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_17))));
             }
             catch (JNBException jnbEx) {
                 // On a normal factory return the result is 0, which is also U+0000, so failure and
@@ -530,7 +530,7 @@ namespace java.lang {
                 javaTemp_19[1] = p2;
                 // A high surrogate in the last array slot is returned by itself, since there is no
                 // following element to pair with.
-                retval = javaDisp_18.intStaticCall(javaRef_30, javaRef_31, javaRef_32, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_19))));
+                retval = javaDisp_18.intStaticCall(javaRef_30, javaRef_31, javaRef_32, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_19))));
             }
             catch (JNBException jnbEx) {
                 // 0 here on a normal factory return.
@@ -572,7 +572,7 @@ namespace java.lang {
                 javaTemp_53[2] = p3;
                 // Java requires index below limit and limit no greater than the array length; a
                 // violation surfaces as a bridge exception.
-                retval = javaDisp_52.intStaticCall(javaRef_98, javaRef_99, javaRef_100, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_53))));
+                retval = javaDisp_52.intStaticCall(javaRef_98, javaRef_99, javaRef_100, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_53))));
             }
             catch (JNBException jnbEx) {
                 // Falls back to 0 on a normal factory return.
@@ -616,7 +616,7 @@ namespace java.lang {
                 object[] javaTemp_21 = new object[2];
                 javaTemp_21[0] = p1;
                 javaTemp_21[1] = p2;
-                retval = javaDisp_20.intStaticCall(javaRef_34, javaRef_35, javaRef_36, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_21))));
+                retval = javaDisp_20.intStaticCall(javaRef_34, javaRef_35, javaRef_36, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_21))));
             }
             catch (JNBException jnbEx) {
                 // 0 on a normal factory return.
@@ -660,7 +660,7 @@ namespace java.lang {
                 javaTemp_23[0] = p1;
                 javaTemp_23[1] = p2;
                 // Index equal to the array length is allowed and reads the last code point.
-                retval = javaDisp_22.intStaticCall(javaRef_38, javaRef_39, javaRef_40, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_23))));
+                retval = javaDisp_22.intStaticCall(javaRef_38, javaRef_39, javaRef_40, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_23))));
             }
             catch (JNBException jnbEx) {
                 // Caller sees 0 when the factory returns normally.
@@ -713,7 +713,7 @@ namespace java.lang {
                 javaTemp_25[1] = p2;
                 javaTemp_25[2] = p3;
                 // Java requires start below index and start below the array length.
-                retval = javaDisp_24.intStaticCall(javaRef_42, javaRef_43, javaRef_44, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_25))));
+                retval = javaDisp_24.intStaticCall(javaRef_42, javaRef_43, javaRef_44, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_25))));
             }
             catch (JNBException jnbEx) {
                 // 0 on a normal factory return.
@@ -758,7 +758,7 @@ namespace java.lang {
                 javaTemp_27[2] = p3;
                 // Count is a length, unlike the CharSequence overload, whose third argument is an
                 // end index.
-                retval = javaDisp_26.intStaticCall(javaRef_46, javaRef_47, javaRef_48, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_27))));
+                retval = javaDisp_26.intStaticCall(javaRef_46, javaRef_47, javaRef_48, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_27))));
             }
             catch (JNBException jnbEx) {
                 // A normal factory return leaves 0, the same as an empty range.
@@ -807,7 +807,7 @@ namespace java.lang {
                 javaTemp_29[1] = p2;
                 javaTemp_29[2] = p3;
                 // Java rejects begin greater than end, negative begin, or end beyond the length.
-                retval = javaDisp_28.intStaticCall(javaRef_50, javaRef_51, javaRef_52, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_29))));
+                retval = javaDisp_28.intStaticCall(javaRef_50, javaRef_51, javaRef_52, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_29))));
             }
             catch (JNBException jnbEx) {
                 // 0 here on a normal factory return, also the answer for an empty range.
@@ -854,7 +854,7 @@ namespace java.lang {
                 javaTemp_31[1] = p2;
                 javaTemp_31[2] = p3;
                 // Java throws if there are too few code points in the chosen direction.
-                retval = javaDisp_30.intStaticCall(javaRef_54, javaRef_55, javaRef_56, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_31))));
+                retval = javaDisp_30.intStaticCall(javaRef_54, javaRef_55, javaRef_56, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_31))));
             }
             catch (JNBException jnbEx) {
                 // Returns 0 on a normal factory return, also a valid index, so failure is not
@@ -921,7 +921,7 @@ namespace java.lang {
                 javaTemp_33[3] = p4;
                 javaTemp_33[4] = p5;
                 // The returned index is absolute within the array, not relative to start.
-                retval = javaDisp_32.intStaticCall(javaRef_58, javaRef_59, javaRef_60, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_33))));
+                retval = javaDisp_32.intStaticCall(javaRef_58, javaRef_59, javaRef_60, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_33))));
             }
             catch (JNBException jnbEx) {
                 // 0 on a normal factory return.
@@ -970,7 +970,7 @@ namespace java.lang {
                 // Example: 0x1F600 writes 0xD83D then 0xDE00 and returns 2; 0x41 writes one char
                 // and returns 1. Whether the chars written on the Java side appear in the .NET
                 // array passed in depends on how the bridge passes arrays.
-                retval = javaDisp_34.intStaticCall(javaRef_62, javaRef_63, javaRef_64, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_35))));
+                retval = javaDisp_34.intStaticCall(javaRef_62, javaRef_63, javaRef_64, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_35))));
             }
             catch (JNBException jnbEx) {
                 // 0 on a normal factory return; Java itself only returns 1 or 2.
@@ -1008,7 +1008,7 @@ namespace java.lang {
                 string[] javaRef_68 = javaTemp_36;
                 object[] javaTemp_37 = new object[1];
                 javaTemp_37[0] = p1;
-                javaObject = javaDisp_36.objectStaticCall(javaRef_66, javaRef_67, javaRef_68, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_37))));
+                javaObject = javaDisp_36.objectStaticCall(javaRef_66, javaRef_67, javaRef_68, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_37))));
                 // The Java array is converted back to a .NET char array with no owning instance.
                 retval = ((char[])(ObjectWrapper.convertObjFromJava(null, typeof(char[]), javaObject)));
             }
@@ -1042,7 +1042,7 @@ namespace java.lang {
                 object[] javaTemp_55 = new object[1];
                 javaTemp_55[0] = p1;
                 // Example: 0x41 gives 0x61, and 0x10400 gives 0x10428.
-                retval = javaDisp_54.intStaticCall(javaRef_102, javaRef_103, javaRef_104, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_55))));
+                retval = javaDisp_54.intStaticCall(javaRef_102, javaRef_103, javaRef_104, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_55))));
             }
             catch (JNBException jnbEx) {
                 // 0 on a normal factory return, indistinguishable from mapping U+0000.
@@ -1097,7 +1097,7 @@ namespace java.lang {
                 javaTemp_39[0] = p1;
                 // The bridge returns the char through its own char call, and the cast to char here
                 // fixes the .NET type.
-                retval = ((char)(javaDisp_38.charStaticCall(javaRef_70, javaRef_71, javaRef_72, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_39))))));
+                retval = ((char)(javaDisp_38.charStaticCall(javaRef_70, javaRef_71, javaRef_72, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_39))))));
             }
             catch (JNBException jnbEx) {
                 // A normal factory return yields a space, which is also a valid lowercase result,
@@ -1152,7 +1152,7 @@ namespace java.lang {
                 object[] javaTemp_41 = new object[1];
                 javaTemp_41[0] = p1;
                 // Cast to char after the bridge char call, as in the lowercase form.
-                retval = ((char)(javaDisp_40.charStaticCall(javaRef_74, javaRef_75, javaRef_76, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_41))))));
+                retval = ((char)(javaDisp_40.charStaticCall(javaRef_74, javaRef_75, javaRef_76, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_41))))));
             }
             catch (JNBException jnbEx) {
                 // A space on a normal factory return, also a genuine result for input ' '.
@@ -1184,7 +1184,7 @@ namespace java.lang {
                 object[] javaTemp_57 = new object[1];
                 javaTemp_57[0] = p1;
                 // "I" keeps this on the int overload, distinct from the char overload above.
-                retval = javaDisp_56.intStaticCall(javaRef_106, javaRef_107, javaRef_108, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_57))));
+                retval = javaDisp_56.intStaticCall(javaRef_106, javaRef_107, javaRef_108, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_57))));
             }
             catch (JNBException jnbEx) {
                 // 0 on a normal factory return.
@@ -1224,7 +1224,7 @@ namespace java.lang {
                 object[] javaTemp_43 = new object[1];
                 javaTemp_43[0] = p1;
                 // The returned Java object is wrapped as a Character with no owning instance.
-                javaObject = javaDisp_42.objectStaticCall(javaRef_78, javaRef_79, javaRef_80, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_43))));
+                javaObject = javaDisp_42.objectStaticCall(javaRef_78, javaRef_79, javaRef_80, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_43))));
                 retval = ((Character)(ObjectWrapper.convertObjFromJava(null, typeof(Character), javaObject)));
             }
             catch (JNBException jnbEx) {
@@ -1256,7 +1256,7 @@ namespace java.lang {
                 javaTemp_45[0] = p1;
                 // Supplementary code points are classified properly here, unlike the char
                 // overload.
-                retval = javaDisp_44.intStaticCall(javaRef_82, javaRef_83, javaRef_84, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_45))));
+                retval = javaDisp_44.intStaticCall(javaRef_82, javaRef_83, javaRef_84, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_45))));
             }
             catch (JNBException jnbEx) {
                 // 0 on a normal factory return, the same as the unassigned category.
@@ -1324,7 +1324,7 @@ namespace java.lang {
                 string[] javaRef_88 = javaTemp_46;
                 object[] javaTemp_47 = new object[1];
                 javaTemp_47[0] = p1;
-                retval = javaDisp_46.intStaticCall(javaRef_86, javaRef_87, javaRef_88, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_47))));
+                retval = javaDisp_46.intStaticCall(javaRef_86, javaRef_87, javaRef_88, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_47))));
             }
             catch (JNBException jnbEx) {
                 // 0 on a normal factory return, which reads as "unassigned".
@@ -1355,7 +1355,7 @@ namespace java.lang {
                 // The Character descriptor binds to compareTo(Character), not the Object bridge
                 // method.
                 retval = jnbDispatcher.intVirtualCall(objID, "compareTo", new string[] {
-                                "Ljava.lang.Character;"}, ((System.Array)(ObjectWrapper.convertParamsToJava(new object[] {
+                                "Ljava.lang.Character;"}, ((global::System.Array)(ObjectWrapper.convertParamsToJava(new object[] {
                                 p1}))));
             }
             catch (JNBException jnbEx) {
@@ -1382,7 +1382,7 @@ namespace java.lang {
                 // The Object descriptor is what separates this from the typed overload above; both
                 // share the method name.
                 retval = jnbDispatcher.intVirtualCall(objID, "compareTo", new string[] {
-                                "Ljava.lang.Object;"}, ((System.Array)(ObjectWrapper.convertParamsToJava(new object[] {
+                                "Ljava.lang.Object;"}, ((global::System.Array)(ObjectWrapper.convertParamsToJava(new object[] {
                                 p1}))));
             }
             catch (JNBException jnbEx) {
@@ -1420,7 +1420,7 @@ namespace java.lang {
                 object[] javaTemp_49 = new object[2];
                 javaTemp_49[0] = p1;
                 javaTemp_49[1] = p2;
-                retval = javaDisp_48.intStaticCall(javaRef_90, javaRef_91, javaRef_92, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_49))));
+                retval = javaDisp_48.intStaticCall(javaRef_90, javaRef_91, javaRef_92, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_49))));
             }
             catch (JNBException jnbEx) {
                 // 0 on a normal factory return.
@@ -1450,7 +1450,7 @@ namespace java.lang {
                 object[] javaTemp_51 = new object[1];
                 javaTemp_51[0] = p1;
                 // Cast back to char after the bridge char call.
-                retval = ((char)(javaDisp_50.charStaticCall(javaRef_94, javaRef_95, javaRef_96, ((System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_51))))));
+                retval = ((char)(javaDisp_50.charStaticCall(javaRef_94, javaRef_95, javaRef_96, ((global::System.Array)(ObjectWrapper.convertParamsToJava(javaTemp_51))))));
             }
             catch (JNBException jnbEx) {
                 // A space on a normal factory return, which is also the genuine result for input

@@ -6,7 +6,7 @@ namespace java.lang {
 	    /// <summary>
 	    /// Determins whether a given char value is a high-surrogate code unit (also known as leading-surrogate code unit).  Such values do not represent characters by themselves, but are used in the representation of Unicode characters.
 	    /// </summary>
-	    public static bool isHighSurrogate(System.Char p1) {
+	    public static bool isHighSurrogate(global::System.Char p1) {
 	    	try {
     			// Static calls share one process-wide dispatcher instead of a per-object one,
     			// because there is no Java instance involved.
@@ -21,11 +21,11 @@ namespace java.lang {
     			object[] __params = new object[]{p1};
     			// Arguments are converted in the order of __params, and that order must line up
     			// with __paramSig entry by entry.
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
     		// The boxed result is unboxed to bool, so the dispatcher's booleanStaticCall has to
     		// hand back a boxed Boolean. A different boxed type would throw InvalidCastException
     		// here instead of converting.
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					// The Java-side failure is rethrown as a .NET exception. objMap is passed so
 					// that Java objects carried by the error can be mapped to their proxy
@@ -40,15 +40,15 @@ namespace java.lang {
 	    /// <summary>
 	    /// Determins whether a given char value is a low-surrogate code unit (also known as trailing-surrogate code unit).  Such values do not represent characters by themselves, but are used in the representation of Unicode characters.
 	    /// </summary>
-	    public static bool isLowSurrogate(System.Char p1) {
+	    public static bool isLowSurrogate(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isLowSurrogate";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -58,7 +58,7 @@ namespace java.lang {
 	    /// <summary>
 	    /// Determines whether the specified code point is a valid Unicode code point value in the range of MIN_CODE_POINT to MAX_CODE_POINT inclusive.
 	    /// </summary>
-	    public static bool isValidCodePoint(System.Int32 p1) {
+	    public static bool isValidCodePoint(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
@@ -67,8 +67,8 @@ namespace java.lang {
     			// The int is boxed into an object array, as convertParamsToJava expects. A
     			// single-element array still has to match the one-entry signature.
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -92,7 +92,7 @@ namespace java.lang {
 				// The empty signature selects the no-argument charValue on the Java object.
 				string[] __paramSig = new string[]{};
 				object[] __params = new object[]{};
-				System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+				global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
 				// charVirtualCall runs the method on the Java object identified by __objID. The
 				// boxed result must be a char for this unboxing cast to succeed.
 				return (char)__jnbDispatcher.charVirtualCall(__objID, __method, __paramSig, __javaParams);
@@ -107,7 +107,7 @@ namespace java.lang {
 		/// <summary>
 		/// Returns the numeric value of the character ch in the specified radix.
 		/// </summary>
-		public static int digit(System.Int32 p1, System.Int32 p2) {
+		public static int digit(global::System.Int32 p1, global::System.Int32 p2) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
@@ -116,46 +116,46 @@ namespace java.lang {
     			// overload below uses "C","I" and targets the same Java method name.
     			string[] __paramSig = new string[]{"I","I"};
     			object[] __params = new object[]{p1,p2};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Int32)__jnbDispatcher.intStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Int32)__jnbDispatcher.intStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
-					return (System.Int32) 0; /* keep the compiler happy */
+					return (global::System.Int32) 0; /* keep the compiler happy */
 			}
 		}
 
 		/// <summary>
 		/// Returns the numeric value of the character ch in the specified radix.
 		/// </summary>
-		public static int digit(System.Char p1, System.Int32 p2) {
+		public static int digit(global::System.Char p1, global::System.Int32 p2) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "digit";
     			string[] __paramSig = new string[]{"C","I"};
     			object[] __params = new object[]{p1,p2};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Int32)__jnbDispatcher.intStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Int32)__jnbDispatcher.intStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
-					return (System.Int32) 0; /* keep the compiler happy */
+					return (global::System.Int32) 0; /* keep the compiler happy */
 			}
 		}
 
 		/// <summary>
 		/// Returns the Unicode character representation for a given digit in the specified radix.
 		/// </summary>
-		public static char forDigit(System.Int32 p1, System.Int32 p2) {
+		public static char forDigit(global::System.Int32 p1, global::System.Int32 p2) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "forDigit";
     			string[] __paramSig = new string[]{"I","I"};
     			object[] __params = new object[]{p1,p2};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
     		// The result comes back as a boxed char and is unboxed directly. The Java char and the
     		// .NET char are both 16-bit UTF-16 code units.
-    		return (System.Char)__jnbDispatcher.charStaticCall(__className, __method, __paramSig, __javaParams);
+    		return (global::System.Char)__jnbDispatcher.charStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return ' '; /* keep the compiler happy */
@@ -165,90 +165,90 @@ namespace java.lang {
 		/// <summary>
 		/// Returns the Unicode directionality property for the supplied Unicode character.
 		/// </summary>
-		public static sbyte getDirectionality(System.Int32 p1) {
+		public static sbyte getDirectionality(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "getDirectionality";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
     		// byteStaticCall yields a boxed signed byte. The unboxing cast must be SByte exactly,
     		// and a cast to Byte would throw.
-    		return (System.SByte)__jnbDispatcher.byteStaticCall(__className, __method, __paramSig, __javaParams);
+    		return (global::System.SByte)__jnbDispatcher.byteStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
-					return (System.SByte) 0; /* keep the compiler happy */
+					return (global::System.SByte) 0; /* keep the compiler happy */
 			}
 		}
 
 		/// <summary>
 		/// Returns the Unicode directionality property for the supplied Unicode character.
 		/// </summary>
-		public static sbyte getDirectionality(System.Char p1) {
+		public static sbyte getDirectionality(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "getDirectionality";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.SByte)__jnbDispatcher.byteStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.SByte)__jnbDispatcher.byteStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
-					return (System.SByte) 0; /* keep the compiler happy */
+					return (global::System.SByte) 0; /* keep the compiler happy */
 			}
 		}
 
 		/// <summary>
 		/// Returns the int value that the specified Unicode character represents.
 		/// </summary>
-		public static int getNumericValue(System.Int32 p1) {
+		public static int getNumericValue(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "getNumericValue";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
     		// The result is unboxed as Int32, matching the Java int returned by intStaticCall.
-    		return (System.Int32)__jnbDispatcher.intStaticCall(__className, __method, __paramSig, __javaParams);
+    		return (global::System.Int32)__jnbDispatcher.intStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
-					return (System.Int32) 0; /* keep the compiler happy */
+					return (global::System.Int32) 0; /* keep the compiler happy */
 			}
 		}
 
 		/// <summary>
 		/// Returns the int value that the specified Unicode character represents.
 		/// </summary>
-		public static int getNumericValue(System.Char p1) {
+		public static int getNumericValue(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "getNumericValue";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Int32)__jnbDispatcher.intStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Int32)__jnbDispatcher.intStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
-					return (System.Int32) 0; /* keep the compiler happy */
+					return (global::System.Int32) 0; /* keep the compiler happy */
 			}
 		}
 
 		/// <summary>
 		/// Determines whether a character is defined in Unicode.
 		/// </summary>
-		public static bool isDefined(System.Char p1) {
+		public static bool isDefined(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isDefined";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -258,15 +258,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines whether a character is defined in Unicode.
 		/// </summary>
-		public static bool isDefined(System.Int32 p1) {
+		public static bool isDefined(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isDefined";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -276,15 +276,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character is a digit.
 		/// </summary>
-		public static bool isDigit(System.Char p1) {
+		public static bool isDigit(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isDigit";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -294,15 +294,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character is a digit.
 		/// </summary>
-		public static bool isDigit(System.Int32 p1) {
+		public static bool isDigit(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isDigit";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -312,15 +312,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines whether the referenced character is an ISO control character.
 		/// </summary>
-		public static bool isISOControl(System.Int32 p1) {
+		public static bool isISOControl(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isISOControl";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -330,15 +330,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines whether the referenced character is an ISO control character.
 		/// </summary>
-		public static bool isISOControl(System.Char p1) {
+		public static bool isISOControl(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isISOControl";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -348,15 +348,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character should be regarded as an ignorable character in an identifier.
 		/// </summary>
-		public static bool isIdentifierIgnorable(System.Char p1) {
+		public static bool isIdentifierIgnorable(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isIdentifierIgnorable";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -366,15 +366,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character should be regarded as an ignorable character in an identifier.
 		/// </summary>
-		public static bool isIdentifierIgnorable(System.Int32 p1) {
+		public static bool isIdentifierIgnorable(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isIdentifierIgnorable";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -384,15 +384,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character is permissible as the first character in a Java identifier.
 		/// </summary>
-		public static bool isJavaLetter(System.Char p1) {
+		public static bool isJavaLetter(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isJavaLetter";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -402,15 +402,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character may be part of a Java identifier as other than the first character.
 		/// </summary>
-		public static bool isJavaLetterOrDigit(System.Char p1) {
+		public static bool isJavaLetterOrDigit(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isJavaLetterOrDigit";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -420,15 +420,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified codePoint is a letter.
 		/// </summary>
-		public static bool isLetter(System.Int32 p1) {
+		public static bool isLetter(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isLetter";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -438,15 +438,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character is a letter.
 		/// </summary>
-		public static bool isLetter(System.Char p1) {
+		public static bool isLetter(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isLetter";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -456,15 +456,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified codePoint is a letter or digit.
 		/// </summary>
-		public static bool isLetterOrDigit(System.Int32 p1) {
+		public static bool isLetterOrDigit(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isLetterOrDigit";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -474,15 +474,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character is a letter or digit.
 		/// </summary>
-		public static bool isLetterOrDigit(System.Char p1) {
+		public static bool isLetterOrDigit(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isLetterOrDigit";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -492,15 +492,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character is a lowercase character.
 		/// </summary>
-		public static bool isLowerCase(System.Int32 p1) {
+		public static bool isLowerCase(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isLowerCase";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -510,15 +510,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character is a lowercase character.
 		/// </summary>
-		public static bool isLowerCase(System.Char p1) {
+		public static bool isLowerCase(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isLowerCase";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -528,15 +528,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines whether the code point should be mirrored (swapping of opening and closing brackets, etc.) to display properly for a right-to-left context.
 		/// </summary>
-		public static bool isMirrored(System.Int32 p1) {
+		public static bool isMirrored(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isMirrored";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -546,15 +546,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines whether the character should be mirrored (swapping of opening and closing brackets, etc.) to display properly for a right-to-left context.
 		/// </summary>
-		public static bool isMirrored(System.Char p1) {
+		public static bool isMirrored(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isMirrored";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -564,15 +564,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character is white space according to Java.
 		/// </summary>
-		public static bool isSpace(System.Char p1) {
+		public static bool isSpace(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isSpace";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -582,15 +582,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character (Unicode code point) is a space character.
 		/// </summary>
-		public static bool isSpaceChar(System.Int32 p1) {
+		public static bool isSpaceChar(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isSpaceChar";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -600,15 +600,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character is a space character.
 		/// </summary>
-		public static bool isSpaceChar(System.Char p1) {
+		public static bool isSpaceChar(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isSpaceChar";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -618,15 +618,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines whether the specified code point is a supplementary character.
 		/// </summary>
-		public static bool isSupplementaryCodePoint(System.Int32 p1) {
+		public static bool isSupplementaryCodePoint(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isSupplementaryCodePoint";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -636,7 +636,7 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the given char value is a Unicode surrogate pair.
 		/// </summary>
-		public static bool isSurrogatePair(System.Char p1, System.Char p2) {
+		public static bool isSurrogatePair(global::System.Char p1, global::System.Char p2) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
@@ -645,8 +645,8 @@ namespace java.lang {
     			// as a code point.
     			string[] __paramSig = new string[]{"C","C"};
     			object[] __params = new object[]{p1,p2};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -656,15 +656,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character is a titlecase character.
 		/// </summary>
-		public static bool isTitleCase(System.Char p1) {
+		public static bool isTitleCase(global::System.Char p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isTitleCase";
     			string[] __paramSig = new string[]{"C"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -674,15 +674,15 @@ namespace java.lang {
 		/// <summary>
 		/// Determines if the specified character is a titlecase character.
 		/// </summary>
-		public static bool isTitleCase(System.Int32 p1) {
+		public static bool isTitleCase(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isTitleCase";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */
@@ -692,17 +692,17 @@ namespace java.lang {
 		/// <summary>
 		/// Determines whether the specified character (Unicode code point) is permissible as other than the first character in a Unicode identifier.
 		/// </summary>
-		public static bool isUnicodeIdentifierPart(System.Int32 p1) {
+		public static bool isUnicodeIdentifierPart(global::System.Int32 p1) {
 	    	try {
     			com.jnbridge.jnbcore.IJNBDispatcher __jnbDispatcher = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher;
     			string __className = "java.lang.Character";
     			string __method = "isUnicodeIdentifierPart";
     			string[] __paramSig = new string[]{"I"};
     			object[] __params = new object[]{p1};
-    			System.Array __javaParams = (System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
+    			global::System.Array __javaParams = (global::System.Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(__params);
     		// The Boolean result crosses the bridge boxed and is unboxed here. A Java exception
     		// raised during the call is handled by the catch below.
-    		return (System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
+    		return (global::System.Boolean)__jnbDispatcher.booleanStaticCall(__className, __method, __paramSig, __javaParams);
 			} catch (com.jnbridge.jnbcore.JNBException e) {
 					com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
 					return false; /* keep the compiler happy */

@@ -55,7 +55,7 @@ namespace java.lang
 			internal Subset(com.jnbridge.jnbcore.JNBObjID jo)        
 			{
 				this.objID = jo.javaObjID;
-				com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+				com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 			}
 
 			/// <summary>
@@ -200,7 +200,7 @@ namespace java.lang
 			internal CharacterCache(com.jnbridge.jnbcore.JNBObjID jo)        
 			{
 				this.objID = jo.javaObjID;
-				com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+				com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 			}
 
 			protected CharacterCache()
@@ -267,34 +267,6 @@ namespace java.lang
           private static object m_MATHEMATICAL_OPERATORS;
           private static object m_MISCELLANEOUS_TECHNICAL;
           private static object m_CONTROL_PICTURES;
-          private static object m_OPTICAL_CHARACTER_RECOGNITION;
-          private static object m_ENCLOSED_ALPHANUMERICS;
-          private static object m_BOX_DRAWING;
-          private static object m_BLOCK_ELEMENTS;
-          private static object m_GEOMETRIC_SHAPES;
-          private static object m_MISCELLANEOUS_SYMBOLS;
-          private static object m_DINGBATS;
-          private static object m_CJK_SYMBOLS_AND_PUNCTUATION;
-          private static object m_HIRAGANA;
-          private static object m_KATAKANA;
-          private static object m_BOPOMOFO;
-          private static object m_HANGUL_COMPATIBILITY_JAMO;
-          private static object m_KANBUN;
-          private static object m_ENCLOSED_CJK_LETTERS_AND_MONTHS;
-          private static object m_CJK_COMPATIBILITY;
-          private static object m_CJK_UNIFIED_IDEOGRAPHS;
-          private static object m_HANGUL_SYLLABLES;
-          private static object m_PRIVATE_USE_AREA;
-          private static object m_CJK_COMPATIBILITY_IDEOGRAPHS;
-          private static object m_ALPHABETIC_PRESENTATION_FORMS;
-          private static object m_ARABIC_PRESENTATION_FORMS_A;
-          private static object m_COMBINING_HALF_MARKS;
-          private static object m_CJK_COMPATIBILITY_FORMS;
-          private static object m_SMALL_FORM_VARIANTS;
-          private static object m_ARABIC_PRESENTATION_FORMS_B;
-          private static object m_HALFWIDTH_AND_FULLWIDTH_FORMS;
-          private static object m_SPECIALS;
-          private static object m_SURROGATES_AREA;
           private static object m_SYRIAC;
           private static object m_THAANA;
           private static object m_SINHALA;
@@ -324,34 +296,6 @@ namespace java.lang
           private static object m_KHMER_SYMBOLS;
           private static object m_PHONETIC_EXTENSIONS;
           private static object m_MISCELLANEOUS_MATHEMATICAL_SYMBOLS_A;
-          private static object m_SUPPLEMENTAL_ARROWS_A;
-          private static object m_SUPPLEMENTAL_ARROWS_B;
-          private static object m_MISCELLANEOUS_MATHEMATICAL_SYMBOLS_B;
-          private static object m_SUPPLEMENTAL_MATHEMATICAL_OPERATORS;
-          private static object m_MISCELLANEOUS_SYMBOLS_AND_ARROWS;
-          private static object m_KATAKANA_PHONETIC_EXTENSIONS;
-          private static object m_YIJING_HEXAGRAM_SYMBOLS;
-          private static object m_VARIATION_SELECTORS;
-          private static object m_LINEAR_B_SYLLABARY;
-          private static object m_LINEAR_B_IDEOGRAMS;
-          private static object m_AEGEAN_NUMBERS;
-          private static object m_OLD_ITALIC;
-          private static object m_GOTHIC;
-          private static object m_UGARITIC;
-          private static object m_DESERET;
-          private static object m_SHAVIAN;
-          private static object m_OSMANYA;
-          private static object m_CYPRIOT_SYLLABARY;
-          private static object m_BYZANTINE_MUSICAL_SYMBOLS;
-          private static object m_MUSICAL_SYMBOLS;
-          private static object m_TAI_XUAN_JING_SYMBOLS;
-          private static object m_MATHEMATICAL_ALPHANUMERIC_SYMBOLS;
-          private static object m_CJK_UNIFIED_IDEOGRAPHS_EXTENSION_B;
-          private static object m_CJK_COMPATIBILITY_IDEOGRAPHS_SUPPLEMENT;
-          private static object m_TAGS;
-          private static object m_VARIATION_SELECTORS_SUPPLEMENT;
-          private static object m_SUPPLEMENTARY_PRIVATE_USE_AREA_A;
-          private static object m_SUPPLEMENTARY_PRIVATE_USE_AREA_B;
           private static object m_HIGH_SURROGATES;
           private static object m_HIGH_PRIVATE_USE_SURROGATES;
           private static object m_LOW_SURROGATES;
@@ -589,7 +533,7 @@ namespace java.lang
 		  internal UnicodeBlock(com.jnbridge.jnbcore.JNBObjID jo) 
 		  {
 			this.objID = jo.javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 		  }
 
 		  #endregion
@@ -753,32 +697,6 @@ namespace java.lang
 		}
 		#endregion
 
-		#region toCodePoint 
-		/// <summary>
-		/// p1 is the high surrogate and p2 the low one; the result is 0x10000 + ((p1 - 0xD800)
-		/// &lt;&lt; 10) + (p2 - 0xDC00), e.g. 0xD801 and 0xDC00 give 0x10400. Order matters:
-		/// swapping the arguments gives a different number.
-		/// </summary>
-		public static int toCodePoint(char p1, char p2)
-		{
-			int ret;
-
-			try
-			{
-				ret = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.intStaticCall("java.lang.Character", "toCodePoint",
-					new string [] {"C", "C"}, (object []) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object [] {p1, p2}));
-			}
-			catch (JNBException jnbe)
-			{
-				ExceptionFactory.throwException(jnbe, com.jnbridge.jnbcore.ObjectWrapper.objMap);
-				// Zero here is only a compile-time fallback after throwException, not a valid code
-				// point result.
-				ret = 0;
-			}
-			return ret;
-		}
-		#endregion
-
 		#region toTitleCase 
 		/// <summary>
 		/// Returns a code point as int; a character that has no title-case mapping comes back
@@ -849,7 +767,7 @@ public 		Character(char p1)
 					this.objID = jo.javaObjID;
 					// Registered weakly so conversion of the same Java object back to .NET finds
 					// this proxy while it is still alive.
-					com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+					com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 				}
 				catch (JNBException jnbe)
 				{

@@ -139,8 +139,8 @@ namespace java.lang {
             }
             
             /// <summary>
-            /// The GURMUKHI getter stores its result in gurmukhi rather than an m_ field. A rename
-            /// on either side must keep the property and this field paired.
+            /// The GURMUKHI getter stores its result in m_GURMUKHI. A rename on either side must
+            /// keep the property and this field paired.
             /// </summary>
             public static Character.UnicodeBlock GURMUKHI {
                 get {
@@ -149,8 +149,8 @@ namespace java.lang {
                     try {
                         stat_ret_val = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.getObjectStaticField("java.lang.Character$UnicodeBlock", "GURMUKHI", "Ljava.lang.Character$UnicodeBlock;");
                         javaRetConvertedObj_BLKG = ((Character.UnicodeBlock)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Character+UnicodeBlock, SelvaVio"), stat_ret_val)));
-                        // This is the only write to gurmukhi in this file.
-                        gurmukhi = javaRetConvertedObj_BLKG;
+                        // This is the only write to m_GURMUKHI in this file.
+                        m_GURMUKHI = javaRetConvertedObj_BLKG;
                     }
                     catch (com.jnbridge.jnbcore.JNBException jnbex) {
                         com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbex, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -182,8 +182,7 @@ namespace java.lang {
             }
             
             /// <summary>
-            /// The ORIYA getter stores its result in oriya, which breaks the m_ naming used by most
-            /// properties here. Keep the pair in step when renaming.
+            /// The ORIYA getter stores its result in m_ORIYA. Keep the pair in step when renaming.
             /// </summary>
             public static Character.UnicodeBlock ORIYA {
                 get {
@@ -192,9 +191,9 @@ namespace java.lang {
                     try {
                         stat_ret_val = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.getObjectStaticField("java.lang.Character$UnicodeBlock", "ORIYA", "Ljava.lang.Character$UnicodeBlock;");
                         javaRetConvertedObj_BLKG = ((Character.UnicodeBlock)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Character+UnicodeBlock, SelvaVio"), stat_ret_val)));
-                        // This is the only write to oriya in this file, and it is reached only
+                        // This is the only write to m_ORIYA in this file, and it is reached only
                         // when the fetch and the cast both succeed.
-                        oriya = javaRetConvertedObj_BLKG;
+                        m_ORIYA = javaRetConvertedObj_BLKG;
                     }
                     catch (com.jnbridge.jnbcore.JNBException jnbex) {
                         com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbex, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -308,8 +307,8 @@ namespace java.lang {
             }
             
             /// <summary>
-            /// The LAO getter stores its result in lao rather than an m_ field. Any change to that
-            /// field's name has to be made here as well.
+            /// The LAO getter stores its result in m_LAO. Any change to that field's name has to be
+            /// made here as well.
             /// </summary>
             public static Character.UnicodeBlock LAO {
                 get {
@@ -318,8 +317,8 @@ namespace java.lang {
                     try {
                         stat_ret_val = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.getObjectStaticField("java.lang.Character$UnicodeBlock", "LAO", "Ljava.lang.Character$UnicodeBlock;");
                         javaRetConvertedObj_BLKG = ((Character.UnicodeBlock)(com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Character+UnicodeBlock, SelvaVio"), stat_ret_val)));
-                        // This is the only write to lao in this file.
-                        lao = javaRetConvertedObj_BLKG;
+                        // This is the only write to m_LAO in this file.
+                        m_LAO = javaRetConvertedObj_BLKG;
                     }
                     catch (com.jnbridge.jnbcore.JNBException jnbex) {
                         com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbex, com.jnbridge.jnbcore.ObjectWrapper.objMap);

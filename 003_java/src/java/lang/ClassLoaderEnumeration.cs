@@ -19,7 +19,7 @@ namespace java.lang
 		internal ClassLoaderEnumeration (JNBObjID i) 
 		{
 			this.objID = i.javaObjID;
-			global::com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+			global::com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 		}
 
 		/// <summary>
@@ -32,7 +32,7 @@ namespace java.lang
 				try
 				{
 					return (Class) 
-						ObjectWrapper.convertObjFromJava(null, System.Type.GetType ("java.lang.Class"), 
+						ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType ("java.lang.Class"), 
 						ObjectWrapper.statJnbDispatcher.objectStaticCall ("java.lang.Class", "forName", new string[] {"Ljava.lang.String;"}, new object [] {"java.lang.ClassLoader$2"}));
 				}
 				catch (JNBException throwa)
@@ -44,7 +44,7 @@ namespace java.lang
 			}
 		}
 
-		public virtual System.Boolean hasMoreElements ()
+		public virtual global::System.Boolean hasMoreElements ()
 		{
 			try
 			{
@@ -69,7 +69,7 @@ namespace java.lang
 			{
 				checkDisposed ();
 				return (Object) 
-					ObjectWrapper.convertObjFromJava(this, System.Type.GetType ("java.lang.Object, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), 
+					ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType ("java.lang.Object, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), 
 					jnbDispatcher.objectVirtualCall (objID, "nextElement", new string[] {}, 
 					ObjectWrapper.convertParamsToJava ()));
 			}
@@ -90,7 +90,7 @@ namespace java.lang
 		/// The Java class name the bridge uses for this proxy; it must match the Java side exactly,
 		/// including the $2 suffix of the anonymous inner class.
 		/// </summary>
-		protected override System.String jnbType {
+		protected override global::System.String jnbType {
 			get {
 				return "java.lang.ClassLoader$2";
 			}

@@ -1,11 +1,11 @@
 using System;  using com.jnbridge.jnbcore;
-using com.jnbridge.jnbproxy;  using System.Runtime.Remoting.Messaging;  using System.Runtime.Remoting.Proxies;
+using com.jnbridge.jnbproxy;
 namespace java.lang {     public class ClassNotFoundException : Exception    {         internal ClassNotFoundException(
                             JNBObjID                        objID)
            {            this.objID = objID.javaObjID;
             // Registers a weak reference under the Java id so a Java reference to this object maps
             // back to this proxy.
-            ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);         }
+            ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);         }
 
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace java.lang {     public class ClassNotFoundException : Exception    {  
                     // The Java id is assigned before registration because the map entry is keyed
                     // by it.
                     objID = jnbConstruct.javaObjID;
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                 }
                 catch(JNBException jnbException)
                 {                    ExceptionFactory.throwException(jnbException,ObjectWrapper.objMap);
@@ -145,7 +145,7 @@ namespace java.lang {     public class ClassNotFoundException : Exception    {  
                     JNBObjID jnbConstruct;
                     jnbConstruct = jnbDispatcher.construct(jnbClassName, paramJNBTypes, paramsActual);
                     objID = jnbConstruct.javaObjID;
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                 }
                 catch(JNBException jnbException)
                 {                    ExceptionFactory.throwException(jnbException,ObjectWrapper.objMap);
@@ -174,7 +174,7 @@ namespace java.lang {     public class ClassNotFoundException : Exception    {  
                     JNBObjID jnbConstruct;
                     jnbConstruct = jnbDispatcher.construct(jnbClassName, paramJNBTypes, paramsActual);
                     objID = jnbConstruct.javaObjID;
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                 }
                 catch(JNBException jnbException)
                 {                    ExceptionFactory.throwException(jnbException,ObjectWrapper.objMap);

@@ -18,7 +18,7 @@ namespace java.lang
 		internal CompilerAction (JNBObjID i) 
 		{
 			this.objID = i.javaObjID;
-			global::com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+			global::com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 		}
 
 		/// <summary>
@@ -31,7 +31,7 @@ namespace java.lang
 				try
 				{
 					return (Class) 
-						ObjectWrapper.convertObjFromJava(null, System.Type.GetType ("java.lang.Class"), 
+						ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType ("java.lang.Class"), 
 						ObjectWrapper.statJnbDispatcher.objectStaticCall ("java.lang.Class", "forName", new string[] {"Ljava.lang.String;"}, new object [] {"java.lang.Compiler$1"}));
 				}
 				catch (JNBException throwa)
@@ -50,7 +50,7 @@ namespace java.lang
 			{
 				checkDisposed ();
 				return (Object) 
-					ObjectWrapper.convertObjFromJava(this, System.Type.GetType ("java.lang.Object, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), 
+					ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType ("java.lang.Object, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), 
 					jnbDispatcher.objectVirtualCall (objID, "run", new string[] {}, 
 					ObjectWrapper.convertParamsToJava ()));
 			}
@@ -71,7 +71,7 @@ namespace java.lang
 		/// Must match the Java anonymous class name Compiler$1 exactly for the bridge to dispatch
 		/// calls.
 		/// </summary>
-		protected override System.String jnbType {
+		protected override global::System.String jnbType {
 			get {
 				return "java.lang.Compiler$1";
 			}

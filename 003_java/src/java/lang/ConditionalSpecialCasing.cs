@@ -18,7 +18,7 @@ namespace java.lang
 		internal ConditionalSpecialCasing (JNBObjID i) 
   {
 			this.objID = i.javaObjID;
-			global::com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+			global::com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 		}
 					
 	    /// <summary>
@@ -31,7 +31,7 @@ namespace java.lang
 				try
 				{
 					return (Class) 
-						ObjectWrapper.convertObjFromJava(null, System.Type.GetType ("java.lang.Class"), 
+						ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType ("java.lang.Class"), 
 						ObjectWrapper.statJnbDispatcher.objectStaticCall ("java.lang.Class", "forName", new string[] {"Ljava.lang.String;"}, new object [] {"java.lang.ConditionalSpecialCasing"}));
 				}
 				catch (JNBException throwa)
@@ -49,7 +49,7 @@ namespace java.lang
   /// Bridge type name for the outer class; the nested Entry proxy supplies its own name with the
   /// $Entry suffix.
   /// </summary>
-  protected override System.String jnbType
+  protected override global::System.String jnbType
     {
         get
         {
@@ -71,7 +71,7 @@ namespace java.lang
       internal Entry (JNBObjID i) 
       {
         this.objID = i.javaObjID;
-        global::com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+        global::com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
       }
       
       /// <summary>
@@ -84,7 +84,7 @@ namespace java.lang
           try
           {
             return (Class) 
-            ObjectWrapper.convertObjFromJava(null, System.Type.GetType ("java.lang.Class"), 
+            ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType ("java.lang.Class"), 
             ObjectWrapper.statJnbDispatcher.objectStaticCall ("java.lang.Class", "forName", new string[] {"Ljava.lang.String;"}, new object [] {"java.lang.ConditionalSpecialCasing$Entry"}));
           }
           catch (JNBException throwa)
@@ -98,7 +98,7 @@ namespace java.lang
     {}
 
 
-    protected override System.String jnbType
+    protected override global::System.String jnbType
     {
        get
        {

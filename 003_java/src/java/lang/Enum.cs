@@ -23,7 +23,7 @@ namespace java.lang
             // .NET.
             objID = oID.javaObjID;
             // A weak reference, so this map entry does not keep the proxy alive.
-            ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+            ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
         }
 
         /// <summary>
@@ -47,10 +47,10 @@ namespace java.lang
                     {
                     	"java.lang.Enum"
                     };
-                    System.Array jniTemp3Args = (System.Array)jniTemp2Params;
+                    global::System.Array jniTemp3Args = (global::System.Array)jniTemp2Params;
                     // Uses the static dispatcher because no instance exists.
                     ret = ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", jniTemp1Types, jniTemp3Args);
-                    jniTemp0 = (global::java.lang.Class)ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Class"), ret);
+                    jniTemp0 = (global::java.lang.Class)ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Class"), ret);
                     
                 }
                 catch (JNBException jnbExc)
@@ -71,7 +71,7 @@ namespace java.lang
 			public virtual string name()
 			{
 				object jniTemp0;
-				System.String jniTemp1;
+				global::System.String jniTemp1;
 				try
 				{
 					checkDisposed();
@@ -81,11 +81,11 @@ namespace java.lang
 					object[] jniTemp3Params = new object[]
 					{
 					};
-					System.Array jniTemp4Args = (System.Array)ObjectWrapper.convertParamsToJava(jniTemp3Params);
+					global::System.Array jniTemp4Args = (global::System.Array)ObjectWrapper.convertParamsToJava(jniTemp3Params);
 					// name() returns the declared constant name exactly. Unlike toString, it
 					// cannot be overridden in Java.
 					jniTemp0 = jnbDispatcher.objectVirtualCall(objID, "name", jniTemp2Types, jniTemp4Args);
-					jniTemp1 = (System.String)ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String"), jniTemp0);
+					jniTemp1 = (global::System.String)ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String"), jniTemp0);
 				}
 				catch (JNBException jnbExc)
 				{
@@ -110,7 +110,7 @@ namespace java.lang
 					object[] jniTemp2Params = new object[]
 					{
 					};
-					System.Array jniTemp3Args = (System.Array)ObjectWrapper.convertParamsToJava(jniTemp2Params);
+					global::System.Array jniTemp3Args = (global::System.Array)ObjectWrapper.convertParamsToJava(jniTemp2Params);
 					// Overrides the base proxy so the Java hash is used. The value is not stable
 					// across JVM runs.
 					jniTemp0 = jnbDispatcher.intVirtualCall(objID, "hashCode", jniTemp1Types, jniTemp3Args);
@@ -140,7 +140,7 @@ namespace java.lang
 					{
 						p1
 					};
-					System.Array jniTemp3Args = (System.Array)ObjectWrapper.convertParamsToJava(jniTemp2Params);
+					global::System.Array jniTemp3Args = (global::System.Array)ObjectWrapper.convertParamsToJava(jniTemp2Params);
 					// The Object descriptor selects the bridge method taking Object. Passing an
 					// enum of another type fails on the Java side with ClassCastException.
 					jniTemp0 = jnbDispatcher.intVirtualCall(objID, "compareTo", jniTemp1Types, jniTemp3Args);
@@ -174,7 +174,7 @@ namespace java.lang
 					{
 						p1
 					};
-					System.Array jniTemp3Args = (System.Array)ObjectWrapper.convertParamsToJava(jniTemp2Params);
+					global::System.Array jniTemp3Args = (global::System.Array)ObjectWrapper.convertParamsToJava(jniTemp2Params);
 					jniTemp0 = jnbDispatcher.intVirtualCall(objID, "compareTo", jniTemp1Types, jniTemp3Args);
 				}
 				catch (JNBException jnbExc)
@@ -202,7 +202,7 @@ namespace java.lang
 					{
 						p1
 					};
-					System.Array jniTemp3Args = (System.Array)ObjectWrapper.convertParamsToJava(jniTemp2Params);
+					global::System.Array jniTemp3Args = (global::System.Array)ObjectWrapper.convertParamsToJava(jniTemp2Params);
 					// Equality is decided by Java identity of the constant, not by comparing proxy
 					// references.
 					jniTemp0 = jnbDispatcher.booleanVirtualCall(objID, "equals", jniTemp1Types, jniTemp3Args);
@@ -222,7 +222,7 @@ namespace java.lang
 			public override string toString()
 			{
 				object jniTemp0;
-				System.String jniTemp1;
+				global::System.String jniTemp1;
 				try
 				{
 					checkDisposed();
@@ -232,10 +232,10 @@ namespace java.lang
 					object[] jniTemp3Params = new object[]
 					{
 					};
-					System.Array jniTemp4Args = (System.Array)ObjectWrapper.convertParamsToJava(jniTemp3Params);
+					global::System.Array jniTemp4Args = (global::System.Array)ObjectWrapper.convertParamsToJava(jniTemp3Params);
 					// Unlike name(), toString may be overridden by the concrete Java enum.
 					jniTemp0 = jnbDispatcher.objectVirtualCall(objID, "toString", jniTemp2Types, jniTemp4Args);
-					jniTemp1 = (System.String)ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String"), jniTemp0);
+					jniTemp1 = (global::System.String)ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String"), jniTemp0);
 				}
 				catch (JNBException jnbExc)
 				{
@@ -261,11 +261,11 @@ namespace java.lang
 					object[] jniTemp3Params = new object[]
 					{
 					};
-					System.Array jniTemp4Args = (System.Array)ObjectWrapper.convertParamsToJava(jniTemp3Params);
+					global::System.Array jniTemp4Args = (global::System.Array)ObjectWrapper.convertParamsToJava(jniTemp3Params);
 					// For a constant with a body, the declaring class is the enum type, not the
 					// anonymous subclass.
 					jniTemp0 = jnbDispatcher.objectVirtualCall(objID, "getDeclaringClass", jniTemp2Types, jniTemp4Args);
-					jniTemp1 = (global::java.lang.Class)ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.lang.Class"), jniTemp0);
+					jniTemp1 = (global::java.lang.Class)ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.lang.Class"), jniTemp0);
 				}
 				catch (JNBException jnbExc)
 				{
@@ -290,7 +290,7 @@ namespace java.lang
 					object[] jniTemp2Params = new object[]
 					{
 					};
-					System.Array jniTemp3Args = (System.Array)ObjectWrapper.convertParamsToJava(jniTemp2Params);
+					global::System.Array jniTemp3Args = (global::System.Array)ObjectWrapper.convertParamsToJava(jniTemp2Params);
 					// Zero-based position in the declaration. The first constant gives 0, the same
 					// value as the fallback on failure.
 					jniTemp0 = jnbDispatcher.intVirtualCall(objID, "ordinal", jniTemp1Types, jniTemp3Args);
@@ -326,13 +326,13 @@ namespace java.lang
                 	p1,
                 	p2
                 };
-                System.Array jniTemp4Args = (System.Array)ObjectWrapper.convertParamsToJava(jniTemp3Params);
+                global::System.Array jniTemp4Args = (global::System.Array)ObjectWrapper.convertParamsToJava(jniTemp3Params);
                 // An unknown name makes Java throw IllegalArgumentException, and a null argument
                 // throws NullPointerException. Both arrive as JNBException.
                 jniTemp0 = ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Enum", "valueOf", jniTemp2Types, jniTemp4Args);
                 // Converted without an owner because the call is static. The proxy type depends on
                 // the bridge's mapping for the returned enum.
-                jniTemp1 = (global::java.lang.Enum)ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Enum"), jniTemp0);
+                jniTemp1 = (global::java.lang.Enum)ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Enum"), jniTemp0);
             }
             catch (JNBException jnbExc)
             {

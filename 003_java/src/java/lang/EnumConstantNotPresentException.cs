@@ -15,7 +15,7 @@ public class EnumConstantNotPresentException : java.lang.RuntimeException
 	:base()
 {
 	objID = p1.javaObjID;
-	com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+	com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 }
 
 /// <summary>
@@ -76,7 +76,7 @@ public new static java.lang.Class JavaClass{
 		    try {
 			// The order of the two signature entries must match the order of p1 and p2.
 			objID = jnbDispatcher.construct("java.lang.EnumConstantNotPresentException", new string[] {"Ljava.lang.Class;", "Ljava.lang.String;"}, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object[] {p1, p2})).javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 		    }
 	    catch (com.jnbridge.jnbcore.JNBException e) {
 		com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);

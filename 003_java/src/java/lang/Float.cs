@@ -232,7 +232,7 @@ public sealed class Float : Number, global::java.lang.Comparable {
 		try {
 			object __retVal = ObjectWrapper.statJnbDispatcher.objectStaticCall(  @"java.lang.Float", @"toString", new String[] {@"F"}, (object[])ObjectWrapper.convertParamsToJava(p1));
 			string __MAGIC_RETVAL;
-			__MAGIC_RETVAL = (string)ObjectWrapper.convertObjFromJava(null, typeof(System.String), __retVal);
+			__MAGIC_RETVAL = (string)ObjectWrapper.convertObjFromJava(null, typeof(global::System.String), __retVal);
 			return __MAGIC_RETVAL;
 		} catch (JNBException __exc) {
 			ExceptionFactory.throwException(__exc, ObjectWrapper.objMap);
@@ -247,7 +247,7 @@ public sealed class Float : Number, global::java.lang.Comparable {
 			string __MAGIC_RETVAL;
 			// Passes this as the conversion context, unlike the static calls, which pass null
 			// because they have no owning wrapper.
-			__MAGIC_RETVAL = (string)ObjectWrapper.convertObjFromJava(this, typeof(System.String), __retVal);
+			__MAGIC_RETVAL = (string)ObjectWrapper.convertObjFromJava(this, typeof(global::System.String), __retVal);
 			return __MAGIC_RETVAL;
 		} catch (JNBException __exc) {
 			ExceptionFactory.throwException(__exc, ObjectWrapper.objMap);
@@ -259,7 +259,7 @@ public sealed class Float : Number, global::java.lang.Comparable {
 		try {
 			object __retVal = ObjectWrapper.statJnbDispatcher.objectStaticCall(  @"java.lang.Float", @"toHexString", new String[] {@"F"}, (object[])ObjectWrapper.convertParamsToJava(p1));
 			string __MAGIC_RETVAL;
-			__MAGIC_RETVAL = (string)ObjectWrapper.convertObjFromJava(null, typeof(System.String), __retVal);
+			__MAGIC_RETVAL = (string)ObjectWrapper.convertObjFromJava(null, typeof(global::System.String), __retVal);
 			return __MAGIC_RETVAL;
 		} catch (JNBException __exc) {
 			ExceptionFactory.throwException(__exc, ObjectWrapper.objMap);

@@ -16,7 +16,7 @@ public class IndexOutOfBoundsException : java.lang.RuntimeException
 	:base()
 {
 	objID = p1.javaObjID;
-	com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+	com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 }
 
 /// <summary>
@@ -49,7 +49,7 @@ public new static java.lang.Class JavaClass{
 		if (jnbType == "java.lang.IndexOutOfBoundsException") {
 		    try {
 			objID = jnbDispatcher.construct("java.lang.IndexOutOfBoundsException", new string[] {}, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object[] {})).javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 		    }
 	    catch (com.jnbridge.jnbcore.JNBException e) {
 		com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -64,7 +64,7 @@ public new static java.lang.Class JavaClass{
 			objID = jnbDispatcher.construct("java.lang.IndexOutOfBoundsException", new string[] {"Ljava.lang.String;"}, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object[] {p1})).javaObjID;
 			// Registration must follow construct, because objID is unknown until the Java object
 			// exists.
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 		    }
 	    catch (com.jnbridge.jnbcore.JNBException e) {
 		com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);

@@ -1,11 +1,11 @@
 using System;  using com.jnbridge.jnbcore;
-using com.jnbridge.jnbproxy;  using System.Runtime.Remoting.Messaging;  using System.Runtime.Remoting.Proxies;
+using com.jnbridge.jnbproxy;
 namespace java.lang {     public class InterruptedException : Exception    {         internal InterruptedException(
                             JNBObjID                        objID)
            {            this.objID = objID.javaObjID;
             // Adopts an existing Java object. The weak map entry lets the same id resolve to this
             // proxy without pinning it.
-            ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);         }
+            ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);         }
 
         public static Class JavaClass
         {
@@ -53,7 +53,7 @@ namespace java.lang {     public class InterruptedException : Exception    {    
                     jnbConstruct = jnbDispatcher.construct(jnbClassName, paramJNBTypes, paramsActual);
                     objID = jnbConstruct.javaObjID;
                     // Registers the new proxy under the id it was just given.
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                 }
                 catch(JNBException jnbException)
                 {                    ExceptionFactory.throwException(jnbException,ObjectWrapper.objMap);
@@ -79,7 +79,7 @@ namespace java.lang {     public class InterruptedException : Exception    {    
                     JNBObjID jnbConstruct;
                     jnbConstruct = jnbDispatcher.construct(jnbClassName, paramJNBTypes, paramsActual);
                     objID = jnbConstruct.javaObjID;
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                 }
                 catch(JNBException jnbException)
                 {                    ExceptionFactory.throwException(jnbException,ObjectWrapper.objMap);

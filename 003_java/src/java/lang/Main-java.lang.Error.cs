@@ -29,7 +29,7 @@ namespace java.lang
 				{
 					// Looks the class up by name in the Java runtime on every access; nothing is
 					// cached.
-					JNBObjID javaClass = statJnbDispatcher.objectStaticCall("java.lang.Class",
+					JNBObjID javaClass = (JNBObjID) statJnbDispatcher.objectStaticCall("java.lang.Class",
 						"forName",
 						new string[1]
 						{

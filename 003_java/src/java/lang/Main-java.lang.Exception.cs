@@ -25,7 +25,7 @@ namespace java.lang
 				try
 				{
 					// Calls Class.forName on the Java side each time the property is read.
-					JNBObjID javaClass = statJnbDispatcher.objectStaticCall("java.lang.Class",
+					JNBObjID javaClass = (JNBObjID) statJnbDispatcher.objectStaticCall("java.lang.Class",
 						"forName",
 						new string[1]
 						{

@@ -1,12 +1,12 @@
 using System;  using com.jnbridge.jnbcore;
-using com.jnbridge.jnbproxy;  using System.Runtime.Remoting.Messaging;  using System.Runtime.Remoting.Proxies;
+using com.jnbridge.jnbproxy;
 namespace java.lang {     public class NoSuchMethodException : Exception    {         internal NoSuchMethodException(
                             JNBObjID                        objID)
            {            this.objID = objID.javaObjID;
             // Wraps a Java object that already exists. Storing a weak reference keyed by its Java
             // id lets later conversions find this same proxy for that id, without the map keeping
             // the proxy alive.
-            ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);         }
+            ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);         }
 
         public static Class JavaClass
         {
@@ -55,7 +55,7 @@ namespace java.lang {     public class NoSuchMethodException : Exception    {   
                     jnbConstruct = jnbDispatcher.construct(jnbClassName, paramJNBTypes, paramsActual);
                     // The id must be set before the map entry below, which is keyed by it.
                     objID = jnbConstruct.javaObjID;
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                 }
                 catch(JNBException jnbException)
                 {                    ExceptionFactory.throwException(jnbException,ObjectWrapper.objMap);
@@ -81,7 +81,7 @@ namespace java.lang {     public class NoSuchMethodException : Exception    {   
                     JNBObjID jnbConstruct;
                     jnbConstruct = jnbDispatcher.construct(jnbClassName, paramJNBTypes, paramsActual);
                     objID = jnbConstruct.javaObjID;
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                 }
                 catch(JNBException jnbException)
                 {                    ExceptionFactory.throwException(jnbException,ObjectWrapper.objMap);

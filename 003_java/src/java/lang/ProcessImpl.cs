@@ -25,8 +25,8 @@ namespace java.lang
 			{
 				try
 				{					
-					Object jnbVarResult = ObjectWrapper.statJnbDispatcher
-						.objectStaticCall("java.lang.Class", "forName", new string [] {"Ljava.lang.String;"}, new Object [] { "java.lang.ProcessImpl" }); 
+					object jnbVarResult = ObjectWrapper.statJnbDispatcher
+						.objectStaticCall("java.lang.Class", "forName", new string [] {"Ljava.lang.String;"}, new object [] { "java.lang.ProcessImpl" }); 
 					// A null owner is passed because this is a static lookup with no proxy
 					// instance to tie the result to.
 					return (java.lang.Class) ObjectWrapper.convertObjFromJava(null, Type.GetType("java.lang.Class"), jnbVarResult);
@@ -84,7 +84,7 @@ namespace java.lang
 			try 
 			{
 				checkDisposed();
-				Object jnbVarResult = jnbDispatcher
+				object jnbVarResult = jnbDispatcher
 					.objectVirtualCall(objID, "getInputStream", new String[] {}, 
 						(Object[]) ObjectWrapper.convertParamsToJava());
 				// The stream proxy is resolved by assembly-qualified name; renaming the assembly
@@ -104,7 +104,7 @@ namespace java.lang
 			try 
 			{
 				checkDisposed();
-				Object jnbVarResult = jnbDispatcher
+				object jnbVarResult = jnbDispatcher
 					.objectVirtualCall(objID, "getOutputStream", new String[] {}, 
 						(Object[]) ObjectWrapper.convertParamsToJava());
 				return (java.io.OutputStream) ObjectWrapper.convertObjFromJava(this, Type.GetType("java.io.OutputStream, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jnbVarResult);
@@ -121,7 +121,7 @@ namespace java.lang
 			try 
 			{
 				checkDisposed();
-				Object jnbVarResult = jnbDispatcher
+				object jnbVarResult = jnbDispatcher
 					.objectVirtualCall(objID, "getErrorStream", new String[] {}, 
 						(Object[]) ObjectWrapper.convertParamsToJava());
 				return (java.io.InputStream) ObjectWrapper.convertObjFromJava(this, Type.GetType("java.io.InputStream, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jnbVarResult);
@@ -150,6 +150,18 @@ namespace java.lang
 			}
 		}
 		#endregion JNBCore additions
+		public override void destroy()
+		{
+			try
+			{
+				checkDisposed();
+				jnbDispatcher.objectVirtualCall(objID, "destroy", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+			}
+			catch (JNBException e)
+			{
+				ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+			}
+		}
 	}
 	
 }

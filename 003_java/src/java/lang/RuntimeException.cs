@@ -1,11 +1,11 @@
 using System;  using com.jnbridge.jnbcore;
-using com.jnbridge.jnbproxy;  using System.Runtime.Remoting.Messaging;  using System.Runtime.Remoting.Proxies;
+using com.jnbridge.jnbproxy;
 namespace java.lang {     public class RuntimeException : Exception    {         internal RuntimeException(
                             JNBObjID                        objID)
            {            this.objID = objID.javaObjID;
             // Wraps a Java object that already exists. The weak entry keyed by its id maps later
             // references back to this proxy.
-            ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);         }
+            ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);         }
 
         public static Class JavaClass
         {
@@ -53,7 +53,7 @@ namespace java.lang {     public class RuntimeException : Exception    {        
                     jnbConstruct = jnbDispatcher.construct(jnbClassName, paramJNBTypes, paramsActual);
                     objID = jnbConstruct.javaObjID;
                     // The id is set first because this map entry is keyed by it.
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                 }
                 catch(JNBException jnbException)
                 {                    ExceptionFactory.throwException(jnbException,ObjectWrapper.objMap);
@@ -78,7 +78,7 @@ namespace java.lang {     public class RuntimeException : Exception    {        
                     JNBObjID jnbConstruct;
                     jnbConstruct = jnbDispatcher.construct(jnbClassName, paramJNBTypes, paramsActual);
                     objID = jnbConstruct.javaObjID;
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                 }
                 catch(JNBException jnbException)
                 {                    ExceptionFactory.throwException(jnbException,ObjectWrapper.objMap);
@@ -105,7 +105,7 @@ namespace java.lang {     public class RuntimeException : Exception    {        
                     JNBObjID jnbConstruct;
                     jnbConstruct = jnbDispatcher.construct(jnbClassName, paramJNBTypes, paramsActual);
                     objID = jnbConstruct.javaObjID;
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                 }
                 catch(JNBException jnbException)
                 {                    ExceptionFactory.throwException(jnbException,ObjectWrapper.objMap);
@@ -133,7 +133,7 @@ namespace java.lang {     public class RuntimeException : Exception    {        
                     objID = jnbConstruct.javaObjID;
                     // Registers this proxy under the new Java id so Java references to it resolve
                     // back here.
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
                 }
                 catch(JNBException jnbException)
                 {                    ExceptionFactory.throwException(jnbException,ObjectWrapper.objMap);

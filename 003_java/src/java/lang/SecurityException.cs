@@ -16,7 +16,7 @@ public class SecurityException : java.lang.RuntimeException
 	:base()
 {
 	objID = p1.javaObjID;
-	com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+	com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 }
 
 /// <summary>
@@ -49,7 +49,7 @@ public new static java.lang.Class JavaClass{
 		if (jnbType == "java.lang.SecurityException") {
 		    try {
 			objID = jnbDispatcher.construct("java.lang.SecurityException", new string[] {}, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object[] {})).javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 		    }
 	    catch (com.jnbridge.jnbcore.JNBException e) {
 		com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -60,7 +60,7 @@ public new static java.lang.Class JavaClass{
 		if (jnbType == "java.lang.SecurityException") {
 		    try {
 			objID = jnbDispatcher.construct("java.lang.SecurityException", new string[] {"Ljava.lang.String;"}, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object[] {p1})).javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 		    }
 	    catch (com.jnbridge.jnbcore.JNBException e) {
 		com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -73,7 +73,7 @@ public new static java.lang.Class JavaClass{
 			// The message comes first and the cause second, matching the order of the signature
 			// array.
 			objID = jnbDispatcher.construct("java.lang.SecurityException", new string[] {"Ljava.lang.String;", "Ljava.lang.Throwable;"}, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object[] {p1, p2})).javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 		    }
 	    catch (com.jnbridge.jnbcore.JNBException e) {
 		com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
@@ -90,7 +90,7 @@ public new static java.lang.Class JavaClass{
 			objID = jnbDispatcher.construct("java.lang.SecurityException", new string[] {"Ljava.lang.Throwable;"}, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object[] {p1})).javaObjID;
 			// Registration must follow construct, because objID is unknown until the Java object
 			// exists.
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this);
 		    }
 	    catch (com.jnbridge.jnbcore.JNBException e) {
 		com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);

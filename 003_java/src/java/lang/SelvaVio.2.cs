@@ -389,7 +389,7 @@ namespace java.io{
 
 				// The Java string is converted to a System.String; a Java null arrives as a .NET
 				// null.
-				returnValue = (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), returnObjID);
+				returnValue = (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), returnObjID);
 			}
 			catch(com.jnbridge.jnbcore.JNBException e)
 			{
@@ -485,7 +485,7 @@ namespace fr.deli.jdll
 				checkDisposed();
 				returnObjID = jnbDispatcher.objectVirtualCall(objID, "getString", new string[] {  }, com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { }));
 
-				returnValue = (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), returnObjID);
+				returnValue = (string) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), returnObjID);
 			}
 			catch(com.jnbridge.jnbcore.JNBException e)
 			{

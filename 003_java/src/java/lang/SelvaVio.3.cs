@@ -31,14 +31,14 @@ public class Throwable : Object, java.io.Serializable
 	/// </summary>
 	public  static java.lang.Class JavaClass {
   get {
-    System.Object returnObj;
+    global::System.Object returnObj;
     try {
       // The signature array selects which Java overload is called. Here it is forName(String).
       returnObj = ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", 
                                                     new string[] { "Ljava.lang.String;" },
                                                     new object[] { "java.lang.Throwable" });
       return (java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, 
-                         System.Type.GetType("java.lang.Class"), returnObj);
+                         global::System.Type.GetType("java.lang.Class"), returnObj);
 
     } catch (JNBException jex) {
       // If throwException returns instead of throwing, the caller receives null.
@@ -56,16 +56,16 @@ public class Throwable : Object, java.io.Serializable
   try {
     // Stops the call before it is sent to the JVM if this proxy has already been disposed.
     checkDisposed();
-    System.Object returnObj;
+    global::System.Object returnObj;
     returnObj = jnbDispatcher.objectVirtualCall(objID, "fillInStackTrace",
                                    new string[] {                                   },
-                                   (System.Array)ObjectWrapper.convertParamsToJava(new object[] {
+                                   (global::System.Array)ObjectWrapper.convertParamsToJava(new object[] {
                                    }));
     // The assembly-qualified name tells the converter which .NET proxy type to build for the
     // returned object. The assembly name and version must match the assembly that contains this
     // class.
     return (java.lang.Throwable)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava((java.lang.Object)this,
-                       System.Type.GetType("java.lang.Throwable, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+                       global::System.Type.GetType("java.lang.Throwable, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
                        returnObj);
 
   } catch (JNBException jex) {
@@ -81,13 +81,13 @@ public class Throwable : Object, java.io.Serializable
 	{
   try {
     checkDisposed();
-    System.Object returnObj;
+    global::System.Object returnObj;
     returnObj = jnbDispatcher.objectVirtualCall(objID, "getCause",
                                    new string[] {                                   },
-                                   (System.Array)ObjectWrapper.convertParamsToJava(new object[] {
+                                   (global::System.Array)ObjectWrapper.convertParamsToJava(new object[] {
                                    }));
     return (java.lang.Throwable)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava((java.lang.Object)this,
-                       System.Type.GetType("java.lang.Throwable, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+                       global::System.Type.GetType("java.lang.Throwable, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
                        returnObj);
 
   } catch (JNBException jex) {
@@ -104,13 +104,13 @@ public class Throwable : Object, java.io.Serializable
 	{
   try {
     checkDisposed();
-    System.Object returnObj;
+    global::System.Object returnObj;
     returnObj = jnbDispatcher.objectVirtualCall(objID, "initCause",
                                    new string[] { "Ljava.lang.Throwable;"                                   },
-                                   (System.Array)ObjectWrapper.convertParamsToJava(new object[] {
+                                   (global::System.Array)ObjectWrapper.convertParamsToJava(new object[] {
                                                cause}));
     return (java.lang.Throwable)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava((java.lang.Object)this,
-                       System.Type.GetType("java.lang.Throwable, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+                       global::System.Type.GetType("java.lang.Throwable, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
                        returnObj);
 
   } catch (JNBException jex) {
@@ -127,15 +127,15 @@ public class Throwable : Object, java.io.Serializable
 	{
   try {
     checkDisposed();
-    System.Object returnObj;
+    global::System.Object returnObj;
     returnObj = jnbDispatcher.objectVirtualCall(objID, "toString",
                                    new string[] {                                   },
-                                   (System.Array)ObjectWrapper.convertParamsToJava(new object[] {
+                                   (global::System.Array)ObjectWrapper.convertParamsToJava(new object[] {
                                    }));
     // The Java String is converted to a .NET string. The mscorlib version in this name must
     // resolve on the running framework.
     return (string)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava((java.lang.Object)this,
-                       System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"),
+                       global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"),
                        returnObj);
 
   } catch (JNBException jex) {
@@ -148,13 +148,13 @@ public class Throwable : Object, java.io.Serializable
 	{
   try {
     checkDisposed();
-    System.Object returnObj;
+    global::System.Object returnObj;
     returnObj = jnbDispatcher.objectVirtualCall(objID, "getMessage",
                                    new string[] {                                   },
-                                   (System.Array)ObjectWrapper.convertParamsToJava(new object[] {
+                                   (global::System.Array)ObjectWrapper.convertParamsToJava(new object[] {
                                    }));
     return (string)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava((java.lang.Object)this,
-                       System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"),
+                       global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"),
                        returnObj);
 
   } catch (JNBException jex) {
@@ -167,13 +167,13 @@ public class Throwable : Object, java.io.Serializable
 	{
   try {
     checkDisposed();
-    System.Object returnObj;
+    global::System.Object returnObj;
     returnObj = jnbDispatcher.objectVirtualCall(objID, "getLocalizedMessage",
                                    new string[] {                                   },
-                                   (System.Array)ObjectWrapper.convertParamsToJava(new object[] {
+                                   (global::System.Array)ObjectWrapper.convertParamsToJava(new object[] {
                                    }));
     return (string)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava((java.lang.Object)this,
-                       System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"),
+                       global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"),
                        returnObj);
 
   } catch (JNBException jex) {
@@ -190,13 +190,13 @@ public class Throwable : Object, java.io.Serializable
 	{
   try {
     checkDisposed();
-    System.Object returnObj;
+    global::System.Object returnObj;
     returnObj = jnbDispatcher.objectVirtualCall(objID, "getStackTrace",
                                    new string[] {                                   },
-                                   (System.Array)ObjectWrapper.convertParamsToJava(new object[] {
+                                   (global::System.Array)ObjectWrapper.convertParamsToJava(new object[] {
                                    }));
     return (StackTraceElement[])com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava((java.lang.Object)this,
-                       System.Type.GetType("java.lang.StackTraceElement[], SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+                       global::System.Type.GetType("java.lang.StackTraceElement[], SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
                        returnObj);
 
   } catch (JNBException jex) {
@@ -217,7 +217,7 @@ public class Throwable : Object, java.io.Serializable
   if (jnbType == "java.lang.Throwable") {
     try {
 			JNBObjID jnbObjID = jnbDispatcher.construct("java.lang.Throwable", new string[] { "Ljava.lang.String;"                                   }, 
-                                  (System.Array)ObjectWrapper.convertParamsToJava(new object[] {
+                                  (global::System.Array)ObjectWrapper.convertParamsToJava(new object[] {
                                                p0}));
             // The handle has to be stored before it is registered, because the map is keyed by
             // objID.
@@ -240,7 +240,7 @@ public class Throwable : Object, java.io.Serializable
   if (jnbType == "java.lang.Throwable") {
     try {
 			JNBObjID jnbObjID = jnbDispatcher.construct("java.lang.Throwable", new string[] { "Ljava.lang.String;","Ljava.lang.Throwable;"                                   }, 
-                                  (System.Array)ObjectWrapper.convertParamsToJava(new object[] {
+                                  (global::System.Array)ObjectWrapper.convertParamsToJava(new object[] {
                                                p0,p1}));
             objID = jnbObjID.javaObjID;
             ObjectWrapper.objMap[objID] = new WeakReference(this);
@@ -259,7 +259,7 @@ public class Throwable : Object, java.io.Serializable
   if (jnbType == "java.lang.Throwable") {
     try {
 			JNBObjID jnbObjID = jnbDispatcher.construct("java.lang.Throwable", new string[] { "Ljava.lang.Throwable;"                                   }, 
-                                  (System.Array)ObjectWrapper.convertParamsToJava(new object[] {
+                                  (global::System.Array)ObjectWrapper.convertParamsToJava(new object[] {
                                                p0}));
             objID = jnbObjID.javaObjID;
             ObjectWrapper.objMap[objID] = new WeakReference(this);
@@ -278,7 +278,7 @@ public class Throwable : Object, java.io.Serializable
   if (jnbType == "java.lang.Throwable") {
     try {
 			JNBObjID jnbObjID = jnbDispatcher.construct("java.lang.Throwable", new string[] {                                   }, 
-                                  (System.Array)ObjectWrapper.convertParamsToJava(new object[] {
+                                  (global::System.Array)ObjectWrapper.convertParamsToJava(new object[] {
                                               }));
             objID = jnbObjID.javaObjID;
             ObjectWrapper.objMap[objID] = new WeakReference(this);
@@ -296,6 +296,18 @@ public class Throwable : Object, java.io.Serializable
     get { return "java.lang.Throwable"; }
   }
 
+	public virtual void printStackTrace()
+	{
+		try
+		{
+			checkDisposed();
+			jnbDispatcher.objectVirtualCall(objID, "printStackTrace", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+		}
+		catch (JNBException e)
+		{
+			ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+		}
+	}
 }
 } //end namespace java.lang
 namespace java.lang {
@@ -314,13 +326,13 @@ internal class ApplicationShutdownHooks : java.lang.Object, java.lang.Runnable
 
 	public  static java.lang.Class JavaClass {
   get {
-    System.Object returnObj;
+    global::System.Object returnObj;
     try {
       returnObj = ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", 
                                                     new string[] { "Ljava.lang.String;" },
                                                     new object[] { "java.lang.ApplicationShutdownHooks" });
       return (java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, 
-                         System.Type.GetType("java.lang.Class"), returnObj);
+                         global::System.Type.GetType("java.lang.Class"), returnObj);
 
     } catch (JNBException jex) {
       ExceptionFactory.throwException(jex, ObjectWrapper.objMap);
@@ -344,6 +356,18 @@ internal class ApplicationShutdownHooks : java.lang.Object, java.lang.Runnable
     get { return "java.lang.ApplicationShutdownHooks"; }
   }
 
+	public virtual void run()
+	{
+		try
+		{
+			checkDisposed();
+			jnbDispatcher.objectVirtualCall(objID, "run", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+		}
+		catch (JNBException e)
+		{
+			ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+		}
+	}
 }
 } //end namespace java.lang
 namespace fr.deli.application.errtrace {
@@ -389,6 +413,18 @@ internal sealed class DefaultTraceListenerDialog_1 : java.lang.Object, java.lang
     get { return "fr.deli.application.errtrace.DefaultTraceListenerDialog$1"; }
   }
 
+	public void run()
+	{
+		try
+		{
+			checkDisposed();
+			jnbDispatcher.objectVirtualCall(objID, "run", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+		}
+		catch (JNBException e)
+		{
+			ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+		}
+	}
 }
 } //end namespace fr.deli.application.errtrace
 namespace java.io {
@@ -430,6 +466,18 @@ internal class Console_1_1 : java.lang.Object, java.lang.Runnable
     get { return "java.io.Console$1$1"; }
   }
 
+	public virtual void run()
+	{
+		try
+		{
+			checkDisposed();
+			jnbDispatcher.objectVirtualCall(objID, "run", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+		}
+		catch (JNBException e)
+		{
+			ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+		}
+	}
 }
 } //end namespace java.io
 namespace java.io {
@@ -515,5 +563,17 @@ internal class SelvaVio_1 : java.lang.Object, java.lang.Runnable
     get { return "fr.pelnotor.m2kapi.SelvaVio$1"; }
   }
 
+	public virtual void run()
+	{
+		try
+		{
+			checkDisposed();
+			jnbDispatcher.objectVirtualCall(objID, "run", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+		}
+		catch (JNBException e)
+		{
+			ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+		}
+	}
 }
 } //end namespace fr.pelnotor.m2kapi

@@ -14,7 +14,7 @@ public abstract class VirtualMachineError : Error
         this.objID = objID.javaObjID;
         // The map holds a weak reference keyed by the Java object id, so the bridge can find this
         // proxy again from the id without keeping the proxy alive for the garbage collector.
-        com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+        com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
     }
 
     /// <summary>
@@ -28,7 +28,7 @@ public abstract class VirtualMachineError : Error
                 // Each read makes a remote Class.forName call; the result is not cached, so
                 // callers that need it repeatedly should keep their own reference.
                 retVal = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] {"Ljava.lang.String;"}, new object[] {"java.lang.VirtualMachineError"});
-                retValCasted = (java.lang.Class ) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Class"), retVal);
+                retValCasted = (java.lang.Class ) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Class"), retVal);
             } catch (com.jnbridge.jnbcore.JNBException jnbExcept) {
                 // When the Java side reports an error, throwException raises it on the .NET side;
                 // the null assignment after it only satisfies definite assignment, since the
@@ -55,7 +55,7 @@ public abstract class VirtualMachineError : Error
                 // an empty array selects the no-argument Java constructor.
                 com.jnbridge.jnbcore.JNBObjID cloudJNBObjID = jnbDispatcher.construct("java.lang.VirtualMachineError", new string[] {}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {}));
                 this.objID = cloudJNBObjID.javaObjID;
-                com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+                com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
             } catch (com.jnbridge.jnbcore.JNBException jnbExcept) {
                 // If construction fails, objID is never set and the proxy is not registered in the
                 // map; the error is rethrown as a .NET exception by the factory.
@@ -75,7 +75,7 @@ public abstract class VirtualMachineError : Error
                 // constructor taking one String.
                 com.jnbridge.jnbcore.JNBObjID cloudJNBObjID = jnbDispatcher.construct("java.lang.VirtualMachineError", new string[] {"Ljava.lang.String;"}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
                 this.objID = cloudJNBObjID.javaObjID;
-                com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+                com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
             } catch (com.jnbridge.jnbcore.JNBException jnbExcept) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExcept, com.jnbridge.jnbcore.ObjectWrapper.objMap);
             }
@@ -108,7 +108,7 @@ public class ThreadDeath : Error
     internal ThreadDeath(com.jnbridge.jnbcore.JNBObjID objID)
     {
         this.objID = objID.javaObjID;
-        com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+        com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
     }
 
     /// <summary>
@@ -120,7 +120,7 @@ public class ThreadDeath : Error
             java.lang.Class  retValCasted;
             try {
                 retVal = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] {"Ljava.lang.String;"}, new object[] {"java.lang.ThreadDeath"});
-                retValCasted = (java.lang.Class ) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Class"), retVal);
+                retValCasted = (java.lang.Class ) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Class"), retVal);
             } catch (com.jnbridge.jnbcore.JNBException jnbExcept) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExcept, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 retValCasted = null;
@@ -139,7 +139,7 @@ public class ThreadDeath : Error
             try {
                 com.jnbridge.jnbcore.JNBObjID cloudJNBObjID = jnbDispatcher.construct("java.lang.ThreadDeath", new string[] {}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {}));
                 this.objID = cloudJNBObjID.javaObjID;
-                com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+                com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
             } catch (com.jnbridge.jnbcore.JNBException jnbExcept) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExcept, com.jnbridge.jnbcore.ObjectWrapper.objMap);
             }
@@ -169,7 +169,7 @@ public class LinkageError : Error
     internal LinkageError(com.jnbridge.jnbcore.JNBObjID objID)
     {
         this.objID = objID.javaObjID;
-        com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+        com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
     }
 
     /// <summary>
@@ -181,7 +181,7 @@ public class LinkageError : Error
             java.lang.Class  retValCasted;
             try {
                 retVal = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] {"Ljava.lang.String;"}, new object[] {"java.lang.LinkageError"});
-                retValCasted = (java.lang.Class ) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Class"), retVal);
+                retValCasted = (java.lang.Class ) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Class"), retVal);
             } catch (com.jnbridge.jnbcore.JNBException jnbExcept) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExcept, com.jnbridge.jnbcore.ObjectWrapper.objMap);
                 retValCasted = null;
@@ -199,7 +199,7 @@ public class LinkageError : Error
             try {
                 com.jnbridge.jnbcore.JNBObjID cloudJNBObjID = jnbDispatcher.construct("java.lang.LinkageError", new string[] {}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {}));
                 this.objID = cloudJNBObjID.javaObjID;
-                com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+                com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
             } catch (com.jnbridge.jnbcore.JNBException jnbExcept) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExcept, com.jnbridge.jnbcore.ObjectWrapper.objMap);
             }
@@ -215,7 +215,7 @@ public class LinkageError : Error
             try {
                 com.jnbridge.jnbcore.JNBObjID cloudJNBObjID = jnbDispatcher.construct("java.lang.LinkageError", new string[] {"Ljava.lang.String;"}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
                 this.objID = cloudJNBObjID.javaObjID;
-                com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+                com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
             } catch (com.jnbridge.jnbcore.JNBException jnbExcept) {
                 com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExcept, com.jnbridge.jnbcore.ObjectWrapper.objMap);
             }
@@ -349,7 +349,7 @@ public class ProtectionException : java.lang.Exception
             retVal = this.jnbDispatcher.objectVirtualCall(this.objID, "getAppliMessage", new string[] {}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {}));
             // The returned Java string is converted into a System.String; the full type name pins
             // the mscorlib 2.0 assembly to resolve it.
-            retValCasted = (string ) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), retVal);
+            retValCasted = (string ) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), retVal);
         } catch (com.jnbridge.jnbcore.JNBException jnbExcept) {
             com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExcept, com.jnbridge.jnbcore.ObjectWrapper.objMap);
             retValCasted = null;
@@ -369,7 +369,7 @@ public class ProtectionException : java.lang.Exception
             // Overrides the base proxy method but still goes to the Java object for the message
             // text, so Java overrides apply here as well.
             retVal = this.jnbDispatcher.objectVirtualCall(this.objID, "getMessage", new string[] {}, (object[]) com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {}));
-            retValCasted = (string ) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), retVal);
+            retValCasted = (string ) com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), retVal);
         } catch (com.jnbridge.jnbcore.JNBException jnbExcept) {
             com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExcept, com.jnbridge.jnbcore.ObjectWrapper.objMap);
             retValCasted = null;

@@ -1,6 +1,6 @@
 namespace java.lang
 {
-	using System;
+	using global::System;
 	using com.jnbridge.jnbcore;
 	using com.jnbridge.jnbproxy;
 
@@ -36,7 +36,7 @@ namespace java.lang
 					// The signature string "S" picks the Java constructor taking a primitive
 					// short, which keeps overload resolution on the Java side unambiguous.
 					JNBObjID id = jnbDispatcher.construct("java.lang.Short", 
-						new string[] {"S"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {value}));
+						new string[] {"S"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {value}));
 					this.objID = id.javaObjID;
 					// The map entry is weak so that this wrapper can still be collected; the same
 					// Java id maps back to this proxy while it lives.
@@ -59,7 +59,7 @@ namespace java.lang
 					// a valid 16-bit number surfaces as the exception raised from the bridge
 					// error.
 					JNBObjID id = jnbDispatcher.construct("java.lang.Short", 
-						new string[] {"Ljava.lang.String;"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {s}));
+						new string[] {"Ljava.lang.String;"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {s}));
 					this.objID = id.javaObjID;
 					ObjectWrapper.objMap[this.objID] = new WeakReference(this);
 				}
@@ -204,7 +204,7 @@ namespace java.lang
 				// instance member does this first.
 				this.checkDisposed();
 				return jnbDispatcher.intVirtualCall(objID, 
-					"hashCode", new string[] {}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
+					"hashCode", new string[] {}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
 
 			}
 			catch (JNBException jnbe)
@@ -222,7 +222,7 @@ namespace java.lang
 			{
 				// Swaps the two bytes of the 16-bit value, for example 0x0102 becomes 0x0201.
 				return statJnbDispatcher.shortStaticCall("java.lang.Short", 
-					"reverseBytes", new string[] {"S"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {i}));
+					"reverseBytes", new string[] {"S"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {i}));
 
 			}
 			catch (JNBException jnbe)
@@ -241,7 +241,7 @@ namespace java.lang
 				// The object overload is forwarded with the Object signature, so the Java side
 				// decides how a non-Short argument is handled.
 				return jnbDispatcher.intVirtualCall(objID, 
-					"compareTo", new string[] {"Ljava.lang.Object;"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {o}));
+					"compareTo", new string[] {"Ljava.lang.Object;"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {o}));
 
 			}
 			catch (JNBException jnbe)
@@ -261,7 +261,7 @@ namespace java.lang
 				// Passing the Short signature explicitly selects the typed Java overload rather
 				// than the bridge-generated Object one.
 				return jnbDispatcher.intVirtualCall(objID, 
-					"compareTo", new string[] {"Ljava.lang.Short;"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {anotherShort}));
+					"compareTo", new string[] {"Ljava.lang.Short;"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {anotherShort}));
 
 			}
 			catch (JNBException jnbe)
@@ -281,7 +281,7 @@ namespace java.lang
 			{
 				this.checkDisposed();
 				return jnbDispatcher.booleanVirtualCall(objID, 
-					"equals", new string[] {"Ljava.lang.Object;"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {obj}));
+					"equals", new string[] {"Ljava.lang.Object;"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {obj}));
 
 			}
 			catch (JNBException jnbe)
@@ -301,7 +301,7 @@ namespace java.lang
 			{
 				this.checkDisposed();
 				object objRes = jnbDispatcher.objectVirtualCall(objID, 
-					"toString", new string[] {}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
+					"toString", new string[] {}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
 				// The Java string is converted into a System.String; the mscorlib identity is
 				// fixed at the 2.0 runtime named in the type string.
 				return (string)ObjectWrapper.convertObjFromJava(this, Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), objRes);
@@ -321,7 +321,7 @@ namespace java.lang
 			try
 			{
 				object objRes = statJnbDispatcher.objectStaticCall("java.lang.Short", 
-					"toString", new string[] {"S"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {s}));
+					"toString", new string[] {"S"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {s}));
 				return (string)ObjectWrapper.convertObjFromJava(null, Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), objRes);
 
 			}
@@ -342,7 +342,7 @@ namespace java.lang
 			try
 			{
 				object objRes = statJnbDispatcher.objectStaticCall("java.lang.Short", 
-					"decode", new string[] {"Ljava.lang.String;"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {nm}));
+					"decode", new string[] {"Ljava.lang.String;"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {nm}));
 				// The returned Java object is wrapped as a Short proxy from this assembly.
 				return (Short)ObjectWrapper.convertObjFromJava(null, Type.GetType("java.lang.Short, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), objRes);
 
@@ -365,7 +365,7 @@ namespace java.lang
 			try
 			{
 				object objRes = statJnbDispatcher.objectStaticCall("java.lang.Short", 
-					"valueOf", new string[] {"Ljava.lang.String;", "I"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {s, radix}));
+					"valueOf", new string[] {"Ljava.lang.String;", "I"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {s, radix}));
 				return (Short)ObjectWrapper.convertObjFromJava(null, Type.GetType("java.lang.Short, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), objRes);
 
 			}
@@ -382,7 +382,7 @@ namespace java.lang
 			try
 			{
 				object objRes = statJnbDispatcher.objectStaticCall("java.lang.Short", 
-					"valueOf", new string[] {"Ljava.lang.String;"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {s}));
+					"valueOf", new string[] {"Ljava.lang.String;"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {s}));
 				return (Short)ObjectWrapper.convertObjFromJava(null, Type.GetType("java.lang.Short, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), objRes);
 
 			}
@@ -400,7 +400,7 @@ namespace java.lang
 			try
 			{
 				object objRes = statJnbDispatcher.objectStaticCall("java.lang.Short", 
-					"valueOf", new string[] {"S"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {s}));
+					"valueOf", new string[] {"S"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {s}));
 				return (Short)ObjectWrapper.convertObjFromJava(null, Type.GetType("java.lang.Short, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), objRes);
 
 			}
@@ -423,7 +423,7 @@ namespace java.lang
 				// The Java byte is signed, so it maps to SByte; a value outside -128 to 127 wraps,
 				// for example 200 becomes -56.
 				return jnbDispatcher.byteVirtualCall(objID, 
-					"byteValue", new string[] {}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
+					"byteValue", new string[] {}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
 
 			}
 			catch (JNBException jnbe)
@@ -444,7 +444,7 @@ namespace java.lang
 			{
 				this.checkDisposed();
 				return jnbDispatcher.doubleVirtualCall(objID, 
-					"doubleValue", new string[] {}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
+					"doubleValue", new string[] {}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
 
 			}
 			catch (JNBException jnbe)
@@ -462,7 +462,7 @@ namespace java.lang
 			{
 				this.checkDisposed();
 				return jnbDispatcher.floatVirtualCall(objID, 
-					"floatValue", new string[] {}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
+					"floatValue", new string[] {}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
 
 			}
 			catch (JNBException jnbe)
@@ -480,7 +480,7 @@ namespace java.lang
 			{
 				this.checkDisposed();
 				return jnbDispatcher.intVirtualCall(objID, 
-					"intValue", new string[] {}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
+					"intValue", new string[] {}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
 
 			}
 			catch (JNBException jnbe)
@@ -498,7 +498,7 @@ namespace java.lang
 			{
 				this.checkDisposed();
 				return jnbDispatcher.longVirtualCall(objID, 
-					"longValue", new string[] {}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
+					"longValue", new string[] {}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
 
 			}
 			catch (JNBException jnbe)
@@ -516,7 +516,7 @@ namespace java.lang
 			{
 				this.checkDisposed();
 				return jnbDispatcher.shortVirtualCall(objID, 
-					"shortValue", new string[] {}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
+					"shortValue", new string[] {}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {}));
 
 			}
 			catch (JNBException jnbe)
@@ -534,7 +534,7 @@ namespace java.lang
 				// Text out of the 16-bit range, empty or null, is rejected on the Java side and
 				// arrives here as a bridge exception.
 				return statJnbDispatcher.shortStaticCall("java.lang.Short", 
-					"parseShort", new string[] {"Ljava.lang.String;"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {s}));
+					"parseShort", new string[] {"Ljava.lang.String;"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {s}));
 
 			}
 			catch (JNBException jnbe)
@@ -551,7 +551,7 @@ namespace java.lang
 			try
 			{
 				return statJnbDispatcher.shortStaticCall("java.lang.Short", 
-					"parseShort", new string[] {"Ljava.lang.String;", "I"}, (System.Array) ObjectWrapper.convertParamsToJava(new object[] {s, radix}));
+					"parseShort", new string[] {"Ljava.lang.String;", "I"}, (global::System.Array) ObjectWrapper.convertParamsToJava(new object[] {s, radix}));
 
 			}
 			catch (JNBException jnbe)

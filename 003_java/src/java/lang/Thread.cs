@@ -13,7 +13,7 @@ namespace java.lang {
 		/// registers a weak reference under it in objMap, so the bridge can find this proxy again
 		/// without keeping it alive.
 		/// </summary>
-		internal Thread(com.jnbridge.jnbcore.JNBObjID thisObj) { objID = thisObj.javaObjID; com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this); }
+		internal Thread(com.jnbridge.jnbcore.JNBObjID thisObj) { objID = thisObj.javaObjID; com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this); }
 
 		/// <summary>
 		/// Each read goes across the bridge, with no caching. Hot loops should copy the value once.
@@ -47,7 +47,7 @@ namespace java.lang {
 		/// </summary>
 		public new static java.lang.Class JavaClass { 
 			get { 
-				try { return (java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Class"), com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] { "Ljava.lang.String;" }, new object[] { "java.lang.Thread" }));  }
+				try { return (java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Class"), com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] { "Ljava.lang.String;" }, new object[] { "java.lang.Thread" }));  }
 				catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); return null; }
 				}
 			}
@@ -66,24 +66,24 @@ namespace java.lang {
 		/// thread.
 		/// </summary>
 		public static  java.lang.Thread currentThread() {
-			try { return (java.lang.Thread)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Thread"), com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Thread", "currentThread", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
+			try { return (java.lang.Thread)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Thread"), com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Thread", "currentThread", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
 			catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); return null; }
 			}
  
 		public override string toString() {
 			// checkDisposed runs before any bridge call, so a disposed proxy fails before it
 			// reaches Java with a stale objID.
-			try { checkDisposed(); return (string)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String"), jnbDispatcher.objectVirtualCall(objID, "toString", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
+			try { checkDisposed(); return (string)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String"), jnbDispatcher.objectVirtualCall(objID, "toString", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
 			catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); return null; }
 			}
 
 		public virtual string getName() {
-			try { checkDisposed(); return (string)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("System.String"), jnbDispatcher.objectVirtualCall(objID, "getName", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
+			try { checkDisposed(); return (string)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("System.String"), jnbDispatcher.objectVirtualCall(objID, "getName", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
 			catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); return null; }
 			}
 		
 		public virtual java.lang.ThreadGroup getThreadGroup() {
-			try { checkDisposed(); return (java.lang.ThreadGroup)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.lang.ThreadGroup"), jnbDispatcher.objectVirtualCall(objID, "getThreadGroup", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
+			try { checkDisposed(); return (java.lang.ThreadGroup)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.lang.ThreadGroup"), jnbDispatcher.objectVirtualCall(objID, "getThreadGroup", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
 			catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); return null; }
 			}
 	        
@@ -97,7 +97,7 @@ namespace java.lang {
 		public virtual java.lang.StackTraceElement[] getStackTrace() {
 			// The array is copied across the bridge. Writing into the returned elements array does
 			// not change anything on the Java side, and a second call yields a new copy.
-			try { checkDisposed(); return (java.lang.StackTraceElement[])com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.lang.StackTraceElement[]"), jnbDispatcher.objectVirtualCall(objID, "getStackTrace", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
+			try { checkDisposed(); return (java.lang.StackTraceElement[])com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.lang.StackTraceElement[]"), jnbDispatcher.objectVirtualCall(objID, "getStackTrace", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
 			catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); return null; }
 			}
         		
@@ -133,12 +133,12 @@ namespace java.lang {
 		/// map type they expect.
 		/// </summary>
 		public static  java.lang.Object getAllStackTraces() {
-			try { return (java.lang.Object)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Object"), com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Thread", "getAllStackTraces", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
+			try { return (java.lang.Object)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Object"), com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Thread", "getAllStackTraces", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
 			catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); return null; }
 			}
 
 		public virtual java.lang.ClassLoader getContextClassLoader() {
-			try { checkDisposed(); return (java.lang.ClassLoader)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.lang.ClassLoader"), jnbDispatcher.objectVirtualCall(objID, "getContextClassLoader", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
+			try { checkDisposed(); return (java.lang.ClassLoader)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.lang.ClassLoader"), jnbDispatcher.objectVirtualCall(objID, "getContextClassLoader", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
 			catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); return null; }
 			}
 
@@ -147,7 +147,7 @@ namespace java.lang {
 		/// handler of one thread.
 		/// </summary>
 		public static  java.lang.Thread.UncaughtExceptionHandler getDefaultUncaughtExceptionHandler() {
-			try { return (java.lang.Thread.UncaughtExceptionHandler)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Thread+UncaughtExceptionHandler"), com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Thread", "getDefaultUncaughtExceptionHandler", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
+			try { return (java.lang.Thread.UncaughtExceptionHandler)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Thread+UncaughtExceptionHandler"), com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Thread", "getDefaultUncaughtExceptionHandler", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
 			catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); return null; }
 			}
 
@@ -172,7 +172,7 @@ namespace java.lang {
 			// The Java enum comes back converted to the .NET State enum. If the bridge reports an
 			// error, ExceptionFactory throws it. The NEW after that call only satisfies the
 			// compiler and is not a real thread state.
-			try { checkDisposed(); return (java.lang.Thread.State)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.lang.Thread+State"), jnbDispatcher.objectVirtualCall(objID, "getState", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
+			try { checkDisposed(); return (java.lang.Thread.State)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.lang.Thread+State"), jnbDispatcher.objectVirtualCall(objID, "getState", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
 			catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); return java.lang.Thread.State.NEW; }
 			}
 
@@ -181,7 +181,7 @@ namespace java.lang {
 		/// handler.
 		/// </summary>
 		public virtual java.lang.Thread.UncaughtExceptionHandler getUncaughtExceptionHandler() {
-			try { checkDisposed(); return (java.lang.Thread.UncaughtExceptionHandler)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.lang.Thread+UncaughtExceptionHandler"), jnbDispatcher.objectVirtualCall(objID, "getUncaughtExceptionHandler", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
+			try { checkDisposed(); return (java.lang.Thread.UncaughtExceptionHandler)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.lang.Thread+UncaughtExceptionHandler"), jnbDispatcher.objectVirtualCall(objID, "getUncaughtExceptionHandler", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  })));  }
 			catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); return null; }
 			}
 
@@ -227,7 +227,7 @@ namespace java.lang {
 				// marks the long fourth argument, and a mismatch selects a different Java
 				// constructor or fails in the bridge. The object is registered in objMap only
 				// after construct returns, so a failed construct leaves no map entry.
-				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.ThreadGroup;", "Ljava.lang.Runnable;", "Ljava.lang.String;", "J" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1, p2, p3, p4 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this); }
+				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.ThreadGroup;", "Ljava.lang.Runnable;", "Ljava.lang.String;", "J" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1, p2, p3, p4 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this); }
 				catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); }
 				}
 			}
@@ -239,7 +239,7 @@ namespace java.lang {
 
 		public  Thread(java.lang.Runnable p1, string p2) {
 			if (jnbType == "java.lang.Thread") {
-				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.Runnable;", "Ljava.lang.String;" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1, p2 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this); }
+				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.Runnable;", "Ljava.lang.String;" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1, p2 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this); }
 				catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); }
 				}
 			}
@@ -251,7 +251,7 @@ namespace java.lang {
 
 		public  Thread(java.lang.ThreadGroup p1, string p2) {
 			if (jnbType == "java.lang.Thread") {
-				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.ThreadGroup;", "Ljava.lang.String;" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1, p2 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this); }
+				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.ThreadGroup;", "Ljava.lang.String;" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1, p2 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this); }
 				catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); }
 				}
 			}
@@ -263,7 +263,7 @@ namespace java.lang {
 
 		public  Thread(string p1) {
 			if (jnbType == "java.lang.Thread") {
-				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.String;" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this); }
+				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.String;" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this); }
 				catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); }
 				}
 			}
@@ -275,7 +275,7 @@ namespace java.lang {
 
 		public  Thread(java.lang.ThreadGroup p1, java.lang.Runnable p2) {
 			if (jnbType == "java.lang.Thread") {
-				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.ThreadGroup;", "Ljava.lang.Runnable;" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1, p2 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this); }
+				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.ThreadGroup;", "Ljava.lang.Runnable;" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1, p2 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this); }
 				catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); }
 				}
 			}
@@ -287,7 +287,7 @@ namespace java.lang {
 
 		public  Thread(java.lang.Runnable p1) {
 			if (jnbType == "java.lang.Thread") {
-				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.Runnable;" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this); }
+				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.Runnable;" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this); }
 				catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); }
 				}
 			}
@@ -301,7 +301,7 @@ namespace java.lang {
 			// This follows the same guard as the other constructors. With no arguments the
 			// signature array is empty, so the bridge selects the Java no-argument constructor.
 			if (jnbType == "java.lang.Thread") {
-				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this); }
+				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {  }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this); }
 				catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); }
 				}
 			}
@@ -313,7 +313,7 @@ namespace java.lang {
 
 		public  Thread(java.lang.ThreadGroup p1, java.lang.Runnable p2, string p3) {
 			if (jnbType == "java.lang.Thread") {
-				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.ThreadGroup;", "Ljava.lang.Runnable;", "Ljava.lang.String;" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1, p2, p3 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new System.WeakReference(this); }
+				try { com.jnbridge.jnbcore.JNBObjID jnbObjIDName; jnbObjIDName = jnbDispatcher.construct("java.lang.Thread", new string[] {  "Ljava.lang.ThreadGroup;", "Ljava.lang.Runnable;", "Ljava.lang.String;" }, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] { p1, p2, p3 }));objID = jnbObjIDName.javaObjID;com.jnbridge.jnbcore.ObjectWrapper.objMap[objID] = new global::System.WeakReference(this); }
 				catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); }
 				}
 			}
@@ -345,7 +345,7 @@ namespace java.lang {
 				get { 
 					// The "$" form is the Java binary name of the nested interface. A "." in its
 					// place would not be found by forName.
-					try { return (java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Class"), com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] { "Ljava.lang.String;" }, new object[] { "java.lang.Thread$UncaughtExceptionHandler" }));  }
+					try { return (java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Class"), com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] { "Ljava.lang.String;" }, new object[] { "java.lang.Thread$UncaughtExceptionHandler" }));  }
 					catch (com.jnbridge.jnbcore.JNBException jnbExceptionName) { com.jnbridge.jnbproxy.ExceptionFactory.throwException(jnbExceptionName, com.jnbridge.jnbcore.ObjectWrapper.objMap); return null; }
 					}
 				}
@@ -364,5 +364,17 @@ namespace java.lang {
 		
 		
 
+		public virtual void run()
+		{
+			try
+			{
+				checkDisposed();
+				jnbDispatcher.objectVirtualCall(objID, "run", new string[] {}, (Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {}));
+			}
+			catch (com.jnbridge.jnbcore.JNBException e)
+			{
+				com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+			}
+		}
 	}
 }

@@ -321,6 +321,18 @@ namespace java.lang {
 			}
 		}
 
+		public virtual void uncaughtException(java.lang.Thread p1, java.lang.Throwable p2)
+		{
+			try
+			{
+				checkDisposed();
+				jnbDispatcher.objectVirtualCall(objID, "uncaughtException", new string[] {"Ljava.lang.Thread;", "Ljava.lang.Throwable;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+			}
+			catch (JNBException e)
+			{
+				ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+			}
+		}
 	}
 	
 }

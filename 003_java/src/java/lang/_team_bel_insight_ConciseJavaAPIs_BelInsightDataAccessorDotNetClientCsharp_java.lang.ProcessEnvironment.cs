@@ -14,7 +14,7 @@ namespace java.lang {
 		// The map holds only a weak reference keyed by the Java object id. A later lookup for the
 		// same id can find this wrapper without the map keeping it alive. Registering a second
 		// wrapper for the same id replaces this entry.
-		com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+		com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
 	}
 	/// <summary>
 	/// Wraps the Java anonymous class numbered 1 inside ProcessEnvironment. Only lookup and
@@ -24,7 +24,7 @@ namespace java.lang {
 		internal al(com.jnbridge.jnbcore.JNBObjID jnbID)
 		{
 			this.objID = jnbID.javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
 		}
 		public static java.lang.Class JavaClass
 		{
@@ -341,7 +341,7 @@ namespace java.lang {
 		internal CheckedEntry(com.jnbridge.jnbcore.JNBObjID jnbID)
 		{
 			this.objID = jnbID.javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
 		}
 		public static java.lang.Class JavaClass
 		{
@@ -476,7 +476,7 @@ namespace java.lang {
 		internal EntryComparator(com.jnbridge.jnbcore.JNBObjID jnbID)
 		{
 			this.objID = jnbID.javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
 		}
 		public static java.lang.Class JavaClass
 		{
@@ -525,7 +525,7 @@ namespace java.lang {
 		internal NameComparator(com.jnbridge.jnbcore.JNBObjID jnbID)
 		{
 			this.objID = jnbID.javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
 		}
 		public static java.lang.Class JavaClass
 		{
@@ -590,7 +590,7 @@ namespace java.lang {
 		internal CheckedKeySet(com.jnbridge.jnbcore.JNBObjID jnbID)
 		{
 			this.objID = jnbID.javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
 		}
 		public static java.lang.Class JavaClass
 		{
@@ -775,7 +775,7 @@ namespace java.lang {
 		internal CheckedValues(com.jnbridge.jnbcore.JNBObjID jnbID)
 		{
 			this.objID = jnbID.javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
 		}
 		public static java.lang.Class JavaClass
 		{
@@ -922,7 +922,7 @@ namespace java.lang {
 		internal CheckedEntrySet(com.jnbridge.jnbcore.JNBObjID jnbID)
 		{
 			this.objID = jnbID.javaObjID;
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
 		}
 		public static java.lang.Class JavaClass
 		{

@@ -1,6 +1,6 @@
 namespace java.lang {
-    using System;
-    using System.Reflection;
+    using global::System;
+    using global::System.Reflection;
     
     
     // -JPROXY

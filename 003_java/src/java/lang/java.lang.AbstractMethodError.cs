@@ -2,7 +2,7 @@ namespace java.lang
 {
 
 
-using System;
+using global::System;
 
 
 

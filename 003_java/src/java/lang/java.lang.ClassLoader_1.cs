@@ -1,5 +1,5 @@
 namespace java.lang {
-using System;
+using global::System;
 
 using com.jnbridge.jnbcore;
 using com.jnbridge.jnbproxy;

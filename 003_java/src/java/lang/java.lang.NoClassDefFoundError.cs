@@ -29,7 +29,7 @@ namespace java.lang {
             // The map is keyed by Java object id and holds a weak reference, so the map alone does
             // not keep this proxy alive. Passing false makes it a short weak reference, which is
             // cleared once the proxy is finalized.
-            ObjectWrapper.objMap[objID] = new System.WeakReference(this, false);
+            ObjectWrapper.objMap[objID] = new global::System.WeakReference(this, false);
         }
         #endregion
 
@@ -76,7 +76,7 @@ namespace java.lang {
                     // length must match the converted argument array.
                     JNBObjID __JNBGenReturn = jnbDispatcher.construct("java.lang.NoClassDefFoundError", new String[]{}, (object[])ObjectWrapper.convertParamsToJava(new object[]{}));
                     objID = __JNBGenReturn.javaObjID;
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this, false);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this, false);
                 } catch (JNBException e) {
                 
                     ExceptionFactory.throwException(e, ObjectWrapper.objMap);
@@ -99,7 +99,7 @@ namespace java.lang {
                     // side. A null arg0 is passed through to the conversion as it stands.
                     JNBObjID __JNBGenReturn = jnbDispatcher.construct("java.lang.NoClassDefFoundError", new String[]{ "Ljava.lang.String;"}, (object[])ObjectWrapper.convertParamsToJava(new object[]{arg0}));
                     objID = __JNBGenReturn.javaObjID;
-                    ObjectWrapper.objMap[objID] = new System.WeakReference(this, false);
+                    ObjectWrapper.objMap[objID] = new global::System.WeakReference(this, false);
                 } catch (JNBException e) {
                 
                     ExceptionFactory.throwException(e, ObjectWrapper.objMap);

@@ -16,15 +16,15 @@ namespace java.nio {
 			this.objID = p.javaObjID;
 			// Registers a weak reference so repeated hand-offs of the same Java object can reuse
 			// this proxy while it is alive.
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference (this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference (this);
 		}
 		public static new java.lang.Class JavaClass {
 			get {
 				try {
 					// The class name string must stay equal to jnbType, or JavaClass and the proxy
 					// would refer to different Java classes.
-					return ((java.lang.Class) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava ((com.jnbridge.jnbcore.ObjectWrapper) null, System.Type.GetType("java.lang.Class"),
-						com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", (System.Array) (new string [] {"Ljava.lang.String;"}), (System.Array)(object[]) (new object [] {"java.nio.ByteBufferAsFloatBufferRB"}))
+					return ((java.lang.Class) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava ((com.jnbridge.jnbcore.ObjectWrapper) null, global::System.Type.GetType("java.lang.Class"),
+						com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", (global::System.Array) (new string [] {"Ljava.lang.String;"}), (global::System.Array)(object[]) (new object [] {"java.nio.ByteBufferAsFloatBufferRB"}))
 						)
 						));
 				}
@@ -44,8 +44,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer put (float p1) {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "put", (System.Array) (new string [] {"F"}), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [] {p1}))
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "put", (global::System.Array) (new string [] {"F"}), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [] {p1}))
 						)
 						)
 						));
@@ -62,8 +62,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer put (int p1, float p2) {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "put", (System.Array) (new string [] {"I", "F"}), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [] {p1, p2}))
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "put", (global::System.Array) (new string [] {"I", "F"}), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [] {p1, p2}))
 						)
 						)
 						));
@@ -80,7 +80,7 @@ namespace java.nio {
 		public override bool isDirect () {
 			try {
 				checkDisposed();
-				return (bool) jnbDispatcher.booleanVirtualCall( objID, "isDirect", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return (bool) jnbDispatcher.booleanVirtualCall( objID, "isDirect", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						);
 			}
@@ -96,7 +96,7 @@ namespace java.nio {
 		public override bool isReadOnly () {
 			try {
 				checkDisposed();
-				return (bool) jnbDispatcher.booleanVirtualCall( objID, "isReadOnly", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return (bool) jnbDispatcher.booleanVirtualCall( objID, "isReadOnly", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						);
 			}
@@ -112,8 +112,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer duplicate () {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "duplicate", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "duplicate", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						)
 						)
@@ -128,8 +128,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer asReadOnlyBuffer () {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "asReadOnlyBuffer", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "asReadOnlyBuffer", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						)
 						)
@@ -147,8 +147,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer compact () {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "compact", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "compact", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						)
 						)
@@ -167,8 +167,8 @@ namespace java.nio {
 		public override java.nio.ByteOrder order () {
 			try {
 				checkDisposed();
-				return ((java.nio.ByteOrder) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.ByteOrder, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "order", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return ((java.nio.ByteOrder) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.ByteOrder, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "order", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						)
 						)
@@ -183,8 +183,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer slice () {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "slice", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "slice", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						)
 						)

@@ -980,6 +980,18 @@ protected override string jnbType
 				return "java.nio.DirectByteBuffer$Deallocator";
 			}
 		}
+		public virtual void run()
+		{
+			try
+			{
+				checkDisposed();
+				jnbDispatcher.objectVirtualCall(objID, "run", new string[] {}, (Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {}));
+			}
+			catch (com.jnbridge.jnbcore.JNBException e)
+			{
+				ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+			}
+		}
 	}
 
 

@@ -4,7 +4,6 @@ using com.jnbridge.jnbproxy.delegates;
 using com.jnbridge.jnbcore.attribs;
 using com.jnbridge.jnbcore.dcom;
 using com.jnbridge.jnbproxy;
-using splitted;
 namespace java.nio {
 	/// <summary>
 	/// Proxy for a Java read-only direct double buffer. Every member forwards to the Java object

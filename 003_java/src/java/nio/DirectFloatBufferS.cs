@@ -22,7 +22,7 @@ namespace java.nio
             // Registering a weak reference maps the Java object ID back to this proxy without
             // keeping the proxy alive, so the same Java object can resolve to this wrapper while
             // it still exists.
-            ObjectWrapper.objMap[this.objID] = new System.WeakReference(this);
+            ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
         }
         
         public static new java.lang.Class JavaClass
@@ -33,7 +33,7 @@ namespace java.nio
                 {
                     // The class object is fetched by a static Class.forName call on each access,
                     // so every read of this property makes a round trip to the Java side.
-                    java.lang.Class jNBTemp = ((java.lang.Class)(ObjectWrapper.convertObjFromJava(null, System.Type.GetType("java.lang.Class"), ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] {
+                    java.lang.Class jNBTemp = ((java.lang.Class)(ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Class"), ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] {
                                         "Ljava.lang.String;"}, new object[] {
                                         "java.nio.DirectFloatBufferS"}))));
                     return jNBTemp;
@@ -71,7 +71,7 @@ namespace java.nio
                 // The assembly-qualified type name tells the conversion which .NET proxy type to
                 // wrap the returned Java object in; it must match the assembly these proxies are
                 // built into, or the type lookup fails.
-                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
+                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
             }
             catch (JNBException jNBEx)
             {
@@ -132,7 +132,7 @@ namespace java.nio
                                 "F"}, (object[])ObjectWrapper.convertParamsToJava(new object[] {
                                 x0,
                                 x1}));
-                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
+                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
             }
             catch (JNBException jNBEx)
             {
@@ -152,7 +152,7 @@ namespace java.nio
                 object jNBTemp = this.jnbDispatcher.objectVirtualCall(this.objID, "put", new string[] {
                                 "F"}, (object[])ObjectWrapper.convertParamsToJava(new object[] {
                                 x0}));
-                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
+                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
             }
             catch (JNBException jNBEx)
             {
@@ -176,7 +176,7 @@ namespace java.nio
                                 x0, 
                                 x1, 
                                 x2}));
-                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
+                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
             }
             catch (JNBException jNBEx)
             {
@@ -197,7 +197,7 @@ namespace java.nio
                 object jNBTemp = this.jnbDispatcher.objectVirtualCall(this.objID, "put", new string[] {
                                 "Ljava.nio.FloatBuffer;"}, (object[])ObjectWrapper.convertParamsToJava(new object[] {
                                 x0}));
-                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
+                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
             }
             catch (JNBException jNBEx)
             {
@@ -269,7 +269,7 @@ namespace java.nio
                 object jNBTemp = this.jnbDispatcher.objectVirtualCall(this.objID, "duplicate", new string[] {
                             }, (object[])ObjectWrapper.convertParamsToJava(new object[] {
                             }));
-                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
+                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
             }
             catch (JNBException jNBEx)
             {
@@ -290,7 +290,7 @@ namespace java.nio
                 object jNBTemp = this.jnbDispatcher.objectVirtualCall(this.objID, "asReadOnlyBuffer", new string[] {
                             }, (object[])ObjectWrapper.convertParamsToJava(new object[] {
                             }));
-                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
+                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
             }
             catch (JNBException jNBEx)
             {
@@ -311,7 +311,7 @@ namespace java.nio
                 object jNBTemp = this.jnbDispatcher.objectVirtualCall(this.objID, "compact", new string[] {
                             }, (object[])ObjectWrapper.convertParamsToJava(new object[] {
                             }));
-                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
+                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
             }
             catch (JNBException jNBEx)
             {
@@ -331,7 +331,7 @@ namespace java.nio
                 object jNBTemp = this.jnbDispatcher.objectVirtualCall(this.objID, "order", new string[] {
                             }, (object[])ObjectWrapper.convertParamsToJava(new object[] {
                             }));
-                return ((java.nio.ByteOrder)(ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.nio.ByteOrder, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
+                return ((java.nio.ByteOrder)(ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.nio.ByteOrder, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
             }
             catch (JNBException jNBEx)
             {
@@ -352,7 +352,7 @@ namespace java.nio
                 object jNBTemp = this.jnbDispatcher.objectVirtualCall(this.objID, "slice", new string[] {
                             }, (object[])ObjectWrapper.convertParamsToJava(new object[] {
                             }));
-                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
+                return ((java.nio.FloatBuffer)(ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
             }
             catch (JNBException jNBEx)
             {
@@ -373,7 +373,7 @@ namespace java.nio
                 object jNBTemp = this.jnbDispatcher.objectVirtualCall(this.objID, "cleaner", new string[] {
                             }, (object[])ObjectWrapper.convertParamsToJava(new object[] {
                             }));
-                return ((java.lang.Object)(ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.lang.Object, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
+                return ((java.lang.Object)(ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.lang.Object, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
             }
             catch (JNBException jNBEx)
             {
@@ -394,7 +394,7 @@ namespace java.nio
                 object jNBTemp = this.jnbDispatcher.objectVirtualCall(this.objID, "viewedBuffer", new string[] {
                             }, (object[])ObjectWrapper.convertParamsToJava(new object[] {
                             }));
-                return ((java.lang.Object)(ObjectWrapper.convertObjFromJava(this, System.Type.GetType("java.lang.Object, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
+                return ((java.lang.Object)(ObjectWrapper.convertObjFromJava(this, global::System.Type.GetType("java.lang.Object, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"), jNBTemp)));
             }
             catch (JNBException jNBEx)
             {

@@ -1,15 +1,10 @@
-using jnbexception;
 using System;
 using com.jnbridge.jnbcore;
 using com.jnbridge.jnbcore.dcom;
 using com.jnbridge.jnbproxy;
 using com.jnbridge.jnbprotection;
-using java.net;
-using java.sql;
-using javax.xml.ws;
 using java.io;
 using java.lang;
-using java.nio.channels;
 namespace java.nio
 {
     /// <summary>

@@ -17,15 +17,15 @@ namespace java.nio {
 			this.objID = p.javaObjID;
 			// A weak reference lets the garbage collector reclaim the proxy while the map can
 			// still find it by ID; a later write for the same ID replaces the entry.
-			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new System.WeakReference (this);
+			com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference (this);
 		}
 		public static new java.lang.Class JavaClass {
 			get {
 				try {
 					// Resolves the class by name in Java on every read, so each access makes a
 					// round trip across the bridge.
-					return ((java.lang.Class) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava ((com.jnbridge.jnbcore.ObjectWrapper) null, System.Type.GetType("java.lang.Class"),
-						com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", (System.Array) (new string [] {"Ljava.lang.String;"}), (System.Array)(object[]) (new object [] {"java.nio.HeapFloatBufferR"}))
+					return ((java.lang.Class) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava ((com.jnbridge.jnbcore.ObjectWrapper) null, global::System.Type.GetType("java.lang.Class"),
+						com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", (global::System.Array) (new string [] {"Ljava.lang.String;"}), (global::System.Array)(object[]) (new object [] {"java.nio.HeapFloatBufferR"}))
 						)
 						));
 				}
@@ -48,8 +48,8 @@ namespace java.nio {
 				checkDisposed();
 				// The result is a Java object, so it is wrapped in a proxy; the type is looked up
 				// by assembly-qualified name.
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "put", (System.Array) (new string [] {"[F", "I", "I"}), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [] {p1, p2, p3}))
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "put", (global::System.Array) (new string [] {"[F", "I", "I"}), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [] {p1, p2, p3}))
 						)
 						)
 						));
@@ -67,8 +67,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer put (int p1, float p2) {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "put", (System.Array) (new string [] {"I", "F"}), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [] {p1, p2}))
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "put", (global::System.Array) (new string [] {"I", "F"}), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [] {p1, p2}))
 						)
 						)
 						));
@@ -86,8 +86,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer put (float p1) {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "put", (System.Array) (new string [] {"F"}), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [] {p1}))
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "put", (global::System.Array) (new string [] {"F"}), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [] {p1}))
 						)
 						)
 						));
@@ -105,8 +105,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer put (java.nio.FloatBuffer p1) {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "put", (System.Array) (new string [] {"Ljava.nio.FloatBuffer;"}), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [] {p1}))
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "put", (global::System.Array) (new string [] {"Ljava.nio.FloatBuffer;"}), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [] {p1}))
 						)
 						)
 						));
@@ -124,7 +124,7 @@ namespace java.nio {
 		public override bool isReadOnly () {
 			try {
 				checkDisposed();
-				return (bool) jnbDispatcher.booleanVirtualCall( objID, "isReadOnly", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return (bool) jnbDispatcher.booleanVirtualCall( objID, "isReadOnly", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						);
 			}
@@ -141,8 +141,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer duplicate () {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "duplicate", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "duplicate", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						)
 						)
@@ -157,8 +157,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer asReadOnlyBuffer () {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "asReadOnlyBuffer", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "asReadOnlyBuffer", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						)
 						)
@@ -177,8 +177,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer compact () {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "compact", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "compact", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						)
 						)
@@ -197,8 +197,8 @@ namespace java.nio {
 		public override java.nio.ByteOrder order () {
 			try {
 				checkDisposed();
-				return ((java.nio.ByteOrder) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.ByteOrder, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "order", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return ((java.nio.ByteOrder) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.ByteOrder, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "order", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						)
 						)
@@ -216,8 +216,8 @@ namespace java.nio {
 		public override java.nio.FloatBuffer slice () {
 			try {
 				checkDisposed();
-				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
-						jnbDispatcher.objectVirtualCall( objID, "slice", (System.Array) (new string [0]), (System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
+				return ((java.nio.FloatBuffer) (com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava (this, global::System.Type.GetType("java.nio.FloatBuffer, SelvaVio, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"),
+						jnbDispatcher.objectVirtualCall( objID, "slice", (global::System.Array) (new string [0]), (global::System.Array)(object[]) (com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava( new object [0])
 						)
 						)
 						)

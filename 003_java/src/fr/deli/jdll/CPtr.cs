@@ -1,4 +1,3 @@
-using java = com.jnbridge.nstubs.java;
 using System;
 namespace fr.deli.jdll
 {

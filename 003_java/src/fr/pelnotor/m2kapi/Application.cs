@@ -653,6 +653,18 @@ namespace fr.pelnotor.m2kapi
           return "fr.pelnotor.m2kapi.Application$DataProviderUT";
         }
       }
+      public override void initialize(fr.pelnotor.m2kapi.SelvaVio p1, fr.pelnotor.m2kapi.Request p2)
+      {
+        try
+        {
+          checkDisposed();
+          jnbDispatcher.objectVirtualCall(objID, "initialize", new string[] {"Lfr.pelnotor.m2kapi.SelvaVio;", "Lfr.pelnotor.m2kapi.Request;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+        }
+        catch (com.jnbridge.jnbcore.JNBException e)
+        {
+          ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+      }
     }
 
 
@@ -734,6 +746,18 @@ namespace fr.pelnotor.m2kapi
           return "fr.pelnotor.m2kapi.Application$DataProviderECT";
         }
       }
+      public override void initialize(fr.pelnotor.m2kapi.SelvaVio p1, fr.pelnotor.m2kapi.Request p2)
+      {
+        try
+        {
+          checkDisposed();
+          jnbDispatcher.objectVirtualCall(objID, "initialize", new string[] {"Lfr.pelnotor.m2kapi.SelvaVio;", "Lfr.pelnotor.m2kapi.Request;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+        }
+        catch (com.jnbridge.jnbcore.JNBException e)
+        {
+          ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+      }
     }
 
     // Generated from Java class: fr.pelnotor.m2kapi.Application$1
@@ -783,6 +807,31 @@ namespace fr.pelnotor.m2kapi
         {
           return "fr.pelnotor.m2kapi.Application$1";
         }
+      }
+    }
+    public virtual bool fillData(fr.pelnotor.m2kapi.Request p1, java.nio.ByteBuffer p2)
+    {
+      try
+      {
+        checkDisposed();
+        return jnbDispatcher.booleanVirtualCall(objID, "fillData", new string[] {"Lfr.pelnotor.m2kapi.Request;", "Ljava.nio.ByteBuffer;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+      }
+      catch (JNBException e)
+      {
+        ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        return false;
+      }
+    }
+    public virtual void setParent(fr.pelnotor.m2kapi.TreeNode p1)
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "setParent", new string[] {"Lfr.pelnotor.m2kapi.TreeNode;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+      }
+      catch (JNBException e)
+      {
+        ExceptionFactory.throwException(e, ObjectWrapper.objMap);
       }
     }
   }

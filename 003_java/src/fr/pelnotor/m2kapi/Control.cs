@@ -319,5 +319,17 @@ namespace fr.pelnotor.m2kapi
         /// </summary>
         protected override System.String jnbType { get { return "fr.pelnotor.m2kapi.Control"; } }
 
+        public virtual void setParent(fr.pelnotor.m2kapi.TreeNode p1)
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "setParent", new string[] {"Lfr.pelnotor.m2kapi.TreeNode;"}, (Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
+            }
+            catch (com.jnbridge.jnbcore.JNBException e)
+            {
+                com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+            }
+        }
     }
 }

@@ -590,6 +590,18 @@ namespace fr.pelnotor.m2kapi
             }
         }
 #endregion
+        public virtual void setParent(fr.pelnotor.m2kapi.TreeNode p1)
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "setParent", new string[] {"Lfr.pelnotor.m2kapi.TreeNode;"}, (Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
+            }
+            catch (com.jnbridge.jnbcore.JNBException e)
+            {
+                com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+            }
+        }
     }
 #pragma warning restore 0108
 } //fr.pelnotor.m2kapi

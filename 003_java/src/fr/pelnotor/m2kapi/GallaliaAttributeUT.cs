@@ -1,8 +1,5 @@
 using System;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
 using System.Runtime.Remoting;
-using System.Runtime.Remoting.Activation;
 using com.jnbridge.jnbproxy;
 using com.jnbridge.jnbcore;
 

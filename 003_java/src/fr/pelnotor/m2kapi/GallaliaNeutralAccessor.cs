@@ -68,5 +68,17 @@ namespace fr.pelnotor.m2kapi
       // The constructor compares against this name, so it must be the Java class name.
       get { return "fr.pelnotor.m2kapi.GallaliaNeutralAccessor"; }
     }
+    public virtual void setAccessor(fr.pelnotor.m2kapi.SelvaVio p1)
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "setAccessor", new string[] {"Lfr.pelnotor.m2kapi.SelvaVio;"}, (Array)jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
+      }
+      catch (jnbcore.JNBException e)
+      {
+        jnbproxy.ExceptionFactory.throwException(e, jnbcore.ObjectWrapper.objMap);
+      }
+    }
   }
 }

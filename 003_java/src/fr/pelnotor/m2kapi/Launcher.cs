@@ -120,6 +120,42 @@ namespace fr.pelnotor.m2kapi
     } //end of jnbType
 
 
+    public virtual void setRegionalParametersModificationEnabled(bool p1)
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "setRegionalParametersModificationEnabled", new string[] {"Z"}, (Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
+      }
+      catch (JNBException e)
+      {
+        ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+      }
+    }
+    public virtual void init(string[] p1, bool p2, string p3)
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "init", new string[] {"[Ljava.lang.String;", "Z", "Ljava.lang.String;"}, (Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1, p2, p3}));
+      }
+      catch (JNBException e)
+      {
+        ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+      }
+    }
+    public virtual void setChampsonsDataEnabled(bool p1)
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "setChampsonsDataEnabled", new string[] {"Z"}, (Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
+      }
+      catch (JNBException e)
+      {
+        ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+      }
+    }
   } //end of Class fr.pelnotor.m2kapi.Launcher
 
 } //end of namespace fr.pelnotor.m2kapi

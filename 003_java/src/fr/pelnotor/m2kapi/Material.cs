@@ -120,6 +120,18 @@ namespace fr.pelnotor.m2kapi
     } //end of jnbType
 
 
+    public virtual void traceProperties()
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "traceProperties", new string[] {}, (Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {}));
+      }
+      catch (JNBException e)
+      {
+        ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+      }
+    }
   } //end of Class fr.pelnotor.m2kapi.Material
 
 } //end of namespace fr.pelnotor.m2kapi

@@ -247,5 +247,17 @@ namespace fr.pelnotor.m2kapi
         /// disables construction in this class.
         /// </summary>
         protected override string jnbType { get { return "fr.pelnotor.m2kapi.PhysicalShot"; } }
+        public virtual void setSalvoId(int p1)
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "setSalvoId", new string[] {"I"}, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
+            }
+            catch (com.jnbridge.jnbcore.JNBException e)
+            {
+                com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+            }
+        }
     }
 }

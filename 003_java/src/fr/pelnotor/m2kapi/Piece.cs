@@ -231,5 +231,17 @@ namespace fr.pelnotor.m2kapi
         {
             get { return "fr.pelnotor.m2kapi.Piece"; }
         }
+        public virtual void traceProperties()
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "traceProperties", new string[] {}, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {}));
+            }
+            catch (com.jnbridge.jnbcore.JNBException e)
+            {
+                com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+            }
+        }
     }
 }

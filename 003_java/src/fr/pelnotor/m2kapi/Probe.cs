@@ -141,5 +141,17 @@ namespace fr.pelnotor.m2kapi {
             return "fr.pelnotor.m2kapi.Probe"; 
          }
       }
+      public virtual void traceProperties()
+      {
+         try
+         {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "traceProperties", new string[] {}, (Array)jnbcore.ObjectWrapper.convertParamsToJava(new object[] {}));
+         }
+         catch (jnbcore.JNBException e)
+         {
+            jnbproxy.ExceptionFactory.throwException(e, jnbcore.ObjectWrapper.objMap);
+         }
+      }
    }
 }

@@ -183,5 +183,17 @@ namespace fr.pelnotor.m2kapi
                 return ("fr.pelnotor.m2kapi.RebuiltShot");
             }
         }
+        public virtual void setPhysicalShot(fr.pelnotor.m2kapi.PhysicalShot p1)
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "setPhysicalShot", new string[] {"Lfr.pelnotor.m2kapi.PhysicalShot;"}, (Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
+            }
+            catch (com.jnbridge.jnbcore.JNBException e)
+            {
+                com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+            }
+        }
     }
 }

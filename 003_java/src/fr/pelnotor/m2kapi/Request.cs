@@ -149,5 +149,41 @@ public class Request : java.lang.Object {
 	    }
     }
     protected override string jnbType {get {return "fr.pelnotor.m2kapi.Request";}}
+    public virtual void setDataDesc(fr.pelnotor.m2kapi.DataDesc p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "setDataDesc", new string[] {"Lfr.pelnotor.m2kapi.DataDesc;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void setWindows(fr.pelnotor.m2kapi.Window[] p1)
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "setWindows", new string[] {"[Lfr.pelnotor.m2kapi.Window;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
+    public virtual void log()
+    {
+        try
+        {
+            checkDisposed();
+            jnbDispatcher.objectVirtualCall(objID, "log", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+        }
+        catch (JNBException e)
+        {
+            ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+        }
+    }
 }
 }

@@ -755,5 +755,17 @@ namespace fr.pelnotor.m2kapi
 		protected override string jnbType {
 			get{return "fr.pelnotor.m2kapi.SelvaVio";}
 		}
+		public virtual void setParent(fr.pelnotor.m2kapi.TreeNode p1)
+		{
+			try
+			{
+				checkDisposed();
+				jnbDispatcher.objectVirtualCall(objID, "setParent", new string[] {"Lfr.pelnotor.m2kapi.TreeNode;"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+			}
+			catch (JNBException e)
+			{
+				ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+			}
+		}
 	}
 }

@@ -189,5 +189,17 @@ namespace fr.pelnotor.m2kapi {
         return null;
       }
     }
+    public override void destroy()
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "destroy", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+      }
+      catch (JNBException e)
+      {
+        ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+      }
+    }
   }
 }

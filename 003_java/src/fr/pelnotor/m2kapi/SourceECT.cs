@@ -404,5 +404,41 @@ namespace fr.pelnotor.m2kapi
         return "fr.pelnotor.m2kapi.SourceECT";
       }
     }
+    public virtual void check(int p1)
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "check", new string[] {"I"}, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
+      }
+      catch (com.jnbridge.jnbcore.JNBException e)
+      {
+        com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+      }
+    }
+    public virtual void log()
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "log", new string[] {}, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {}));
+      }
+      catch (com.jnbridge.jnbcore.JNBException e)
+      {
+        com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+      }
+    }
+    public virtual void setSalvoId(int p1)
+    {
+      try
+      {
+        checkDisposed();
+        jnbDispatcher.objectVirtualCall(objID, "setSalvoId", new string[] {"I"}, (object[])com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
+      }
+      catch (com.jnbridge.jnbcore.JNBException e)
+      {
+        com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+      }
+    }
   }
 }

@@ -483,5 +483,52 @@ namespace fr.pelnotor.m2kapi
                 return "fr.pelnotor.m2kapi.SourceUT";
             }
         }
+        public static void usage()
+        {
+            try
+            {
+                ObjectWrapper.statJnbDispatcher.objectStaticCall("fr.pelnotor.m2kapi.SourceUT", "usage", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+            }
+            catch (JNBException e)
+            {
+                ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+            }
+        }
+        public virtual void check(int p1)
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "check", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+            }
+            catch (JNBException e)
+            {
+                ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+            }
+        }
+        public virtual void log()
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "log", new string[] {}, (Array)ObjectWrapper.convertParamsToJava(new object[] {}));
+            }
+            catch (JNBException e)
+            {
+                ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+            }
+        }
+        public virtual void setSalvoId(int p1)
+        {
+            try
+            {
+                checkDisposed();
+                jnbDispatcher.objectVirtualCall(objID, "setSalvoId", new string[] {"I"}, (Array)ObjectWrapper.convertParamsToJava(new object[] {p1}));
+            }
+            catch (JNBException e)
+            {
+                ExceptionFactory.throwException(e, ObjectWrapper.objMap);
+            }
+        }
     }
 }

@@ -257,5 +257,38 @@ namespace fr.pelnotor.m2kapi {
             return "fr.pelnotor.m2kapi.Tracer"; 
          }
       }
+      public static void logInformation(string p1)
+      {
+         try
+         {
+            jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("fr.pelnotor.m2kapi.Tracer", "logInformation", new string[] {"Ljava.lang.String;"}, (Array)jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
+         }
+         catch (jnbcore.JNBException e)
+         {
+            jnbproxy.ExceptionFactory.throwException(e, jnbcore.ObjectWrapper.objMap);
+         }
+      }
+      public static void logInformation(string p1, bool p2)
+      {
+         try
+         {
+            jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("fr.pelnotor.m2kapi.Tracer", "logInformation", new string[] {"Ljava.lang.String;", "Z"}, (Array)jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+         }
+         catch (jnbcore.JNBException e)
+         {
+            jnbproxy.ExceptionFactory.throwException(e, jnbcore.ObjectWrapper.objMap);
+         }
+      }
+      public static void logWarning(string p1)
+      {
+         try
+         {
+            jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("fr.pelnotor.m2kapi.Tracer", "logWarning", new string[] {"Ljava.lang.String;"}, (Array)jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1}));
+         }
+         catch (jnbcore.JNBException e)
+         {
+            jnbproxy.ExceptionFactory.throwException(e, jnbcore.ObjectWrapper.objMap);
+         }
+      }
    }
 }

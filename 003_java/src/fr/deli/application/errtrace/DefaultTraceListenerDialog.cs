@@ -1,4 +1,3 @@
-using java = com.jnbridge.nstubs.java;
 using System;
 namespace fr.deli.application.errtrace
 {
@@ -138,6 +137,18 @@ namespace fr.deli.application.errtrace
 				return "fr.deli.application.errtrace.DefaultTraceListenerDialog";
 			}
 			
+		}
+		public virtual void log(string p1, int p2)
+		{
+			try
+			{
+				checkDisposed();
+				jnbDispatcher.objectVirtualCall(objID, "log", new string[] {"Ljava.lang.String;", "I"}, (Array)com.jnbridge.jnbcore.ObjectWrapper.convertParamsToJava(new object[] {p1, p2}));
+			}
+			catch (com.jnbridge.jnbcore.JNBException e)
+			{
+				com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
+			}
 		}
 	}
 }

@@ -1,0 +1,4 @@
+namespace java.io {
+	public interface ObjectStreamConstants {
+	} 
+}

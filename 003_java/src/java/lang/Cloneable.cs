@@ -1,0 +1,4 @@
+namespace java.lang {
+	public interface Cloneable {
+	} 
+}
