@@ -130,7 +130,7 @@ namespace Minoza.Foundation.ExtensibleFile
             else if (origin == SeekOrigin.Current)
                 newPosition = _position + offsetInBytes;
             else if (origin == SeekOrigin.End)
-                newPosition = _position + offsetInBytes;
+                newPosition = _sectionInfo.DataCapacity() + offsetInBytes;
             else
                 throw new ArgumentException(string.Format("Unknown SeekOrigin type: {0}", origin));
 

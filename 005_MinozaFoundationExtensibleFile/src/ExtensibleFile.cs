@@ -68,7 +68,8 @@ namespace Minoza.Foundation.ExtensibleFile
         public enum ExtensibleFileType
         {
             Original,
-            Heap
+            Heap,
+            carscan = Original
         };
 
         /// <summary>

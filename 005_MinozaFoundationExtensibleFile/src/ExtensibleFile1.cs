@@ -884,9 +884,8 @@ namespace Minoza.Foundation.ExtensibleFile
 
             if (!readOnly)
             {
-                // New sections go after everything already in the file, including any space left
-                // unused at the end.
-                _currentWriteOffset = _capacity;
+                // New sections go right after everything already in the file.
+                _currentWriteOffset = info.Length;
                 IsWritable = true;
                 // Only when no capacity was given can the file grow without a limit.
                 IsExpandable = fileCapacity == -1;

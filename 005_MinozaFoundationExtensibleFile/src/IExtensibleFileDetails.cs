@@ -3,7 +3,7 @@ using Minoza.Foundation.ExtensibleFile.Headers;
 namespace Minoza.Foundation.ExtensibleFile
 {
     /// <summary>
-    /// The member order sets the underlying values 0 to 3, so reordering changes how stored values
+    /// The member order sets the underlying values 0 to 6, so reordering changes how stored values
     /// are read.
     /// </summary>
     public enum VersionQualifier
@@ -11,7 +11,10 @@ namespace Minoza.Foundation.ExtensibleFile
         Developement,
         Alpha,
         Beta,
-        Release
+        Release,
+        Candidate,
+        Final,
+        Serialized
     }
 
     /// <summary>

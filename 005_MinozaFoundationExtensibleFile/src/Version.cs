@@ -23,6 +23,9 @@ namespace Minoza.Foundation.ExtensibleFile
             _qualifierStrings.Add(VersionQualifier.Alpha, "A");
             _qualifierStrings.Add(VersionQualifier.Beta, "B");
             _qualifierStrings.Add(VersionQualifier.Release, "R");
+            _qualifierStrings.Add(VersionQualifier.Candidate, "C");
+            _qualifierStrings.Add(VersionQualifier.Final, "F");
+            _qualifierStrings.Add(VersionQualifier.Serialized, "S");
 
             _optionalAttributesStrings = new Dictionary<VersionOptionalAttribute, string>();
             _optionalAttributesStrings.Add(VersionOptionalAttribute.Test, "T");

@@ -22,7 +22,7 @@ namespace Minoza.Foundation.ExtensibleFile
             this._lock = new Object();
             this._lockWasTaken = false;
 
-            var diagnostic = global::Minoza.DiagnosticFoundation.DiagnosticSingleton.Instance;
+            var diagnostic = DiagnosticSingleton.Instance;
             this._logger = diagnostic.Logger;
         }
 

@@ -49,10 +49,7 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
         /// </summary>
         private SectionHeader Header => _sectionInfo.Header;
 
-        /// <summary>
-        /// Reports the accessor's CanWrite, so a read-only accessor makes CanRead false as well.
-        /// </summary>
-        internal bool CanRead => _stream?.CanWrite ?? false;
+        internal bool CanRead => _stream?.CanRead ?? false;
 
         internal bool CanWrite => _stream?.CanWrite ?? false;
 
@@ -326,6 +323,32 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
             {
                 InternalWrite(sourcePtr, tmp.Length);
             }
+        }
+
+        /// <summary>
+        /// Write a single char value to section data stream, UTF-8 encoded like Write(char[]).
+        /// </summary>
+        /// <param name="value">Char to write</param>
+        public void Write(char value)
+        {
+            Write(new[] { value }, 0, 1);
+        }
+
+        /// <summary>
+        /// Read a single UTF-8 encoded char from section data stream, one byte at a time until the
+        /// char is complete.
+        /// </summary>
+        public unsafe char ReadChar()
+        {
+            RequireNotClosed();
+
+            var decoder = _encoding.GetDecoder();
+            char value;
+            while (decoder.GetChars(_stream.AccessForReading(sizeof(byte)), 1, &value, 1, false) == 0)
+            {
+            }
+
+            return value;
         }
 
         /// <summary>
