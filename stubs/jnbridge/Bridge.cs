@@ -1,7 +1,11 @@
 // Stand-in for the Java/.NET bridge runtime (com.jnbridge.*) that the proxies in 003_java call.
-// The real runtime can't be had; this file gives the types and members the proxies use.
+// The real runtime can't be had; this file gives the types and members the proxies use, Dispatcher.cs the calls to Java.
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace com.jnbridge.jnbcore
 {
@@ -24,6 +28,9 @@ namespace com.jnbridge.jnbcore
 
     public class JNBException : Exception
     {
+        /// <summary>The Java throwable, as it came from Java.</summary>
+        internal object Throwable;
+
         public JNBException(string message) : base(message) { }
     }
 
@@ -77,7 +84,11 @@ namespace com.jnbridge.jnbcore
     {
         public static Hashtable objMap = new Hashtable();
 
-        public static IJNBDispatcher statJnbDispatcher => null;
+        private static readonly IJNBDispatcher dispatcher = new Dispatcher();
+
+        private static Dictionary<string, Type> proxyTypes;
+
+        public static IJNBDispatcher statJnbDispatcher => dispatcher;
 
         public long objID;
 
@@ -91,7 +102,63 @@ namespace com.jnbridge.jnbcore
 
         public static object[] convertParamsToJava(params object[] args) => args;
 
-        public static object convertObjFromJava(object owner, Type target, object raw) => raw;
+        /// <summary>
+        /// A Java object becomes its live proxy, else a new proxy of the most-derived proxied class of its
+        /// class chain that fits the target, made without running constructors; arrays convert per element.
+        /// </summary>
+        public static object convertObjFromJava(object owner, Type target, object raw)
+        {
+            if (raw is JNBObject o)
+                raw = o.Value;
+            if (raw is Array a && target != null && target.IsArray && !target.IsInstanceOfType(raw))
+            {
+                Array converted = Array.CreateInstance(target.GetElementType(), a.Length);
+                for (int i = 0; i < a.Length; i++)
+                    converted.SetValue(convertObjFromJava(owner, target.GetElementType(), a.GetValue(i)), i);
+                return converted;
+            }
+            if (!(raw is JavaRef r))
+                return raw;
+            lock (objMap.SyncRoot)
+            {
+                object live = (objMap[r.Id] as WeakReference)?.Target;
+                if (live != null)
+                    return live;
+                foreach (string javaClass in r.Classes)
+                {
+                    if (ProxyTypes().TryGetValue(javaClass, out Type type) && (target == null || target.IsAssignableFrom(type)))
+                    {
+                        ObjectWrapper proxy = (ObjectWrapper)RuntimeHelpers.GetUninitializedObject(type);
+                        proxy.objID = r.Id;
+                        objMap[r.Id] = new WeakReference(proxy);
+                        return proxy;
+                    }
+                }
+            }
+            throw new JNBException("no proxy of " + r.Classes[0] + " fits " + target);
+        }
+
+        /// <summary>The concrete proxy classes of the loaded proxy assemblies, by the Java class their jnbType names.</summary>
+        private static Dictionary<string, Type> ProxyTypes()
+        {
+            if (proxyTypes == null)
+            {
+                proxyTypes = new Dictionary<string, Type>();
+                string bridge = typeof(ObjectWrapper).Assembly.GetName().Name;
+                foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    if (!assembly.GetReferencedAssemblies().Any(n => n.Name == bridge))
+                        continue;
+                    foreach (Type type in assembly.GetTypes())
+                    {
+                        PropertyInfo jnbTypeProperty = type.GetProperty("jnbType", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                        if (type.IsSubclassOf(typeof(ObjectWrapper)) && !type.IsAbstract && jnbTypeProperty != null)
+                            proxyTypes[(string)jnbTypeProperty.GetValue(RuntimeHelpers.GetUninitializedObject(type))] = type;
+                    }
+                }
+            }
+            return proxyTypes;
+        }
 
         public static object convertObjToJava(Type target, object value) => value;
     }
@@ -115,7 +182,13 @@ namespace com.jnbridge.jnbproxy
 
     public static class ExceptionFactory
     {
-        public static void throwException(JNBException e, Hashtable objMap) => throw e;
+        /// <summary>Throws the proxy of the nearest proxied class of the Java throwable, bound to it.</summary>
+        public static void throwException(JNBException e, Hashtable objMap)
+        {
+            if (e.Throwable != null)
+                throw (Exception)ObjectWrapper.convertObjFromJava(null, typeof(Exception), e.Throwable);
+            throw e;
+        }
     }
 
     [AttributeUsage(AttributeTargets.All)]
