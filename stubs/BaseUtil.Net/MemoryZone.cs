@@ -8,6 +8,8 @@ namespace BaseUtil.Net.MemoryZone
     public interface IReadOnlyMemoryZone<T>
     {
         int SizeOfItem { get; }
+        int Count { get; }
+        T this[int index] { get; }
         int CapacityInBytes { get; }
         int CountInBytes { get; }
 

@@ -41,7 +41,7 @@ namespace Minoza.DataComponent.ProcessConfiguration
 
         public override string ToString()
         {
-                return $"ReadOnlyIdCollection:[{base.ToString()}] ";
+                return $"ReadOnlyIdCollection:[{string.Join(",", this)}] ";
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Minoza.DataComponent.RawData;
-using Ow = Minoza.DataComponent.Wrapper;
+using Ow = Minoza.DataComponent;
 
 namespace Minoza.DataComponent.ProcessConfiguration
 {

@@ -1,0 +1,28 @@
+using System;
+using Minoza.Foundation.ExtensibleFile;
+
+namespace Minoza.DataComponent
+{
+    /// <summary>
+    /// Hands out the sections of a sectioned file to the raw cycle streams stored in it.
+    /// </summary>
+    public interface ISectionAllocator
+    {
+        long AvailableCapacity { get; }
+
+        /// <summary>
+        /// The name of the file the sections belong to.
+        /// </summary>
+        string Name { get; }
+
+        SectionHeader GetSectionHeader(Guid sectionGuid);
+
+        SectionHeader AddSectionHeader(Guid sectionGuid, Foundation.ExtensibleFile.Version dataVersion, long sectionCapacity);
+
+        ISectionReader GetSectionReader(Guid sectionGuid);
+
+        ISectionWriter GetSectionWriter(Guid sectionGuid, bool autoShrinkOnClose);
+
+        bool SectionExists(Guid sectionGuid);
+    }
+}

@@ -1,0 +1,8 @@
+// Namespaces the 004 files import that hold nothing they use.
+namespace Minoza.DataComponent.StorageManagement
+{
+}
+
+namespace Minoza.UltrasoundFoundation.FilteringMethod
+{
+}

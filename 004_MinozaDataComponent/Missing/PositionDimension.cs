@@ -1,0 +1,12 @@
+namespace Minoza.DataComponent
+{
+    /// <summary>
+    /// The number of axes of a position.
+    /// </summary>
+    public enum PositionDimension
+    {
+        Invalid = 0,
+        Dim1 = 1,
+        Dim2 = 2,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Minoza.DataComponent.ProcessConfiguration
+{
+    /// <summary>
+    /// Marks the C-scan envelope configurations.
+    /// </summary>
+    public interface ICScanBaseEnvelopeConfiguration
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace Minoza.DataComponent
+{
+    /// <summary>
+    /// Where raw cycle data is placed.
+    /// </summary>
+    public enum RawCycleDataPlacementType
+    {
+        SampleData,
+        Historical,
+        RealTime,
+        File,
+        Offline,
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for TFMDefinitionsCLI.InspectionTechnique (outside library): stored only, no value is named.
+namespace TFMDefinitionsCLI
+{
+    public enum InspectionTechnique
+    {
+    }
+}
