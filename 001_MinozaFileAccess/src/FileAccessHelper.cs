@@ -127,7 +127,7 @@ namespace Minoza.FileAccess
         /// </summary>
         /// <param name="fileError">The file error type.</param>
         /// <param name="e">The exception.</param>
-        public static void InvokeFileError(FileErrorType fileError, Exception e)
+        public static void InvokeFileError(FileErrorType fileError, Exception e = null)
         {
             // Subscribers receive a null exception for validation and mode errors, because no
             // exception exists in those cases.

@@ -57,6 +57,6 @@ namespace Minoza.FileAccess.FreedomFile
 		/// Returns the writing stream first and the reading stream second, opened read-write unless
 		/// stated otherwise.
 		/// </summary>
-		Tuple<IRawCycleDestinationStream, IRawCycleSourceStream> CreateStreams(IStorageLocation temporaryStorageLocation, RawCycleStreamMode openMode = RawCycleStreamMode.READ_WRITE);
+		Tuple<IRawCycleDestinationStream, IRawCycleSourceStream> CreateStreams(IStorageLocation temporaryStorageLocation, RawCycleStreamMode openMode = RawCycleStreamMode.ReadWrite);
 	}
 }

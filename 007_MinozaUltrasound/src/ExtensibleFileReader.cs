@@ -6,12 +6,9 @@ using Minoza.BusinessCore.Setup;
 using Minoza.DataAbstraction.RAWCycleDataFile;
 using Minoza.DataComponent;
 using Minoza.FileAccess;
-using Minoza.Foundation.Data;
 using Minoza.Foundation.ExtensibleFile;
-using Minoza.Foundation.ExtensibleFile.Data;
 using Minoza.Foundation.ExtensibleFile.Headers;
 using Minoza.Model.Setup;
-using IDataReader = Minoza.Foundation.ExtensibleFile.IDataReader;
 using Version = Minoza.BusinessCore.Setup.Version;
 
 namespace Minoza.Ultrasound
@@ -106,7 +103,7 @@ namespace Minoza.Ultrasound
                     {
                         Major = sectionReader.Version.Major,
                         Minor = sectionReader.Version.Minor,
-                        Type  = sectionReader.Version.Qualifier,
+                        Type  = Enum.Parse<Version.BuildType>(sectionReader.Version.Qualifier.ToString()),
                         Build = sectionReader.Version.Revision
                     };
                     FileVersion = fileVersion;
@@ -133,7 +130,7 @@ namespace Minoza.Ultrasound
                     {
                         Major = sectionReader.Version.Major,
                         Minor = sectionReader.Version.Minor,
-                        Type  = sectionReader.Version.Qualifier,
+                        Type  = Enum.Parse<Version.BuildType>(sectionReader.Version.Qualifier.ToString()),
                         Build = sectionReader.Version.Revision
                     };
 
@@ -239,8 +236,7 @@ namespace Minoza.Ultrasound
             // Clamps to the last index, e.g. with 100 positions and to=500, to becomes 99. With no
             // positions, to becomes -1.
             to = Math.Min((int) (posCollectionFactory.CreateNaturalOrderPositionCollection().Count() - 1), to);
-            // The subset always starts at position 0; the from argument does not affect the range.
-            IPositionCollection positions = posCollectionFactory.CreateNaturalOrderPositionCollectionSubset(new Position(0), new Position(to));
+            IPositionCollection positions = posCollectionFactory.CreateNaturalOrderPositionCollectionSubset(new Position(from), new Position(to));
             _rawCycleStream.DataSourceStream.SeekAndPushAsync(positions).Wait(TimeSpan.FromSeconds(30.0));
         }
         #endregion

@@ -1,11 +1,8 @@
 using System;
 using System.IO;
 using Minoza.DataComponent;
-using Minoza.DataContainer.GenericData;
 using Minoza.Foundation.ExtensibleFile;
 using Minoza.Foundation.ExtensibleFile.Headers;
-using Minoza.Foundation.ErrorHandling;
-using Minoza.Foundation.Logging;
 
 
 namespace Minoza.Ultrasound

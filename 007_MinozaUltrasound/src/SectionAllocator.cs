@@ -2,9 +2,6 @@ using System;
 using System.IO;
 using Minoza.DataAbstraction.RAWCycleDataFile;
 using Minoza.DataComponent;
-using Minoza.DataContainer.GenericData;
-using Minoza.Foundation.ErrorHandling;
-using Minoza.Foundation.Logging;
 using Minoza.Foundation.ExtensibleFile;
 using Minoza.Foundation.ExtensibleFile.Headers;
 

@@ -88,7 +88,7 @@ namespace Minoza.FileAccess.DeveloperSettings
             FilePathName = GetFilePath();
             LoadCurrent();
 
-            if (!File.Exists(FilePathName))
+            if (!System.IO.File.Exists(FilePathName))
             {
                 return;
             }
@@ -135,7 +135,7 @@ namespace Minoza.FileAccess.DeveloperSettings
 
         private static DeveloperSettings ReadOrDefault(string path)
         {
-            if (!File.Exists(path))
+            if (!System.IO.File.Exists(path))
             {
                 return CreateDefault();
             }

@@ -90,11 +90,11 @@ namespace Minoza.FileAccess.Export
 
             Position min = sourceFile.GetPositionMin();
 
-            if (min.Dimension == PositionDimension.OneD)
+            if (min.Dimension == PositionDimension.Dim1)
             {
                 Export1D(sourceFile, destinationFile);
             }
-            else if (min.Dimension == PositionDimension.TwoD)
+            else if (min.Dimension == PositionDimension.Dim2)
             {
                 Export2D(sourceFile, destinationFile);
             }

@@ -162,8 +162,8 @@ namespace Minoza.FileAccess.Export
 
 			switch (beginPosition.Dimension)
 			{
-				case PositionDimension.OneDimension: Export1D(sourceFile, destinationFileName, typicalCycle); break;
-				case PositionDimension.TwoDimension: Export2D(sourceFile, destinationFileName, typicalCycle); break;
+				case PositionDimension.Dim1: Export1D(sourceFile, destinationFileName, typicalCycle); break;
+				case PositionDimension.Dim2: Export2D(sourceFile, destinationFileName, typicalCycle); break;
 				default: throw new Exception(string.Format("Unsupported dimension {0}", beginPosition.Dimension));
 			}
 		}

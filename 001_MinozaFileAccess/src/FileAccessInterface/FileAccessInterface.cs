@@ -5,7 +5,6 @@ using System;
 using Minoza.BusinessCore;
 using Minoza.DataComponent;
 using Minoza.DataComponent.ProcessConfiguration;
-using Minoza.DataComponent.Scalar;
 using Minoza.Model;
 using Minoza.Model.File;
 
@@ -16,7 +15,7 @@ namespace Minoza.FileAccess.FileAccessInterface
 	/// </summary>
 	interface IFile : IDisposable
 	{
-        void Open(string path, DataType placementType = DataType.STATIC);
+        void Open(string path, DataType placementType = DataType.SampleData);
         IFilePreviewSection Preview(string path);
 		void Close();
 		void Save(string path, Setup setup);

@@ -8,8 +8,6 @@ using BaseUtil.Net.Utilities;
 using Minoza.DataAbstraction.RAWCycleDataFile;
 using Minoza.DataComponent;
 using Minoza.DataComponent.ProcessConfiguration;
-using Minoza.DataComponent.ProcessingStackConfiguration;
-using Minoza.DeveloperSettings.ProcessConfiguration;
 using Minoza.DeveloperSettings.ProcessingStackConfiguration;
 using Minoza.DiagnosticFoundation;
 using Minoza.Foundation.Storage;
@@ -24,7 +22,6 @@ using Minoza.Model.File;
 using Minoza.Model.File.Export;
 using Minoza.Model.Setup;
 using Minoza.Model.Validation;
-using Minoza.Model.Version;
 using Minoza.BusinessCore;
 using Minoza.BusinessCore.Mechanical;
 using Minoza.BusinessCore.Setup;
@@ -70,7 +67,7 @@ namespace Minoza.FileAccess.FreedomFile
             get { return _hardDiskSpaceChecker; }
         }
 
-        public static Diagnostic DiagnosticInstance {
+        public static DiagnosticFoundation.Diagnostic DiagnosticInstance {
             get { return FileAccessHelper.DiagnosticInstance; }
             set {
                 value.ThrowIfNull("DiagnosticInstance");
@@ -785,7 +782,7 @@ namespace Minoza.FileAccess.FreedomFile
             }
             ModuleType moduleType;
             if (!Enum.TryParse(filePreviewSection.Module, out moduleType))
-                moduleType = ModuleType.Unknow;
+                moduleType = ModuleType.Undefined;
 
             var filePreview = new FilePreviewInfo
                                         {
@@ -970,7 +967,7 @@ namespace Minoza.FileAccess.FreedomFile
             {
                 return null;
             }
-            return new GateDefinition((PeakId) gateInfo.GateId, gateInfo.EventType, gateInfo.DataType);
+            return new GateDefinition((ushort) gateInfo.GateId, gateInfo.EventType, gateInfo.DataType);
         }
 
         private void ApplySetupAndGoToAcquisition(OpenResult openResult, Setup setup, string fileName)

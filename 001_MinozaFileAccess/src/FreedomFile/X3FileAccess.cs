@@ -10,7 +10,6 @@ using Minoza.DataComponent.ProcessConfiguration;
 using Minoza.FileAccess.DeveloperSettings;
 using Minoza.FileAccess.Export;
 using Minoza.FileAccess.Tools;
-using Minoza.FileAccess.Tools.Converter;
 using Minoza.FileAccess.X3File;
 using Minoza.Foundation.Storage;
 using Minoza.Model;
@@ -18,7 +17,6 @@ using Minoza.Model.File;
 using Minoza.Model.File.Export;
 using Minoza.Model.Tool.Converter;
 using Minoza.Model.Validation;
-using Minoza.Model.Version;
 
 namespace Minoza.FileAccess.FreedomFile
 {

@@ -1,5 +1,5 @@
 using Minoza.BusinessCore.Setup;
-using Minoza.DataAbstraction.RawCycleFile;
+using Minoza.DataAbstraction.RAWCycleDataFile;
 using Minoza.DataComponent;
 using Minoza.DataComponent.RawData;
 using Minoza.DiagnosticFoundation;

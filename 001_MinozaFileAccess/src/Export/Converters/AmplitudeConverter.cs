@@ -76,8 +76,8 @@ namespace Minoza.FileAccess.Export.Converters
 			if (amp != 1 && amp != 2 && amp != 8)
 				throw new Exception($"Invalid amplitude multiplier {_amplitudeMultiplier}");
 
-			if (_gate.DataType != DataType.AMPLITUDE)
-				throw new Exception($"Gate event type should be {DataType.AMPLITUDE} but is {_gate.EventType}");
+			if (_gate.DataType != DataType.Amplitude)
+				throw new Exception($"Gate event type should be {DataType.Amplitude} but is {_gate.EventType}");
 		}
 	}
 }

@@ -48,7 +48,7 @@ namespace Minoza.FileAccess.Export.Converters
 		private float GetPosition(RawCScan data)
 		{
 			// Crossing gates use the crossing time; every other event type uses the peak time.
-			if (_gate.EventType == GateEventType.CROSSING)
+			if (_gate.EventType == GateEventType.Crossing)
 				return data.AbsolutePositionCrossing;
 
 			return data.AbsolutePositionPeak;
@@ -59,8 +59,8 @@ namespace Minoza.FileAccess.Export.Converters
 			if (_secondToDistance == null)
 				throw new Exception($"{nameof(IPositionConverter)} can not be null");
 
-			if (_gate.DataType != DataType.TIME_POSITION)
-				throw new Exception($"Gate event type should be {DataType.TIME_POSITION} but is {_gate.EventType}");
+			if (_gate.DataType != DataType.Position)
+				throw new Exception($"Gate event type should be {DataType.Position} but is {_gate.EventType}");
 		}
 	}
 }

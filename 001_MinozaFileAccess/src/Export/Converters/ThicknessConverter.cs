@@ -62,7 +62,7 @@ namespace Minoza.FileAccess.Export.Converters
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		private static float GetPosition(GateDefinition gate, RawCScan data)
 		{
-			if (gate.EventType == GateEventType.CROSSING)
+			if (gate.EventType == GateEventType.Crossing)
 				return data.AbsolutePositionCrossing;
 
 			return data.AbsolutePositionPeak;
@@ -73,10 +73,10 @@ namespace Minoza.FileAccess.Export.Converters
 			if (_secondToDistance == null) 
 				throw new Exception($"{nameof(IPositionConverter)} can not be null");
 
-			if (_firstGate.DataType != DataType.TIME_POSITION)
-				throw new Exception($"Gate data type should be {DataType.TIME_POSITION} but is {_firstGate.DataType}");
-			if (_secondGate.DataType != DataType.TIME_POSITION)
-				throw new Exception($"Gate data type should be {DataType.TIME_POSITION} but is {_secondGate.DataType}");
+			if (_firstGate.DataType != DataType.Position)
+				throw new Exception($"Gate data type should be {DataType.Position} but is {_firstGate.DataType}");
+			if (_secondGate.DataType != DataType.Position)
+				throw new Exception($"Gate data type should be {DataType.Position} but is {_secondGate.DataType}");
 			// Both gates must differ, or the interval would always be zero.
 			if (_firstGate.Id == _secondGate.Id)
 				throw new Exception($"First and second gate Id are the same {_secondGate.Id}");

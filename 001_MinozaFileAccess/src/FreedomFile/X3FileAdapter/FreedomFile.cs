@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Minoza.Diagnostic;
 using Minoza.FileAccess.FileAccessInterface;
 using Minoza.FileAccess.X3File;
 using Minoza.DataComponent;
@@ -127,7 +126,7 @@ namespace Minoza.FileAccess.FreedomFile.X3FileAdapter
         {
             using (FreedomFileAccess.DiagnosticInstance.Scope("Open-Read and Close the following file by FreedomFileAccess : " + path, "ReadSetup"))
             {
-                return X3Adapter.File.ReadSetup(path);
+                return File.ReadSetup(path);
             }
         }
 
@@ -143,7 +142,7 @@ namespace Minoza.FileAccess.FreedomFile.X3FileAdapter
             switch (Path.GetExtension(path))
             {
                 case ".oset":
-                    X3Adapter.File.WriteSetup(path, setup, FileMode.Create);
+                    File.WriteSetup(path, setup, FileMode.Create);
                     break;
 
                 case ".odat":
@@ -237,7 +236,7 @@ namespace Minoza.FileAccess.FreedomFile.X3FileAdapter
                 // The destination gets the data sections first, then the setup appended at its
                 // end.
                 System.IO.File.Copy(fileToBeCopied, saveDestinationFullPath);
-                X3Adapter.File.WriteSetup(saveDestinationFullPath, setup, FileMode.Append);
+                File.WriteSetup(saveDestinationFullPath, setup, FileMode.Append);
             }
         }
 
