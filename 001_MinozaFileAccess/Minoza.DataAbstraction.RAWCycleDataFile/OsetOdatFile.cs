@@ -1,3 +1,13 @@
+// Raw-cycle sections of an X3 file, little-endian, read and written by RawCyclePatch:
+// - descriptor section: int count, then for each descriptor int length and its bytes: the C-scan,
+//   A-scan and TFM column descriptor zones, a one-item zone of the digital input descriptor and
+//   the encoder descriptor zones;
+// - data section (only while there are cycles): the cycles in position order, each int number of
+//   its descriptor, then its C-scan zones (one a context, one RawCScan a gate) and A-scan zones;
+// - position section: int PositionUnitType, int dimension, long scan and index capacity (the
+//   patch size), int count, then for each position in scan-then-index order its indexes (long),
+//   the offset of its cycle in the data section (long) and the cycle's length (int).
+// Zones are int zone count, then for each zone int item count and the items as laid out in memory.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,11 +23,13 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
     /// <summary>
     /// An X3 setup (.oset) or data (.odat) file: an extensible file whose sections are listed in
     /// <see cref="DataFileDefinition"/>. Changes are written to disk by Save, SaveAndClose and
-    /// Dispose; DiscardAndClose drops them.
+    /// Dispose; DiscardAndClose drops them. The raw cycles are held in memory from opening on.
     /// </summary>
     public class OsetOdatFile : IRawCycleFile, IDisposable
     {
         private readonly ExtensibleFile _file = new ExtensibleFile(ExtensibleFile.ExtensibleFileType.Heap, ChecksumType.None, false);
+        private RawCyclePatch _patch;
+        private bool _patchChanged;
 
         public OsetOdatFile()
         {
@@ -42,6 +54,10 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
         /// </summary>
         public ISectionAllocator SectionAllocator { get; private set; }
 
+        /// <summary>
+        /// The most the data section may hold, 0 for no limit; a write that would pass it is
+        /// refused with DataSectionFull.
+        /// </summary>
         public long DataSectionRequestedSizeInBytes { get; set; }
 
         /// <summary>
@@ -62,11 +78,13 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
 
         public void Save()
         {
+            SavePatch();
             _file.Save();
         }
 
         public void SaveAndClose()
         {
+            SavePatch();
             _file.Close();
             Mode = RawCycleStreamMode.None;
         }
@@ -79,6 +97,7 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
 
         public void Dispose()
         {
+            SavePatch();
             _file.Dispose();
             Mode = RawCycleStreamMode.None;
         }
@@ -103,22 +122,88 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
         public void WriteModelSetup(byte[] buffer, Version version) => WriteSection(DataFileDefinition.ModelSection.Guid, buffer, version);
         public void WritePreview(byte[] buffer, Version version) => WriteSection(DataFileDefinition.PreviewSection.Guid, buffer, version);
 
-        public Position GetPositionMin() => throw new NotImplementedException();
-        public Position GetPositionMax() => throw new NotImplementedException();
-        public IReadOnlyList<Position> GetAllPositions() => throw new NotImplementedException();
-        public PositionStatus ReadAt(Position position, out IRawCycleData rawCycleData) => throw new NotImplementedException();
-        public bool WriteNext(IRawCycleData rawCycleData) => throw new NotImplementedException();
-        public PositionStatus WriteAt(Position position, IRawCycleData rawCycleData) => throw new NotImplementedException();
-        public PositionStatus OverwriteRawCscanAt(Position position, IRawCycleData rawCycleData) => throw new NotImplementedException();
-        public void GetPatchSize(out long scanCapacity, out long indexCapacity) => throw new NotImplementedException();
-        public void SetPatchSize(long scanCapacity, long indexCapacity) => throw new NotImplementedException();
-        public IReadOnlyList<IRawCycleDescriptor> GetDescriptors() => throw new NotImplementedException();
+        public Position GetPositionMin() => _patch.Min;
+        public Position GetPositionMax() => _patch.Max;
+        public IReadOnlyList<Position> GetAllPositions() => _patch.Positions;
+        public IReadOnlyList<IRawCycleDescriptor> GetDescriptors() => _patch.Descriptors;
+
+        public PositionStatus ReadAt(Position position, out IRawCycleData rawCycleData)
+        {
+            rawCycleData = _patch.ReadAt(position);
+            return rawCycleData == null ? PositionStatus.NotFound : PositionStatus.Ok;
+        }
+
+        /// <summary>
+        /// Writes after the last position: at the next scan in 1D; in 2D at the next index, or at
+        /// index 0 of the next scan once the patch's index capacity is reached. An empty file starts
+        /// at scan 0 in 1D.
+        /// </summary>
+        public bool WriteNext(IRawCycleData rawCycleData)
+        {
+            var positions = _patch.Positions;
+            var last = positions.Count == 0 ? new Position(-1) : positions[positions.Count - 1];
+            var next = last.Dimension == PositionDimension.Dim1 ? new Position(last.Index[0] + 1)
+                       : last.Index[1] + 1 < _patch.IndexCapacity ? new Position(last.Index[0], last.Index[1] + 1)
+                       : new Position(last.Index[0] + 1, 0L);
+            return WriteAt(next, rawCycleData) == PositionStatus.Ok;
+        }
+
+        public PositionStatus WriteAt(Position position, IRawCycleData rawCycleData)
+        {
+            if (!_patch.WriteAt(position, rawCycleData, DataSectionRequestedSizeInBytes))
+            {
+                return PositionStatus.DataSectionFull;
+            }
+            _patchChanged = true;
+            return PositionStatus.Ok;
+        }
+
+        /// <summary>
+        /// Keeps the A-scans stored at the position and takes the given descriptor and C-scans.
+        /// </summary>
+        public PositionStatus OverwriteRawCscanAt(Position position, IRawCycleData rawCycleData)
+        {
+            var stored = _patch.ReadAt(position);
+            if (stored == null)
+            {
+                return PositionStatus.NotFound;
+            }
+            return WriteAt(position, new RawCycleData(rawCycleData.Descriptor, rawCycleData.RawCscanPerContext(), stored.AscanAmplitude16));
+        }
+
+        public void GetPatchSize(out long scanCapacity, out long indexCapacity)
+        {
+            scanCapacity = _patch.ScanCapacity;
+            indexCapacity = _patch.IndexCapacity;
+        }
+
+        public void SetPatchSize(long scanCapacity, long indexCapacity)
+        {
+            _patch.ScanCapacity = scanCapacity;
+            _patch.IndexCapacity = indexCapacity;
+            _patchChanged = true;
+        }
 
         private void Opened(string path, RawCycleStreamMode mode)
         {
             Name = path;
             Mode = mode;
             SectionAllocator = new SectionAllocator(_file, path);
+            _patch = new RawCyclePatch(section =>
+            {
+                var version = new Version();
+                return ReadSection(section.Guid, ref version);
+            });
+            _patchChanged = false;
+        }
+
+        private void SavePatch()
+        {
+            if (_patchChanged && IsOpen)
+            {
+                _patch.Save((section, buffer) => WriteSection(section.Guid, buffer, section.Version));
+                _patchChanged = false;
+            }
         }
 
         private byte[] ReadSection(Guid sectionGuid, ref Version version)

@@ -275,7 +275,11 @@ namespace Minoza.FileAccess
             }
         }
 
-        internal static void TryDeleteAllTemporaryDataFile(IStorageLocation storageLocation)
+        /// <summary>
+        /// The working file given is kept: it is still open, and on Linux deleting an open file
+        /// succeeds and loses it.
+        /// </summary>
+        internal static void TryDeleteAllTemporaryDataFile(IStorageLocation storageLocation, string workingFileFullPath = null)
         {
             foreach (var file in storageLocation.Files)
             {
@@ -283,7 +287,7 @@ namespace Minoza.FileAccess
 
                 // Exact, case-sensitive match, so a file ending ".ODAT_TEMP" is not deleted here
                 // even though IsWorkingFile accepts it.
-                if (extension == ".odat_temp")
+                if (extension == ".odat_temp" && Path.Combine(storageLocation.FullPath, file) != workingFileFullPath)
                 {
                     // Files are treated as names relative to the location, so they are combined
                     // with FullPath before deletion.

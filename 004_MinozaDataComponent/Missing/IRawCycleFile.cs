@@ -9,7 +9,7 @@ namespace Minoza.DataComponent
     public interface IRawCycleFile
     {
         /// <summary>
-        /// The size to reserve for the data section when the file is created.
+        /// The most the data section may hold, 0 for no limit.
         /// </summary>
         long DataSectionRequestedSizeInBytes { get; set; }
 

@@ -34,7 +34,8 @@ namespace Minoza.DataComponent
 
         /// <summary>
         /// With no index this is the invalid position of the unit. The index list comes last so that
-        /// a single number, even a literal 0, picks the one-axis constructor.
+        /// a single number picks the one-axis constructor; a literal 0 is ambiguous with the unit and
+        /// is written 0L.
         /// </summary>
         public Position(PositionUnitType unit, params long[] index)
         {

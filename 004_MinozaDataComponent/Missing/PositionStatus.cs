@@ -6,5 +6,15 @@ namespace Minoza.DataComponent
     public enum PositionStatus
     {
         Ok = 0,
+
+        /// <summary>
+        /// No cycle is stored at the position.
+        /// </summary>
+        NotFound,
+
+        /// <summary>
+        /// The cycle would make the data outgrow the size requested for it.
+        /// </summary>
+        DataSectionFull,
     }
 }

@@ -7,8 +7,10 @@ using Xunit;
 namespace FileAccess.Tests
 {
     /// <summary>
-    /// The settings file lies beside the assembly; each test writes it, loads it and removes it.
+    /// The settings file lies beside the assembly; each test writes it, loads it and removes it. The
+    /// collection keeps the data-file tests, which read the settings, from running meanwhile.
     /// </summary>
+    [Collection("DeveloperSettings")]
     public class DeveloperSettingsTests : IDisposable
     {
         private static readonly string SettingsPath = Path.Combine(AppContext.BaseDirectory, "Minoza.FileAccess.developpersettings");

@@ -13,11 +13,11 @@ using BusinessValidation = Minoza.BusinessCore.Setup.ValidationType;
 namespace FileAccess.Tests
 {
     /// <summary>
-    /// The application side that file access talks to: state machine, acquisition, storage and the
-    /// setups, with the setup folder given.
+    /// The application side that file access talks to: state machine, acquisition, storage, data
+    /// pipeline and the setups, with the setup folder given.
     /// </summary>
     internal sealed class FakeApplication : IUltrasoundController, IBusinessCore, IStateMachine, IAcquisitionController,
-                                            IStorageController, IStorageLocations, IStorageLocation, IEncoding, IDisposable
+                                            IStorageController, IStorageLocations, IStorageLocation, IEncoding, IDataPipeline, IDataArea
     {
         private readonly Minoza.FileAccess.Setup _setup = Setups.Make();
 
@@ -35,10 +35,11 @@ namespace FileAccess.Tests
         public IStateMachine StateMachine => this;
         public IAcquisitionController AcquisitionController => this;
         public IStorageLocations StorageLocations => this;
-        public IDataPipeline DataPipeline => null;
+        public IDataPipeline DataPipeline => this;
         public IMechanical Mechanical => null;
         public IEncoding Encoding => this;
-        public IDataArea DataArea => null;
+        public IDataArea DataArea => this;
+        public IRawCycleFile RawCycleFile { get; set; }
         public bool IsAcquisitionStarted => true;
         public IReadOnlyDictionary<EncoderAxis, Minoza.DataComponent.ProcessConfiguration.ISharedProperty<uint>> InspectionEncoders => null;
 
@@ -61,5 +62,9 @@ namespace FileAccess.Tests
         public void UpdateStreamSize() { }
         public void UpdateRawCycleFileSize() { }
         public void Dispose() { }
+        public void SetRawCycleFile(IRawCycleFile rawCycleFile) => RawCycleFile = rawCycleFile;
+        public void Deactivate() { }
+        public IDataConfigurationCollection CreateDataConfigurationCollection() => null;
+        public void SetConfigurationCollection(IDataConfigurationCollection collection) { }
     }
 }

@@ -354,9 +354,9 @@ namespace Minoza.FileAccess.FreedomFile
                     // The loaded data file is never edited in place; a copy in the temporary
                     // location becomes the working file.
                     OpenEditableFileCopy(sourcePath);
-                    // Temporary data files are deleted only after the copy is open, since the
-                    // working file now holds everything needed.
-                    File.TryDeleteAllTemporaryDataFile(_temporaryDataFileStorageLocation); // No longer needed : data is being copied
+                    // Temporary data files other than the working file are deleted once the copy is
+                    // open, since the working file now holds everything needed.
+                    File.TryDeleteAllTemporaryDataFile(_temporaryDataFileStorageLocation, _workingFileFullPath); // No longer needed : data is being copied
                 }
                 CurrentFileName = fileName;
             }

@@ -8,9 +8,13 @@ namespace BaseUtil.Net.Unit
         Decibel,
         MillimeterPerMicrosecond,
         Millisecond,
-        UT_None,
         UT_mm,
         UT_Inch,
         UT_Degrees,
+
+        /// <summary>
+        /// No unit: the one value both naming sets share.
+        /// </summary>
+        UT_None = None,
     }
 }
