@@ -27,17 +27,25 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
     /// </summary>
     public class OsetOdatFile : IRawCycleFile, IDisposable
     {
-        private readonly ExtensibleFile _file = new ExtensibleFile(ExtensibleFile.ExtensibleFileType.Heap, ChecksumType.None, false);
+        private readonly ExtensibleFile _file;
+        private readonly bool _ownsFile;
         private RawCyclePatch _patch;
         private bool _patchChanged;
 
         public OsetOdatFile()
         {
+            _file = new ExtensibleFile(ExtensibleFile.ExtensibleFileType.Heap, ChecksumType.None, false);
+            _ownsFile = true;
         }
 
+        /// <summary>
+        /// The file other has open, seen in the given mode with the cycles its sections hold now;
+        /// disposing the copy saves its changes and leaves the file open.
+        /// </summary>
         public OsetOdatFile(OsetOdatFile other, RawCycleStreamMode mode)
         {
-            throw new NotImplementedException();
+            _file = other._file;
+            Opened(other.Name, mode);
         }
 
         /// <summary>
@@ -98,7 +106,10 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
         public void Dispose()
         {
             SavePatch();
-            _file.Dispose();
+            if (_ownsFile)
+            {
+                _file.Dispose();
+            }
             Mode = RawCycleStreamMode.None;
         }
 

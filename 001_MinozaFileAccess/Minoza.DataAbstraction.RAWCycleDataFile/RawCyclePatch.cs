@@ -20,7 +20,7 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
         /// <summary>
         /// Scan index first, then index index.
         /// </summary>
-        private static readonly Comparer<Position> PositionOrder = Comparer<Position>.Create((first, second) =>
+        internal static readonly Comparer<Position> PositionOrder = Comparer<Position>.Create((first, second) =>
         {
             for (int i = 0; i < Math.Min(first.Index.Count, second.Index.Count); i++)
             {

@@ -15,7 +15,10 @@ namespace Minoza.Model.File
         public ICollection<ValidationType> PresenterValidation { get; set; } = new List<ValidationType>();
         public ICollection<AdjustmentType> PresenterAdjustment { get; set; } = new List<AdjustmentType>();
 
-        public bool AnyValidation => BusinessValidation.Count > 0 || PresenterValidation.Count > 0;
+        /// <summary>
+        /// Any open error or validation issue: the file is not to be applied.
+        /// </summary>
+        public bool AnyValidation => OpenError.Count > 0 || BusinessValidation.Count > 0 || PresenterValidation.Count > 0;
     }
 
     public class FilePreviewInfo

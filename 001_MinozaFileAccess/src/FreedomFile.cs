@@ -54,9 +54,9 @@ namespace Minoza.FileAccess.FreedomFile
 		IRawCycleFile RawCycleFile { get; }
 
 		/// <summary>
-		/// Returns the writing stream first and the reading stream second, opened read-write unless
+		/// Returns the writing stream first and the reading stream second, opened for writing unless
 		/// stated otherwise.
 		/// </summary>
-		Tuple<IRawCycleDestinationStream, IRawCycleSourceStream> CreateStreams(IStorageLocation temporaryStorageLocation, RawCycleStreamMode openMode = RawCycleStreamMode.ReadWrite);
+		Tuple<IRawCycleDestinationStream, IRawCycleSourceStream> CreateStreams(IStorageLocation temporaryStorageLocation, RawCycleStreamMode openMode = RawCycleStreamMode.Write);
 	}
 }

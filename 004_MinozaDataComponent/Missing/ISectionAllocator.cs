@@ -19,6 +19,11 @@ namespace Minoza.DataComponent
 
         SectionHeader AddSectionHeader(Guid sectionGuid, Foundation.ExtensibleFile.Version dataVersion, long sectionCapacity);
 
+        /// <summary>
+        /// Gives the section the new capacity; what it held is dropped.
+        /// </summary>
+        void ResizeSection(Guid sectionGuid, long newSectionCapacity);
+
         ISectionReader GetSectionReader(Guid sectionGuid);
 
         ISectionWriter GetSectionWriter(Guid sectionGuid, bool autoShrinkOnClose);

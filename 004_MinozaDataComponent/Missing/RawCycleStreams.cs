@@ -1,5 +1,7 @@
-// Declarations the raw-cycle streams of 001 and 007 are typed with; their members come with the
-// raw-cycle stream work.
+// Declarations the raw-cycle streams of 001 and 007 are typed with.
+using System.Threading.Tasks;
+using Minoza.DataComponent.RawData;
+
 namespace Minoza.DataComponent
 {
     public enum StreamType
@@ -24,12 +26,35 @@ namespace Minoza.DataComponent
         bool IsOpen();
     }
 
+    /// <summary>
+    /// Takes the raw cycles to store.
+    /// </summary>
     public interface IRawCycleDestinationStream
     {
+        /// <summary>
+        /// Replaces the cycle stored at the position; DataSectionFull when the data would outgrow
+        /// the size requested for it.
+        /// </summary>
+        PositionStatus WriteAt(Position position, IRawCycleData rawCycleData);
     }
 
+    /// <summary>
+    /// Hands the stored raw cycles to the data sources created from it.
+    /// </summary>
     public interface IRawCycleSourceStream
     {
+        IRawCycleDataSource CreateDataSource();
+
+        /// <summary>
+        /// Collections of the positions stored now.
+        /// </summary>
+        IPositionCollectionFactory PositionCollectionFactory();
+
+        /// <summary>
+        /// Pushes the cycles at the positions, in the collection's order, to the running data
+        /// sources.
+        /// </summary>
+        Task SeekAndPushAsync(IPositionCollection positions);
     }
 
     /// <summary>
@@ -37,5 +62,6 @@ namespace Minoza.DataComponent
     /// </summary>
     public interface IRawCycleDataSourceCallBack
     {
+        void OnRawCycleData(Position position, IRawCycleData rawCycleData);
     }
 }

@@ -38,6 +38,11 @@ namespace Minoza.Ultrasound
             return _file.GetSectionHeader(sectionGuid);
         }
 
+        public void ResizeSection(Guid sectionGuid, long newSectionCapacity)
+        {
+            _file.ResizeSection(sectionGuid, newSectionCapacity);
+        }
+
         public ISectionReader GetSectionReader(Guid sectionGuid)
         {
             // As close as possible to requested CacheSize, page aligned, but MAX_INT32.

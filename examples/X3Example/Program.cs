@@ -12,13 +12,15 @@ using Minoza.FileAccess.FreedomFile;
 using Minoza.FileAccess.X3File;
 using Minoza.Model.File.Export;
 using Minoza.Model.Setup;
+using Minoza.Ultrasound;
 
 namespace X3Example
 {
     /// <summary>
     /// Writes an X3 data file with a setup and five cycles of two channels with one amplitude gate,
-    /// reads it back, then loads it as the acquisition application does and exports its C-scan as
-    /// CSV. The files go to the folder given as argument, by default X3Example in the temp folder.
+    /// reads it back directly and through a raw-cycle source stream, then loads it as the
+    /// acquisition application does and exports its C-scan as CSV. The files go to the folder
+    /// given as argument, by default X3Example in the temp folder.
     /// </summary>
     internal static class Program
     {
@@ -62,6 +64,18 @@ namespace X3Example
                 }
             }
 
+            Console.WriteLine("played back through a raw-cycle source stream:");
+            using (var file = new ScopedFileStream(ScopedFile.OpenMode.Read, dataFile))
+            {
+                var source = file.OpenHistoricalSourceStream();
+                using (var dataSource = source.CreateDataSource())
+                {
+                    dataSource.SetCallBack(new PrintAscan());
+                    dataSource.Start();
+                    source.SeekAndPushAsync(source.PositionCollectionFactory().CreateNaturalOrderPositionCollection()).Wait();
+                }
+            }
+
             var application = new Application(folder);
             using (var access = new X3FileAccess(X3FileAccess.ApplicationType.OmniPC, "Default.oset") { UltrasoundController = application, BusinessCore = application })
             {
@@ -80,6 +94,18 @@ namespace X3Example
             }
             Console.WriteLine($"{csvFile}, amplitudes in %:");
             Console.Write(System.IO.File.ReadAllText(csvFile));
+        }
+
+        /// <summary>
+        /// Prints the A-scan of the first channel of each cycle the stream hands over.
+        /// </summary>
+        private sealed class PrintAscan : IRawCycleDataSourceCallBack
+        {
+            public void OnRawCycleData(Position position, IRawCycleData rawCycleData)
+            {
+                var ascan = rawCycleData.AscanAmplitude16.DiscreteMemoryZones[0];
+                Console.WriteLine($"  scan {position.Index[0]}: A-scan {string.Join(" ", Enumerable.Range(0, ascan.Count).Select(i => ascan[i]))}");
+            }
         }
 
         /// <summary>

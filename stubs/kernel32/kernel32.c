@@ -2,6 +2,7 @@
 #define _GNU_SOURCE
 #include <errno.h>
 #include <fcntl.h>
+#include <pthread.h>
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
@@ -54,6 +55,56 @@ static int share_conflict(int fd, int can_write, unsigned share)
     return 0;
 }
 
+/* Files opened with FILE_FLAG_DELETE_ON_CLOSE keep their name while open, as on Windows. .NET
+ * closes handles itself, without a call here, so a file is deleted by the first CreateFile or
+ * HeapFree that finds its handle closed (005's Heap files free their sections right after closing
+ * the file), or at exit. */
+#define PENDING_MAX 64
+static struct { int fd; dev_t dev; ino_t ino; char *path; } pending[PENDING_MAX];
+static pthread_mutex_t pending_lock = PTHREAD_MUTEX_INITIALIZER;
+
+static void delete_closed(int all)
+{
+    int error = errno;
+    struct stat st;
+    pthread_mutex_lock(&pending_lock);
+    for (int i = 0; i < PENDING_MAX; i++) {
+        if (pending[i].path == NULL)
+            continue;
+        if (!all && fstat(pending[i].fd, &st) == 0 && st.st_dev == pending[i].dev && st.st_ino == pending[i].ino)
+            continue;
+        if (stat(pending[i].path, &st) == 0 && st.st_dev == pending[i].dev && st.st_ino == pending[i].ino)
+            unlink(pending[i].path);
+        free(pending[i].path);
+        pending[i].path = NULL;
+    }
+    pthread_mutex_unlock(&pending_lock);
+    errno = error;
+}
+
+__attribute__((destructor)) static void delete_at_exit(void)
+{
+    delete_closed(1);
+}
+
+/* With no free entry the name goes at once. */
+static void delete_on_close(int fd, const char *path)
+{
+    struct stat st;
+    int i = 0;
+    pthread_mutex_lock(&pending_lock);
+    while (i < PENDING_MAX && pending[i].path != NULL)
+        i++;
+    if (i < PENDING_MAX && fstat(fd, &st) == 0 && (pending[i].path = strdup(path)) != NULL) {
+        pending[i].fd = fd;
+        pending[i].dev = st.st_dev;
+        pending[i].ino = st.st_ino;
+    } else {
+        unlink(path);
+    }
+    pthread_mutex_unlock(&pending_lock);
+}
+
 /* UTF-16 path to UTF-8; NULL with errno set when it does not fit. */
 static char *utf8_path(const uint16_t *path, char *out, size_t size)
 {
@@ -93,6 +144,7 @@ intptr_t CreateFile(const uint16_t *fileName, uint32_t access, uint32_t share, v
     char path[4096];
     int can_write = (access & GENERIC_WRITE) != 0;
 
+    delete_closed(0);
     if (disposition < CREATE_NEW || disposition > TRUNCATE_EXISTING) {
         errno = EINVAL;
         return INVALID_HANDLE_VALUE;
@@ -115,10 +167,8 @@ intptr_t CreateFile(const uint16_t *fileName, uint32_t access, uint32_t share, v
         errno = error;
         return INVALID_HANDLE_VALUE;
     }
-    /* The handle is closed by .NET without a call back here, so the name goes now and the data
-     * goes with the last handle. */
     if (flags & FILE_FLAG_DELETE_ON_CLOSE)
-        unlink(path);
+        delete_on_close(fd, path);
     errno = 0;
     return fd;
 }
@@ -212,6 +262,7 @@ int64_t HeapSize(void *heap, uint32_t flags, void *memory)
 
 int HeapFree(void *heap, uint32_t flags, void *memory)
 {
+    delete_closed(0);
     if (memory)
         free((char *)memory - PREFIX);
     return 1;

@@ -45,4 +45,35 @@ namespace FileAccess.Tests
             return new[] { 0, 1 }.Select(gate => new RawCScan { StatusMask = (uint)status, Peak = (int)(2 * (10 * scan + 5 * context + gate)), AbsolutePositionPeak = 10 * scan + 5 * context + gate }).ToArray();
         }
     }
+
+    /// <summary>
+    /// Keeps the cycles a data source hands it, with their positions.
+    /// </summary>
+    internal sealed class CycleCollector : IRawCycleDataSourceCallBack
+    {
+        public readonly List<Position> Positions = new List<Position>();
+        public readonly List<IRawCycleData> Cycles = new List<IRawCycleData>();
+
+        public void OnRawCycleData(Position position, IRawCycleData rawCycleData)
+        {
+            Positions.Add(position);
+            Cycles.Add(rawCycleData);
+        }
+
+        /// <summary>
+        /// Plays the positions the source stream holds back into a running data source of a new
+        /// collector.
+        /// </summary>
+        public static CycleCollector Play(IRawCycleSourceStream source)
+        {
+            var collector = new CycleCollector();
+            using (var dataSource = source.CreateDataSource())
+            {
+                dataSource.SetCallBack(collector);
+                dataSource.Start();
+                source.SeekAndPushAsync(source.PositionCollectionFactory().CreateNaturalOrderPositionCollection()).Wait();
+            }
+            return collector;
+        }
+    }
 }

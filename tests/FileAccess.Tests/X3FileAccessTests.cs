@@ -6,6 +6,7 @@ using Minoza.DataComponent;
 using Minoza.DataComponent.RawData;
 using Minoza.DiagnosticFoundation;
 using Minoza.FileAccess;
+using Minoza.FileAccess.DeveloperSettings;
 using Minoza.FileAccess.FreedomFile;
 using Minoza.FileAccess.X3File;
 using Minoza.Model.File.Export;
@@ -60,11 +61,11 @@ namespace FileAccess.Tests
             return access;
         }
 
-        private ExportCScanDataSettings ExportSettings(DataType dataType, int secondGateId, UnitType unit = UnitType.UT_None)
+        internal static ExportCScanDataSettings ExportSettings(string filePath, DataType dataType, int secondGateId, UnitType unit = UnitType.UT_None)
         {
             return new ExportCScanDataSettings
             {
-                FilePath = PathOf("c.csv"),
+                FilePath = filePath,
                 AmplitudeMultipier = 1,
                 FirstContextId = 0,
                 LastcontextId = 1,
@@ -118,20 +119,31 @@ namespace FileAccess.Tests
             }
         }
 
+        /// <summary>
+        /// The working file is sized from the disk space the developer settings give, 4.5 GB.
+        /// </summary>
         [Fact]
         public void LoadSetup_CreatesAnEmptyWorkingFile_AndCreateNewStreamAFreshOne()
         {
             File.WriteSetup(PathOf("a.oset"), Setups.Make(), FileMode.Create);
-            using (var access = Access())
+            DeveloperSettingsFile.Current = new DeveloperSettings { TestHardDiskSpaceSettings = { IsEnable = true } };
+            try
             {
-                access.CreateStreams(_application);
-                Assert.Empty(access.LoadSetup(_application, "a.oset").OpenError);
-                var first = access.RawCycleFile;
+                using (var access = Access())
+                {
+                    access.CreateStreams(_application);
+                    Assert.Empty(access.LoadSetup(_application, "a.oset").OpenError);
+                    var first = access.RawCycleFile;
 
-                Assert.True(access.CreateNewStream(false));
-                Assert.NotSame(first, access.RawCycleFile);
-                Assert.Empty(access.RawCycleFile.GetDescriptors());
-                Assert.Single(Directory.GetFiles(Folder, "*.odat_temp"));
+                    Assert.True(access.CreateNewStream(false));
+                    Assert.NotSame(first, access.RawCycleFile);
+                    Assert.Empty(access.RawCycleFile.GetDescriptors());
+                    Assert.Single(Directory.GetFiles(Folder, "*.odat_temp"));
+                }
+            }
+            finally
+            {
+                DeveloperSettingsFile.LoadCurrent();
             }
         }
 
@@ -143,7 +155,7 @@ namespace FileAccess.Tests
         {
             using (var access = LoadedAccess())
             {
-                access.ExportCScanData(ExportSettings(dataType, secondGateId));
+                access.ExportCScanData(ExportSettings(PathOf("c.csv"), dataType, secondGateId));
             }
 
             Assert.Equal(new[] { "VPA\t0\t1\t2\t3", contextOneRow, contextZeroRow }, System.IO.File.ReadAllLines(PathOf("c.csv")));
@@ -154,7 +166,7 @@ namespace FileAccess.Tests
         {
             using (var access = LoadedAccess())
             {
-                Assert.Throws<NotSupportedException>(() => access.ExportCScanData(ExportSettings(DataType.Amplitude, -1, UnitType.UT_mm)));
+                Assert.Throws<NotSupportedException>(() => access.ExportCScanData(ExportSettings(PathOf("c.csv"), DataType.Amplitude, -1, UnitType.UT_mm)));
             }
 
             Assert.False(System.IO.File.Exists(PathOf("c.csv")));

@@ -1020,9 +1020,9 @@ namespace Minoza.FileAccess.FreedomFile
                 OpenStream(mode);
 
                 // The stack moves to Analysis only after the stream is open. Temporary files are
-                // purged afterwards, since the copied working file is already open.
+                // purged afterwards, all but the copied working file, which is open.
                 _freedomStackHelper.GoToAnalysis();
-                File.TryDeleteAllTemporaryDataFile(_temporaryDataFileStorageLocation);
+                File.TryDeleteAllTemporaryDataFile(_temporaryDataFileStorageLocation, fullPath);
             }
         }
 

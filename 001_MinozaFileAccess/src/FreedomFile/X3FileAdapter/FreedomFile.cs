@@ -271,9 +271,9 @@ namespace Minoza.FileAccess.FreedomFile.X3FileAdapter
 
             if (System.IO.File.Exists(fullPath))
             {
-                // An existing temporary file is reopened as is, and placementType is ignored;
+                // An existing temporary file is reopened for writing; placementType is ignored, as
                 // placementType only applies when the file is created.
-                OpenFile(fullPath, FileMode.Open, readOnly: true, deleteFileOnClose: false, fileShare: FileShare.None);
+                OpenFile(fullPath, FileMode.Open, readOnly: false, deleteFileOnClose: false, fileShare: FileShare.None);
             }
             else
             {
