@@ -29,8 +29,7 @@ namespace Minoza.BusinessCore
 
     public enum EncoderAxis
     {
-        Scan,
-        Index
+        Scan
     }
 
     public static class EncoderIdentifier

@@ -30,7 +30,6 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
         private readonly ExtensibleFile _file;
         private readonly bool _ownsFile;
         private RawCyclePatch _patch;
-        private bool _patchChanged;
 
         public OsetOdatFile()
         {
@@ -159,15 +158,7 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
             return WriteAt(next, rawCycleData) == PositionStatus.Ok;
         }
 
-        public PositionStatus WriteAt(Position position, IRawCycleData rawCycleData)
-        {
-            if (!_patch.WriteAt(position, rawCycleData, DataSectionRequestedSizeInBytes))
-            {
-                return PositionStatus.DataSectionFull;
-            }
-            _patchChanged = true;
-            return PositionStatus.Ok;
-        }
+        public PositionStatus WriteAt(Position position, IRawCycleData rawCycleData) => _patch.WriteAt(position, rawCycleData, DataSectionRequestedSizeInBytes);
 
         /// <summary>
         /// Keeps the A-scans stored at the position and takes the given descriptor and C-scans.
@@ -188,32 +179,21 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
             indexCapacity = _patch.IndexCapacity;
         }
 
-        public void SetPatchSize(long scanCapacity, long indexCapacity)
-        {
-            _patch.ScanCapacity = scanCapacity;
-            _patch.IndexCapacity = indexCapacity;
-            _patchChanged = true;
-        }
+        public void SetPatchSize(long scanCapacity, long indexCapacity) => _patch.SetSize(scanCapacity, indexCapacity);
 
         private void Opened(string path, RawCycleStreamMode mode)
         {
             Name = path;
             Mode = mode;
             SectionAllocator = new SectionAllocator(_file, path);
-            _patch = new RawCyclePatch(section =>
-            {
-                var version = new Version();
-                return ReadSection(section.Guid, ref version);
-            });
-            _patchChanged = false;
+            _patch = new RawCyclePatch(SectionAllocator);
         }
 
         private void SavePatch()
         {
-            if (_patchChanged && IsOpen)
+            if (IsOpen)
             {
-                _patch.Save((section, buffer) => WriteSection(section.Guid, buffer, section.Version));
-                _patchChanged = false;
+                _patch.Save(SectionAllocator, 0);
             }
         }
 

@@ -37,27 +37,26 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
         private readonly List<IRawCycleDescriptor> _descriptors = new List<IRawCycleDescriptor>();
         private readonly List<Position> _positions = new List<Position>();
         private readonly Dictionary<Position, byte[]> _cycles = new Dictionary<Position, byte[]>();
+        private bool _changed;
 
         /// <summary>
-        /// readSection gives a section's bytes, or null when the file has no such section; without
-        /// a position section the patch is empty.
+        /// Reads the sections of the file; without a position section the patch is empty.
         /// </summary>
-        public RawCyclePatch(Func<DataFileDefinition.Section, byte[]> readSection)
+        public RawCyclePatch(ISectionAllocator sectionAllocator)
         {
-            var positionSection = readSection(DataFileDefinition.PositionSection);
-            if (positionSection == null)
+            if (!sectionAllocator.SectionExists(DataFileDefinition.PositionSection.Guid))
             {
                 return;
             }
-            using (var reader = new BinaryReader(new MemoryStream(readSection(DataFileDefinition.DescriptorSection))))
+            using (var reader = new BinaryReader(new MemoryStream(ReadSection(sectionAllocator, DataFileDefinition.DescriptorSection))))
             {
                 for (int count = reader.ReadInt32(); count > 0; count--)
                 {
                     AddDescriptor(reader.ReadBytes(reader.ReadInt32()));
                 }
             }
-            var data = readSection(DataFileDefinition.DataSection);
-            using (var reader = new BinaryReader(new MemoryStream(positionSection)))
+            var data = sectionAllocator.SectionExists(DataFileDefinition.DataSection.Guid) ? ReadSection(sectionAllocator, DataFileDefinition.DataSection) : null;
+            using (var reader = new BinaryReader(new MemoryStream(ReadSection(sectionAllocator, DataFileDefinition.PositionSection))))
             {
                 var unit = (PositionUnitType)reader.ReadInt32();
                 var dimension = reader.ReadInt32();
@@ -75,9 +74,9 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
             }
         }
 
-        public long ScanCapacity { get; set; }
-        public long IndexCapacity { get; set; }
-        public long DataSizeInBytes { get; private set; }
+        public long ScanCapacity { get; private set; }
+        public long IndexCapacity { get; private set; }
+        private long DataSizeInBytes { get; set; }
         public IReadOnlyList<IRawCycleDescriptor> Descriptors => _descriptors;
 
         /// <summary>
@@ -90,6 +89,13 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
         /// </summary>
         public Position Min => Bound(Math.Min);
         public Position Max => Bound(Math.Max);
+
+        public void SetSize(long scanCapacity, long indexCapacity)
+        {
+            ScanCapacity = scanCapacity;
+            IndexCapacity = indexCapacity;
+            _changed = true;
+        }
 
         /// <summary>
         /// Null when no cycle is stored at the position.
@@ -107,10 +113,10 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
         }
 
         /// <summary>
-        /// Stores a copy of the cycle, replacing the one at the position. Returns false, storing
+        /// Stores a copy of the cycle, replacing the one at the position. DataSectionFull, storing
         /// nothing, when the data would pass dataCapacityInBytes (0 for no limit).
         /// </summary>
-        public bool WriteAt(Position position, IRawCycleData rawCycleData, long dataCapacityInBytes)
+        public PositionStatus WriteAt(Position position, IRawCycleData rawCycleData, long dataCapacityInBytes)
         {
             var descriptor = Encode(writer => WriteDescriptor(writer, rawCycleData.Descriptor));
             var descriptorIndex = _descriptorBytes.FindIndex(known => known.AsSpan().SequenceEqual(descriptor));
@@ -124,7 +130,7 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
             var dataSize = DataSizeInBytes + cycle.Length - (replaced?.Length ?? 0);
             if (dataCapacityInBytes > 0 && dataSize > dataCapacityInBytes)
             {
-                return false;
+                return PositionStatus.DataSectionFull;
             }
             if (descriptorIndex < 0)
             {
@@ -136,16 +142,21 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
             }
             _cycles[position] = cycle;
             DataSizeInBytes = dataSize;
-            return true;
+            _changed = true;
+            return PositionStatus.Ok;
         }
 
         /// <summary>
-        /// Gives writeSection the bytes of each section; the data section only when there are
-        /// cycles.
+        /// Writes the sections when cycles or the size were written since the patch was read or
+        /// saved; the data section only when there are cycles, with at least dataCapacity bytes.
         /// </summary>
-        public void Save(Action<DataFileDefinition.Section, byte[]> writeSection)
+        public void Save(ISectionAllocator sectionAllocator, long dataCapacity)
         {
-            writeSection(DataFileDefinition.DescriptorSection, Encode(writer =>
+            if (!_changed)
+            {
+                return;
+            }
+            WriteSection(sectionAllocator, DataFileDefinition.DescriptorSection, 0, Encode(writer =>
             {
                 writer.Write(_descriptorBytes.Count);
                 foreach (var descriptor in _descriptorBytes)
@@ -156,9 +167,9 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
             }));
             if (DataSizeInBytes > 0)
             {
-                writeSection(DataFileDefinition.DataSection, Encode(writer => _positions.ForEach(position => writer.Write(_cycles[position]))));
+                WriteSection(sectionAllocator, DataFileDefinition.DataSection, dataCapacity, Encode(writer => _positions.ForEach(position => writer.Write(_cycles[position]))));
             }
-            writeSection(DataFileDefinition.PositionSection, Encode(writer =>
+            WriteSection(sectionAllocator, DataFileDefinition.PositionSection, 0, Encode(writer =>
             {
                 writer.Write((int)(_positions.FirstOrDefault()?.Unit ?? default(PositionUnitType)));
                 writer.Write(_positions.FirstOrDefault()?.Index.Count ?? 0);
@@ -177,6 +188,37 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
                     offset += _cycles[position].Length;
                 }
             }));
+            _changed = false;
+        }
+
+        private static byte[] ReadSection(ISectionAllocator sectionAllocator, DataFileDefinition.Section section)
+        {
+            using (var reader = sectionAllocator.GetSectionReader(section.Guid))
+            {
+                return reader.ReadAllBytes();
+            }
+        }
+
+        /// <summary>
+        /// Adds the section with at least minimumCapacity bytes, or resizes it so when the bytes
+        /// outgrow it, then writes the bytes over what it held.
+        /// </summary>
+        private static void WriteSection(ISectionAllocator sectionAllocator, DataFileDefinition.Section section, long minimumCapacity, byte[] buffer)
+        {
+            var capacity = Math.Max(buffer.Length, minimumCapacity);
+            if (!sectionAllocator.SectionExists(section.Guid))
+            {
+                sectionAllocator.AddSectionHeader(section.Guid, section.Version, capacity);
+            }
+            else if (sectionAllocator.GetSectionHeader(section.Guid).SectionCapacity < buffer.Length)
+            {
+                sectionAllocator.ResizeSection(section.Guid, capacity);
+            }
+            using (var writer = sectionAllocator.GetSectionWriter(section.Guid, false))
+            {
+                writer.Clear();
+                writer.Write(buffer);
+            }
         }
 
         private Position Bound(Func<long, long, long> pick)

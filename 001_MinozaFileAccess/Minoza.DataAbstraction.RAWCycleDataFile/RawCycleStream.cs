@@ -52,7 +52,7 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
 
         public void Open(ISectionAllocator sectionAllocator, RawCycleStreamMode mode, StreamType streamType = StreamType.ReadWrite)
         {
-            Patch = new RawCyclePatch(section => sectionAllocator.SectionExists(section.Guid) ? ReadSection(sectionAllocator, section.Guid) : null);
+            Patch = new RawCyclePatch(sectionAllocator);
             _sectionAllocator = sectionAllocator;
             Name = sectionAllocator.Name;
             StreamType = streamType;
@@ -62,10 +62,9 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
 
         public void Close()
         {
-            if (IsOpen() && DestinationStream.PatchChanged)
+            if (IsOpen())
             {
-                Patch.Save(WriteSection);
-                DestinationStream.PatchChanged = false;
+                Patch.Save(_sectionAllocator, DestinationStream.DataCapacity);
             }
             Mode = RawCycleStreamMode.None;
         }
@@ -73,36 +72,6 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
         public void Dispose()
         {
             Close();
-        }
-
-        private static byte[] ReadSection(ISectionAllocator sectionAllocator, Guid sectionGuid)
-        {
-            using (var reader = sectionAllocator.GetSectionReader(sectionGuid))
-            {
-                return reader.ReadAllBytes();
-            }
-        }
-
-        /// <summary>
-        /// Adds the section, the data section with at least the destination's DataCapacity, or
-        /// resizes it when the bytes outgrow it, then writes the bytes over what it held.
-        /// </summary>
-        private void WriteSection(DataFileDefinition.Section section, byte[] buffer)
-        {
-            var capacity = section == DataFileDefinition.DataSection ? Math.Max(buffer.Length, DestinationStream.DataCapacity) : buffer.Length;
-            if (!_sectionAllocator.SectionExists(section.Guid))
-            {
-                _sectionAllocator.AddSectionHeader(section.Guid, section.Version, capacity);
-            }
-            else if (_sectionAllocator.GetSectionHeader(section.Guid).SectionCapacity < buffer.Length)
-            {
-                _sectionAllocator.ResizeSection(section.Guid, capacity);
-            }
-            using (var writer = _sectionAllocator.GetSectionWriter(section.Guid, false))
-            {
-                writer.Clear();
-                writer.Write(buffer);
-            }
         }
     }
 
@@ -130,8 +99,6 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
         /// </summary>
         public uint DataCapacity { get; set; }
 
-        internal bool PatchChanged { get; set; }
-
         /// <summary>
         /// Taken by the next Open: the patch spans the positions from minimumPosition to
         /// maximumPosition, one index on a 1D patch.
@@ -142,24 +109,13 @@ namespace Minoza.DataAbstraction.RAWCycleDataFile
             _indexCapacity = maximumPosition.Dimension == PositionDimension.Dim2 ? maximumPosition.Index[1] - minimumPosition.Index[1] + 1 : 1;
         }
 
-        public PositionStatus WriteAt(Position position, IRawCycleData rawCycleData)
-        {
-            if (!_stream.Patch.WriteAt(position, rawCycleData, DataSectionRequestedSizeInBytes))
-            {
-                return PositionStatus.DataSectionFull;
-            }
-            PatchChanged = true;
-            return PositionStatus.Ok;
-        }
+        public PositionStatus WriteAt(Position position, IRawCycleData rawCycleData) => _stream.Patch.WriteAt(position, rawCycleData, DataSectionRequestedSizeInBytes);
 
         internal void Opened(RawCyclePatch patch)
         {
-            PatchChanged = false;
             if (_scanCapacity > 0)
             {
-                patch.ScanCapacity = _scanCapacity;
-                patch.IndexCapacity = _indexCapacity;
-                PatchChanged = true;
+                patch.SetSize(_scanCapacity, _indexCapacity);
             }
         }
     }

@@ -6,7 +6,6 @@ namespace Minoza.Model
     public enum ModuleType
     {
         Undefined,
-        PhasedArray,
-        Conventional
+        PhasedArray
     }
 }

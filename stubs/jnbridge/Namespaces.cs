@@ -14,7 +14,6 @@ namespace com.jnbridge.jnbprotection { internal static class Placeholder { } }
 namespace com.jnbridge.jnbproxy.compat { internal static class Placeholder { } }
 namespace com.jnbridge.jnbproxy.delegates { internal static class Placeholder { } }
 namespace com.jnbridge.jnbtype { internal static class Placeholder { } }
-namespace com.jnbridge.net { internal static class Placeholder { } }
 namespace com.jnbridge.net2jdk.attributes { internal static class Placeholder { } }
 namespace com.jnbridge.nistubs { internal static class Placeholder { } }
 namespace com.jnbridge.nunitasjunit { internal static class Placeholder { } }

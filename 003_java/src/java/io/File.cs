@@ -4,10 +4,6 @@ namespace java.io {
     /// bridge dispatcher.
     /// </summary>
     public class File : global::java.lang.Object, global::java.io.Serializable {
-        internal File(com.jnbridge.jnbcore.JNBObjID javaObjID) {
-            this.objID = javaObjID.javaObjID;
-            com.jnbridge.jnbcore.ObjectWrapper.objMap[this.objID] = new global::System.WeakReference(this);
-        }
         public File(string p1) {
             // The guard keeps a subclass proxy from also constructing a plain Java File.
             if (this.jnbType == "java.io.File") {
@@ -21,18 +17,6 @@ namespace java.io {
                 }
             }
         }
-        public static new global::java.lang.Class JavaClass {
-            get {
-                try {
-                    object retval = com.jnbridge.jnbcore.ObjectWrapper.statJnbDispatcher.objectStaticCall("java.lang.Class", "forName", new string[] {"Ljava.lang.String;"}, new object[] {"java.io.File"});
-                    return (global::java.lang.Class)com.jnbridge.jnbcore.ObjectWrapper.convertObjFromJava(null, global::System.Type.GetType("java.lang.Class"), retval);
-                }
-                catch (com.jnbridge.jnbcore.JNBException e) {
-                    com.jnbridge.jnbproxy.ExceptionFactory.throwException(e, com.jnbridge.jnbcore.ObjectWrapper.objMap);
-                    return null;
-                }
-            }
-        }
         public virtual bool exists() {
             try {
                 checkDisposed();
@@ -43,7 +27,6 @@ namespace java.io {
                 return false;
             }
         }
-        protected File() {}
         protected override string jnbType { get { return "java.io.File"; } }
     }
 }

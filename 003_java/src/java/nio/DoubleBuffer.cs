@@ -37,33 +37,6 @@ namespace java.nio
 		// define abstract methods
 		public abstract ByteOrder order();
 		
-		// This method is called from JNBCore when an object of the corresponding
-		// Java class is sent across the bridge from the Java side.				
-		internal DoubleBuffer(JNBObjID objID)
-		{
-			this.objID = objID.javaObjID;
-			ObjectWrapper.objMap[this.objID] = new WeakReference(this);
-		}							
-		
-		// define static methods/properties and static classes
-		public static new java.lang.Class JavaClass
-		{
-			get
-			{
-				try
-				{					
-					Object jnbVarResult = ObjectWrapper.statJnbDispatcher
-						.objectStaticCall("java.lang.Class", "forName", new string [] {"Ljava.lang.String;"}, new Object [] { "java.nio.DoubleBuffer" }); 
-					return (java.lang.Class) ObjectWrapper.convertObjFromJava(null, Type.GetType("java.lang.Class"), jnbVarResult);
-				}
-				catch(JNBException jnbEx)
-				{
-					ExceptionFactory.throwException(jnbEx, ObjectWrapper.objMap);
-				}	
-				return null;
-			}			
-		}
-		
 		// define object methods
 		public virtual DoubleBuffer get(double[] p1, int p2, int p3)
 		{		
@@ -188,8 +161,7 @@ namespace java.nio
 		}
 		
 		/// <summary>
-		/// The parameterless constructor sets no Java id; the bridge path is the constructor that
-		/// takes a JNBObjID.
+		/// The constructor the subclass proxies chain to; it sets no Java id.
 		/// </summary>
 		protected DoubleBuffer() {}
 

@@ -6,7 +6,6 @@ import java.util.Map;
 
 public abstract class AnyDataAccessor {
     public static final int NDT_Ultrasonic = 0;
-    public static final int NDT_EddyCurrent = 1;
     public static final int APP_undefined = 0;
     public static final int APP_linearScanning = 1;
     public static final int APP_angularScanning = 2;
