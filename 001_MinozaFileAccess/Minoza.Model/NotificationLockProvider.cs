@@ -14,8 +14,6 @@ namespace Minoza.Model
 
         public static NotificationLockProvider Instance { get; } = new NotificationLockProvider();
 
-        public bool IsPropertyChangedDisabled => _disabledScopeCount > 0;
-
         /// <summary>
         /// Notifications stay disabled until every scope taken is disposed.
         /// </summary>

@@ -55,6 +55,7 @@ namespace Minoza.DataComponent
                 {
                     case 1: return PositionDimension.Dim1;
                     case 2: return PositionDimension.Dim2;
+                    case 3: return PositionDimension.Dim3;
                     default: return PositionDimension.Invalid;
                 }
             }

@@ -8,5 +8,6 @@ namespace Minoza.DataComponent
         Invalid = 0,
         Dim1 = 1,
         Dim2 = 2,
+        Dim3 = 3,
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using BaseUtil.Net.Interval;
+using Minoza.DataComponent;
 using Minoza.DataComponent.ProcessConfiguration;
 using Xunit;
 using static Minoza.DataComponent.ProcessConfiguration.FindCScanDataInAScanConfiguration;
@@ -54,6 +55,24 @@ public class ConfigurationTests
 
         Assert.Equal(80, alarms.AlarmConfigurationList[0].FirstCondition.MaxValue);
         Assert.Contains("MaxValue: 10", clone.ToString());
+    }
+
+    [Fact]
+    public void OutOfPatchFilterTakesThreeEncoderPatchAndRefusesEmptyOrMixedPositions()
+    {
+        var encoders = new List<EncoderDefinition>();
+        for (uint id = 0; id < 3; id++)
+        {
+            encoders.Add(new EncoderDefinition { EncoderId = id, StepCount = 1 });
+        }
+        var minimum = new Position(PositionUnitType.PatchIndex, 0, 0, 0);
+        var maximum = new Position(PositionUnitType.PatchIndex, 4, 3, 2);
+
+        var configuration = new OutOfPatchFilterConfiguration(minimum, maximum, encoders, true);
+
+        Assert.Equal(PositionDimension.Dim3, configuration.MaximumPosition.Dimension);
+        Assert.Throws<ArgumentException>(() => configuration.ChangePatchSize(new Position(PositionUnitType.PatchIndex), maximum));
+        Assert.Throws<ArgumentException>(() => configuration.ChangePatchSize(new Position(PositionUnitType.PatchIndex, 0L, 0L), maximum));
     }
 
     [Theory]

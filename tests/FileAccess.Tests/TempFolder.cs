@@ -8,7 +8,7 @@ namespace FileAccess.Tests
     /// </summary>
     public abstract class TempFolder : IDisposable
     {
-        protected readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "h7-" + Guid.NewGuid().ToString("N"))).FullName;
+        protected readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "FileAccess.Tests-" + Guid.NewGuid().ToString("N"))).FullName;
 
         protected string PathOf(string name) => Path.Combine(Folder, name);
 
