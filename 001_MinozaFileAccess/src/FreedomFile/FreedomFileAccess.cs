@@ -928,7 +928,7 @@ namespace Minoza.FileAccess.FreedomFile
             try
             {
                 using (var internalFile = new InternalX3File((X3File.X3File)_freedomFile.CurrentFile, openMode))
-                using (var stream = new StreamWriter(settings.FilePath, append: true))
+                using (var stream = new StreamWriter(settings.FilePath, append: false))
                 {
                     var cscanExporter = new CscanToCsv
                                             {
