@@ -378,6 +378,7 @@ namespace Minoza.FileAccess.FreedomFile
         public void SaveData(IStorageLocation destination, string fileName)
         {
             string destinationPath = null;
+            var isDataMoved = false;
             try
             {
                 destinationPath = Path.Combine(destination.FullPath, fileName);
@@ -398,9 +399,10 @@ namespace Minoza.FileAccess.FreedomFile
                     _x3File.SaveAndClose();
                     _x3File = null;
                     // The working file is moved rather than copied, so the field is cleared right
-                    // after; the catch blocks then delete only the destination and leave no stale
-                    // path behind.
+                    // after; the catch blocks then leave no stale path behind, and delete the
+                    // destination only if the move has not happened.
                     System.IO.File.Move(_workingFileFullPath, destinationPath);
+                    isDataMoved = true;
                     _workingFileFullPath = null; // File will be moved
                     // The setup and preview are appended after the moved data, so the saved file
                     // holds both the acquired data and the setup that produced it.
@@ -424,14 +426,20 @@ namespace Minoza.FileAccess.FreedomFile
                 FileAccessHelper.InvokeFileError(FileErrorType.NoSpaceLeftOnDevice);
 
                 FileAccessHelper.DiagnosticInstance.Logger.LogError(string.Format("LoadData error : {0} \n {1} \n {2}", fileName, ex.Message, ex.StackTrace), "SaveData");
-                File.TryDeleteFile(destinationPath);
+                if (!isDataMoved)
+                {
+                    File.TryDeleteFile(destinationPath);
+                }
                 File.TryDeleteFile(_workingFileFullPath);
             }
             catch (Exception ex)
             {
                 FileAccessHelper.LogSaveDataErrorAndNotifyClient(ex);
                 FileAccessHelper.DiagnosticInstance.Logger.LogError(string.Format("LoadData error : {0} \n {1} \n {2}", fileName, ex.Message, ex.StackTrace), "SaveData");
-                File.TryDeleteFile(destinationPath);
+                if (!isDataMoved)
+                {
+                    File.TryDeleteFile(destinationPath);
+                }
                 File.TryDeleteFile(_workingFileFullPath);
             }
         }
