@@ -14,10 +14,10 @@ namespace Minoza.DataComponent.ProcessConfiguration
     {
         private readonly ThreadIdWatcher _watcher = new ThreadIdWatcher();
         /// <summary>
-        /// Readonly, so the EncoderDefinitions setter copies the given items into this list instead
+        /// The EncoderDefinitions setter copies the given items into this list instead
         /// of keeping the caller's list.
         /// </summary>
-        private readonly List<EncoderDefinition> _encoderDefinitions;
+        private List<EncoderDefinition> _encoderDefinitions;
 
         public IDispatchedEvent OverflowEventTrigger { get; set; }
 
@@ -44,8 +44,9 @@ namespace Minoza.DataComponent.ProcessConfiguration
                 {
                     throw new ArgumentNullException();
                 }
+                var definitions = value.ToList();
                 _encoderDefinitions.Clear();
-                _encoderDefinitions.AddRange(value);
+                _encoderDefinitions.AddRange(definitions);
                 if (_encoderDefinitions.Count == 2)
                 {
                     ActivateOverlapSupport = true;
@@ -75,9 +76,19 @@ namespace Minoza.DataComponent.ProcessConfiguration
         public EncoderPlacementConfiguration Clone()
         {
             ValidateThread();
-            // Shallow copy: the clone shares the encoder list, RuleCollection and _watcher with
-            // this instance, so changes to any of them show in both.
-            return MemberwiseClone() as EncoderPlacementConfiguration;
+            // The clone gets its own encoder list and merge rules, and shares _watcher with
+            // this instance.
+            var clone = MemberwiseClone() as EncoderPlacementConfiguration;
+            clone._encoderDefinitions = new List<EncoderDefinition>(_encoderDefinitions);
+            if (RuleCollection != null)
+            {
+                clone.RuleCollection = new MergeRuleCollection();
+                foreach (var rule in RuleCollection.RuleBycontext)
+                {
+                    clone.RuleCollection.AddRule(rule.Key, rule.Value);
+                }
+            }
+            return clone;
         }
 
         public void Validate()
