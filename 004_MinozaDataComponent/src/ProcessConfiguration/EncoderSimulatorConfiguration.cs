@@ -22,7 +22,7 @@ namespace Minoza.DataComponent.ProcessConfiguration
         private readonly object _lock = new object();
         private PatchSize _patchSize;
         private Position _manualPatchPosition;
-        private readonly List<EncoderDefinition> _encoderDefinitions = new List<EncoderDefinition>();
+        private List<EncoderDefinition> _encoderDefinitions = new List<EncoderDefinition>();
         private EncoderSimulationType _iterationType = EncoderSimulationType.LoopAround;
 
         /// <summary>
@@ -34,9 +34,9 @@ namespace Minoza.DataComponent.ProcessConfiguration
             {
                 lock (_lock)
                 {
-                    // This returns the live backing list, not a copy; a caller that casts it back
-                    // to a list can change the definitions without taking the lock.
-                    return _encoderDefinitions;
+                    // This returns a copy, so callers cannot change or observe the definitions
+                    // without taking the lock.
+                    return _encoderDefinitions.ToList();
                 }
             }
             set
@@ -48,11 +48,12 @@ namespace Minoza.DataComponent.ProcessConfiguration
                         throw new ArgumentNullException(nameof(value));
                     }
 
-                    // The list is cleared before the copy, so assigning the list's own instance
-                    // empties it. Nothing is re-validated here, so a new count can stop matching
+                    // The values are copied before the list is cleared, so assigning the list's
+                    // own instance keeps it. Nothing is re-validated here, so a new count can stop matching
                     // the patch dimensions until Validate is called.
+                    var definitions = value.ToList();
                     _encoderDefinitions.Clear();
-                    _encoderDefinitions.AddRange(value);
+                    _encoderDefinitions.AddRange(definitions);
                 }
             }
         }
@@ -225,9 +226,12 @@ namespace Minoza.DataComponent.ProcessConfiguration
             lock (_lock)
             {
                 ValidateThread();
-                // This is a memberwise copy, so the clone shares the definition list, the stored
-                // patch, the lock and the callbacks with this instance.
-                return MemberwiseClone() as EncoderSimulatorConfiguration;
+                // This is a memberwise copy given its own definition list. It shares the stored
+                // patch, the lock and the callbacks, so listeners of either instance hear the
+                // changes made on both.
+                var clone = MemberwiseClone() as EncoderSimulatorConfiguration;
+                clone._encoderDefinitions = _encoderDefinitions.Select(definition => definition.Clone()).ToList();
+                return clone;
             }
         }
 
