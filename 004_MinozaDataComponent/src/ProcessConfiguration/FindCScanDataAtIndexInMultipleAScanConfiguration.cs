@@ -119,8 +119,8 @@ namespace Minoza.DataComponent.ProcessConfiguration
         {
             string componentType = "FindCScanDataAtIndexInMultipleAScanConfiguration";
 
-            // IndexInContextRange and FirstContextDestinationID are not part of this description,
-            // so two settings differing only in those describe the same way.
+            // IndexInContextRange and FirstContextDestinationID are part of this description,
+            // so two settings differing only in those describe differently.
             var propertiesDescription = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.IReadOnlyCollection<string>>
             {
                 { "UnitType", new[] { string.Format("{0:F}", Unit) } },
@@ -129,7 +129,10 @@ namespace Minoza.DataComponent.ProcessConfiguration
                 { "Maximum", new[] { string.Format("{0}", ContextIDRange.Maximum.Value) } },
                 { "FindCScanInAScanStrategy", new[] { string.Format("{0:F}", Strategy) } }, 
                 { "PositionTypeEnum", new[] { string.Format("{0:F}", PositionType) } },
-                { "DestinationID", new[] { string.Format("{0}", DestinationID) } }
+                { "DestinationID", new[] { string.Format("{0}", DestinationID) } },
+                { "IndexInContextMinimum", new[] { string.Format("{0}", IndexInContextRange.Minimum.Value) } },
+                { "IndexInContextMaximum", new[] { string.Format("{0}", IndexInContextRange.Maximum.Value) } },
+                { "FirstContextDestinationID", new[] { string.Format("{0}", FirstContextDestinationID) } }
             };
 
             return new SerializableDescription(componentType, propertiesDescription, null);
