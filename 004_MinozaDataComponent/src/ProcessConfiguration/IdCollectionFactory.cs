@@ -106,10 +106,14 @@ namespace Minoza.DataComponent.ProcessConfiguration
                 throw new System.ArgumentException("Invalid range.");
             }
 
-            // When to is uint.MaxValue, i wraps to 0 after the last ID and the loop does not end.
-            for (var i = from; i <= to; i++)
+            // The loop stops after adding to, so it also ends when to is uint.MaxValue.
+            for (var i = from; ; i++)
             {
                 _ids.Add(i);
+                if (i == to)
+                {
+                    break;
+                }
             }
         }
 
