@@ -16,7 +16,7 @@ namespace Minoza.DataComponent.ProcessConfiguration
         private readonly ThreadIdWatcher _watcher = new ThreadIdWatcher();
         private readonly object _lock = new object();
         private SharedAction<Position, Position> _patchSizeChangedAction = new SharedAction<Position, Position>();
-        private readonly List<EncoderDefinition> _encoderDefinitions;
+        private List<EncoderDefinition> _encoderDefinitions;
         private SharedCloneable<Position> _minimumPosition;
         private SharedCloneable<Position> _maximumPosition;
         private int _indexQuantity = 0;
@@ -88,8 +88,8 @@ namespace Minoza.DataComponent.ProcessConfiguration
             {
                 lock (_lock)
                 {
-                    // The live list is returned, as in the encoder simulator configuration.
-                    return _encoderDefinitions;
+                    // A copy is returned, as in the encoder simulator configuration.
+                    return _encoderDefinitions.ToList();
                 }
             }
             set
@@ -101,10 +101,11 @@ namespace Minoza.DataComponent.ProcessConfiguration
                         throw new ArgumentNullException();
                     }
 
-                    // The list is cleared before the copy and nothing is re-validated, as in the
+                    // The values are copied before the list is cleared and nothing is re-validated, as in the
                     // encoder simulator configuration.
+                    var definitions = value.ToList();
                     _encoderDefinitions.Clear();
-                    _encoderDefinitions.AddRange(value);
+                    _encoderDefinitions.AddRange(definitions);
                 }
             }
         }
@@ -178,9 +179,11 @@ namespace Minoza.DataComponent.ProcessConfiguration
         {
             lock (_lock)
             {
-                // The clone shares the same shared holders, definition list, lock and listener
-                // action with this instance.
-                return MemberwiseClone() as OutOfPatchFilterConfiguration;
+                // The clone gets its own definition list, and shares the same shared holders, lock
+                // and listener action with this instance.
+                var clone = MemberwiseClone() as OutOfPatchFilterConfiguration;
+                clone._encoderDefinitions = new List<EncoderDefinition>(_encoderDefinitions);
+                return clone;
             }
         }
 
