@@ -711,8 +711,8 @@ namespace Minoza.Foundation.ExtensibleFile {
         }
 
         /// <summary>
-        /// Exceptions are logged and swallowed, and the state is always reset in finally. A failed
-        /// save therefore closes the file without reporting the failure.
+        /// Exceptions are logged and rethrown, and the state is always reset in finally. A failed
+        /// save therefore closes the file and reports the failure.
         /// </summary>
         private void InternalClose(bool discardPendingChanges) {
             try {
@@ -760,8 +760,16 @@ namespace Minoza.Foundation.ExtensibleFile {
             }
             catch (Exception ex) {
                 _logger.LogError($"Exception occured in InternalClose: {ex.Message}");
+                throw;
             }
             finally {
+                if (_fileStream != null) {
+                    using (_fileStream.Lockable(LockTimeout)) {
+                        _fileStream?.Close();
+                        _fileStream = null;
+                    }
+                }
+
                 ResetToDefault();
             }
         }
@@ -845,6 +853,7 @@ namespace Minoza.Foundation.ExtensibleFile {
             }
             catch (ApplicationException appexception) {
                 _logger.LogError($"Impossible to resize the file: {appexception.Message}");
+                throw;
             }
         }
         private static void RequireValid(Guid sectionGuid) {
