@@ -18,7 +18,7 @@ namespace Minoza.Foundation.ExtensibleFile
         public static HeapMemory Alloc(Int64 size)
         {
             IntPtr handle = HeapMemory.Kernel32.HeapAlloc(
-                HeapMemory.Kernel32.ProcessHeap, HeapMemory.Kernel32.HEAP_ZERO_MEMORY, size);
+                HeapMemory.Kernel32.ProcessHeap, HeapMemory.Kernel32.HEAP_ZERO_MEMORY, new IntPtr(size));
 
             //No need of GetLastError, you'll be rised an exception instead!!
             if (handle.Equals(IntPtr.Zero))
@@ -65,7 +65,7 @@ namespace Minoza.Foundation.ExtensibleFile
             const uint STATUS_ACCESS_VIOLATION = 0xC0000005;
 
             IntPtr reallocHandle = HeapMemory.Kernel32.HeapReAlloc(
-                HeapMemory.Kernel32.ProcessHeap, HeapMemory.Kernel32.HEAP_ZERO_MEMORY, this.handle, size);
+                HeapMemory.Kernel32.ProcessHeap, HeapMemory.Kernel32.HEAP_ZERO_MEMORY, this.handle, new IntPtr(size));
 
             if (reallocHandle.Equals(IntPtr.Zero))
             {
@@ -91,7 +91,7 @@ namespace Minoza.Foundation.ExtensibleFile
         public Int64 Size()
         {
             if (!IsInvalid)
-                return HeapMemory.Kernel32.HeapSize(HeapMemory.Kernel32.ProcessHeap, 0, handle);
+                return HeapMemory.Kernel32.HeapSize(HeapMemory.Kernel32.ProcessHeap, 0, handle).ToInt64();
             return -1;
         }
 
@@ -145,13 +145,13 @@ namespace Minoza.Foundation.ExtensibleFile
             public static extern Boolean HeapFree([In] IntPtr hHeap, [In] UInt32 dwFlags, [In] IntPtr lpMem);
 
             [DllImport(KERNEL32)]
-            public static extern IntPtr HeapAlloc([In] System.IntPtr hHeap, [In] UInt32 dwFlags, Int64 dwBytes);
+            public static extern IntPtr HeapAlloc([In] System.IntPtr hHeap, [In] UInt32 dwFlags, IntPtr dwBytes);
 
             [DllImport(KERNEL32)]
-            public static extern IntPtr HeapReAlloc([In] System.IntPtr hHeap, [In] UInt32 flags, [In] System.IntPtr block, [In] Int64 dwBytes);
+            public static extern IntPtr HeapReAlloc([In] System.IntPtr hHeap, [In] UInt32 flags, [In] System.IntPtr block, [In] IntPtr dwBytes);
 
             [DllImport(KERNEL32)]
-            public static extern Int64 HeapSize([In] System.IntPtr hHeap, [In] UInt32 flags, [In] System.IntPtr block);
+            public static extern IntPtr HeapSize([In] System.IntPtr hHeap, [In] UInt32 flags, [In] System.IntPtr block);
 
             /// <summary>
             /// Read once, when the class is first used. Every call here targets the same process
