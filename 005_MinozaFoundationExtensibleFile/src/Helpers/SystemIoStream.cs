@@ -49,11 +49,10 @@ namespace Minoza.Foundation.ExtensibleFile.Helpers
             {
                 // Taking &buffer[offset] throws when offset equals the length, even if count is 0.
                 fixed (byte* pBuffer = &buffer[offset])
-                    _innerStream.Read((IntPtr) pBuffer, count);
+                    count = (int) _innerStream.Read((IntPtr) pBuffer, count);
             }
 
-            // Advances by the requested count, not by what was read, and returns that count as
-            // well.
+            // Advances by the count the inner stream read, and returns that count as well.
             _currentPosition += count;
             return count;
         }
