@@ -11,7 +11,7 @@ namespace Minoza.Foundation.ExtensibleFile
     {
         private readonly byte[] _managedBuffer;
 
-        private readonly GCHandle _pinnedBufferHandle;
+        private GCHandle _pinnedBufferHandle;
         private readonly IntPtr _pinnedBuffer;
 
         public int Size => _managedBuffer.Length;
