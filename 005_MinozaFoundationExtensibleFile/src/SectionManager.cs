@@ -207,14 +207,15 @@ namespace Minoza.Foundation.ExtensibleFile
         #region IDisposable methods
 
         /// <summary>
-        /// The writer is closed before the section is disposed, because accessor buffers point into
-        /// the section's heap memory.
+        /// The writer and reader are closed before the section is disposed, because accessor buffers
+        /// point into the section's heap memory.
         /// </summary>
         public void Dispose()
         {
             lock (_lock)
             {
                 this.TryDisposeWriter();
+                this.TryDisposeReader();
                 this.TryDisposeSection();
             }
         }
@@ -323,6 +324,19 @@ namespace Minoza.Foundation.ExtensibleFile
             finally
             {
                 this._writer = null;
+            }
+        }
+
+        private void TryDisposeReader()
+        {
+            try
+            {
+                this._reader?.Close();
+                this._reader?.Dispose();
+            }
+            finally
+            {
+                this._reader = null;
             }
         }
 
