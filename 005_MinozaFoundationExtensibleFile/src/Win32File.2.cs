@@ -185,6 +185,8 @@ namespace Minoza.Foundation.ExtensibleFile
                 throw new ArgumentOutOfRangeException(message);
             }
 
+            Int64 oldPosition = this.Position;
+
             // To shorten a file, use SetFilePointer to position the file pointer at
             // the desired new end of the file. Then, use the SetEndOfFile function
             // to truncate the file.
@@ -207,8 +209,7 @@ namespace Minoza.Foundation.ExtensibleFile
                 throw new IOException(message);
             }
 
-            if (this.Position > newSize)
-                this.Seek(newSize, SeekOrigin.Begin);
+            this.Seek(oldPosition > newSize ? newSize : oldPosition, SeekOrigin.Begin);
 
             // Recorded only after both Win32 calls succeed, so a failed resize keeps the previous
             // value.
