@@ -45,28 +45,30 @@ namespace Minoza.Foundation.ExtensibleFile
         public void Lock()
         {
             // The ref flag records whether the lock was actually taken, and Unlock exits only when
-            // it was.
-            Monitor.Enter(_lock, ref _lockWasTaken);
+            // the calling thread holds it.
+            bool lockWasTaken = false;
+            Monitor.Enter(_lock, ref lockWasTaken);
         }
 
         public void Lock(TimeSpan timeout)
         {
             // On timeout the flag stays false and no exception is thrown.
-            Monitor.TryEnter(_lock, timeout, ref _lockWasTaken);
+            bool lockWasTaken = false;
+            Monitor.TryEnter(_lock, timeout, ref lockWasTaken);
         }
 
         public bool TryLock()
         {
-            Monitor.TryEnter(_lock, ref _lockWasTaken);
-            return _lockWasTaken;
+            bool lockWasTaken = false;
+            Monitor.TryEnter(_lock, ref lockWasTaken);
+            return lockWasTaken;
         }
 
         public void Unlock()
         {
             // Unlock without a taken lock does nothing.
-            if (_lockWasTaken)
+            if (Monitor.IsEntered(_lock))
             {
-                _lockWasTaken = false;
                 Monitor.Exit(_lock);
             }
         }
