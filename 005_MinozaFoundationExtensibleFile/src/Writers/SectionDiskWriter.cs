@@ -246,7 +246,18 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
             }
             else
             {
-                OutStream.Read(new IntPtr(destinationPtr), (int) numberOfBytesToRead);
+                var offset = 0;
+                while (offset < numberOfBytesToRead)
+                {
+                    var bytesRead = (int) OutStream.Read(new IntPtr(destinationPtr + offset),
+                        numberOfBytesToRead - offset);
+                    if (bytesRead <= 0)
+                    {
+                        throw new EndOfStreamException("Unexpected end of stream");
+                    }
+
+                    offset += bytesRead;
+                }
             }
 
             // Advancing the position also raises the maximum reached, even for a read, when the
@@ -472,6 +483,12 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
         {
             ValidateArrayParameters(source, sourceStartIndex, numberOfBytesToWrite);
 
+            if (numberOfBytesToWrite == 0)
+            {
+                RequireNotClosed();
+                return;
+            }
+
             fixed (byte* sourcePtr = &source[sourceStartIndex])
             {
                 InternalWrite(sourcePtr, numberOfBytesToWrite);
@@ -498,6 +515,12 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
             ValidateArrayParameters(source, sourceStartIndex, count);
 
             var tmp = _encoding.GetBytes(source, sourceStartIndex, count);
+
+            if (tmp.Length == 0)
+            {
+                RequireNotClosed();
+                return;
+            }
 
             fixed (byte* sourcePtr = &tmp[0])
             {
