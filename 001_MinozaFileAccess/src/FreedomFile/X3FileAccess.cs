@@ -793,9 +793,8 @@ namespace Minoza.FileAccess.FreedomFile
 
         private void ExportCScanDataToFile(ExportCScanDataSettings settings)
         {
-            // The writer opens in append mode, so an existing file at that path keeps its contents
-            // and the export is added at the end.
-            using (StreamWriter streamWriter = new StreamWriter(settings.FilePath, true))
+            // The writer replaces an existing file at that path.
+            using (StreamWriter streamWriter = new StreamWriter(settings.FilePath, false))
             {
                 new CscanToCsv()
                 {
