@@ -287,8 +287,12 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
         {
             ValidateArrayParameters(source, sourceStartIndex, numberOfBytesToWrite);
 
-            // Taking the address of source[sourceStartIndex] throws for an empty array even when
-            // the count is 0.
+            if (numberOfBytesToWrite == 0)
+            {
+                RequireNotClosed();
+                return;
+            }
+
             fixed (byte* sourcePtr = &source[sourceStartIndex])
             {
                 InternalWrite(sourcePtr, numberOfBytesToWrite);
@@ -318,7 +322,12 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
             // 'é' take 6 bytes.
             var tmp = _encoding.GetBytes(source, sourceStartIndex, count);
 
-            // An empty char range gives an empty byte array, and indexing tmp[0] then throws.
+            if (tmp.Length == 0)
+            {
+                RequireNotClosed();
+                return;
+            }
+
             fixed (byte* sourcePtr = &tmp[0])
             {
                 InternalWrite(sourcePtr, tmp.Length);
