@@ -10,6 +10,7 @@ public class IdCollectionTests
     {
         Assert.Equal(new uint[] { 3, 4, 5 }, IdCollectionFactory.CreateReadOnlyIdCollectionFromTo(3, 5));
         Assert.Equal(new uint[] { 7 }, IdCollectionFactory.CreateReadOnlyIdCollectionFromTo(7, 7));
+        Assert.Equal(new[] { uint.MaxValue - 1, uint.MaxValue }, IdCollectionFactory.CreateReadOnlyIdCollectionFromTo(uint.MaxValue - 1, uint.MaxValue));
         Assert.Throws<ArgumentException>(() => IdCollectionFactory.CreateSwappableIdCollectionFromTo(5, 3));
     }
 

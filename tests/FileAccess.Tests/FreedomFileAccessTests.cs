@@ -122,6 +122,7 @@ namespace FileAccess.Tests
         [Fact]
         public void Exports_WriteTheCScanGridAndTheDescriptorsOfTheCyclesTheStreamHolds()
         {
+            System.IO.File.WriteAllText(PathOf("c.csv"), "an older export");
             using (var access = Access(out _))
             {
                 access.ExportCScanData(X3FileAccessTests.ExportSettings(PathOf("c.csv"), DataType.Amplitude, -1));

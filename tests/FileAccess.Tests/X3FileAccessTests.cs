@@ -102,6 +102,33 @@ namespace FileAccess.Tests
             Assert.Empty(Directory.GetFiles(Folder, "*.odat_temp"));
         }
 
+        /// <summary>
+        /// The developer disk test leaves no space after the save, so the saved file cannot be
+        /// copied back as the working file.
+        /// </summary>
+        [Fact]
+        public void SaveData_WhenTheSavedFileCannotBeReopened_KeepsTheSavedFile()
+        {
+            DeveloperSettingsFile.Current = new DeveloperSettings { TestHardDiskSpaceSettings = { IsEnable = true } };
+            try
+            {
+                using (var access = LoadedAccess())
+                {
+                    access.SaveData(_application, "b.odat");
+                }
+            }
+            finally
+            {
+                DeveloperSettingsFile.LoadCurrent();
+            }
+
+            using (var x3 = new X3File())
+            {
+                x3.OpenExisting(PathOf("b.odat"));
+                Assert.Equal(new[] { new Position(0L), new Position(1), new Position(3) }, x3.GetAllPositions());
+            }
+        }
+
         [Theory]
         [InlineData("a.txt", true, State.Acquisition, FileErrorType.UnsupportedType)]
         [InlineData("a.oset", false, State.Acquisition, FileErrorType.UnsupportedType)]
@@ -153,6 +180,7 @@ namespace FileAccess.Tests
         [InlineData(DataType.Position, 1, "1\t3\tND\t???\t3", "0\t3\tND\t???\t3")]
         public void ExportCScanData_WritesTheGridOfTheStoredCycles_WithMarksWhereNoValueIs(DataType dataType, int secondGateId, string contextOneRow, string contextZeroRow)
         {
+            System.IO.File.WriteAllText(PathOf("c.csv"), "an older export");
             using (var access = LoadedAccess())
             {
                 access.ExportCScanData(ExportSettings(PathOf("c.csv"), dataType, secondGateId));
