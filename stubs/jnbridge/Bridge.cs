@@ -1,4 +1,4 @@
-// Stand-in for the Java/.NET bridge runtime (com.jnbridge.*) that the proxies in 003_java call.
+// Stand-in for the Java/.NET bridge runtime (com.jnbridge.*) that the proxies in SelvaVio call.
 // The real runtime can't be had; this file gives the types and members the proxies use, Dispatcher.cs the calls to Java.
 using System;
 using System.Collections;

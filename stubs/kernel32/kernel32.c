@@ -1,4 +1,4 @@
-/* Stand-in for kernel32 on Linux: the file and process-heap calls of 005's P/Invoke declarations. */
+/* Stand-in for kernel32 on Linux: the file and process-heap calls of Minoza.Foundation.ExtensibleFile's P/Invoke declarations. */
 #define _GNU_SOURCE
 #include <errno.h>
 #include <fcntl.h>
@@ -57,7 +57,7 @@ static int share_conflict(int fd, int can_write, unsigned share)
 
 /* Files opened with FILE_FLAG_DELETE_ON_CLOSE keep their name while open, as on Windows. .NET
  * closes handles itself, without a call here, so a file is deleted by the first CreateFile or
- * HeapFree that finds its handle closed (005's Heap files free their sections right after closing
+ * HeapFree that finds its handle closed (the Heap files free their sections right after closing
  * the file), or at exit. */
 #define PENDING_MAX 64
 static struct { int fd; dev_t dev; ino_t ino; char *path; } pending[PENDING_MAX];

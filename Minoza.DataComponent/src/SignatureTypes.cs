@@ -1,4 +1,4 @@
-// Types of the data component that 004 only names in signatures of interfaces it does not
+// Types of the data component that it only names in signatures of interfaces it does not
 // implement, or stores and prints; declared plainly, without members.
 using System;
 

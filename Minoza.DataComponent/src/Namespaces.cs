@@ -1,4 +1,4 @@
-// Namespaces the 004 files import that hold nothing they use.
+// Namespaces the data component files import that hold nothing they use.
 namespace Minoza.DataComponent.StorageManagement
 {
 }

@@ -1,4 +1,4 @@
-// Declarations the raw-cycle streams of 001 and 007 are typed with.
+// Declarations the raw-cycle streams of Minoza.FileAccess are typed with.
 using System.Threading.Tasks;
 using Minoza.DataComponent.RawData;
 

@@ -1,5 +1,5 @@
-// The C-scan values and descriptors of a raw cycle as 001 reads them; they are stored in a data
-// file as laid out here (see 001's OsetOdatFile).
+// The C-scan values and descriptors of a raw cycle as Minoza.FileAccess reads them; they are stored in a data
+// file as laid out here (see OsetOdatFile).
 namespace Minoza.DataComponent.RawData
 {
     /// <summary>
