@@ -1,103 +1,400 @@
 using System;
 using System.IO;
+using System.ComponentModel;
 using System.Runtime.InteropServices;
-using System.Security;
+
 using Microsoft.Win32.SafeHandles;
+using Minoza.DiagnosticFoundation;
+using System.Diagnostics.Contracts;
 
 namespace Minoza.Foundation.ExtensibleFile
 {
-    internal sealed partial class Win32File : IStream
+    internal sealed partial class Win32File : IStream, IDisposable, ILockable
     {
+        #region Ctor
+
         /// <summary>
-        /// P/Invoke declarations and thin wrappers only.
+        /// The object starts closed. Opening, seeking, resizing, reading and writing all require
+        /// the caller to hold the lock, taken through Lock or Lockable.
         /// </summary>
-        private static class Win32Native    // Only static stuff here
+        public Win32File()
         {
-            private const string KERNEL32 = "kernel32.dll";
+            this._lock = new Object();
+            this._lockWasTaken = false;
 
-            internal const int ERROR_SUCCESS = 0x0;
-            internal const int ERROR_FILE_NOT_FOUND = 0x2;
-            internal const int ERROR_PATH_NOT_FOUND = 0x3;
-            internal const int ERROR_ACCESS_DENIED = 0x5;
-            internal const int ERROR_INVALID_HANDLE = 0x6;
-            internal const int ERROR_INVALID_PARAMETER = 0x57;
+            var diagnostic = DiagnosticSingleton.Instance;
+            this._logger = diagnostic.Logger;
+        }
 
-            /// <summary>
-            /// Held as int because CreateFile is declared with an int access mask. unchecked keeps
-            /// the high bit.
-            /// </summary>
-            internal const int GENERIC_READ = unchecked((int)0x80000000);
-            internal const int GENERIC_WRITE = unchecked((int)0x40000000);
+        #endregion Ctor
 
-            // NoBuffering requires aligned buffers.  Aligned to what exactly? The disk's sector size? The volume's cluster size?
-            // The OS's page size?  The OS Virtual Memory manager's page size happens to be the tightest boundary we can align to,
-            // which should included any other value.  Win32's CreateFile claims to take care of setting the correct flag if possible,
-            // by calling NtQueryVolumeInformationFile FileFsSectorSizeInformation, but someone deleted that. Sigh.
-            internal const int FILE_FLAG_ATTRIBUTE_NORMAL = 0x00000080;
-            /// <summary>
-            /// Same int form as GENERIC_READ, with the high bit kept by unchecked.
-            /// </summary>
-            internal const int FILE_FLAG_WRITE_THROUGH = unchecked((int)0x80000000);
-            internal const int FILE_FLAG_OVERLAPPED = 0x40000000;
-            internal const int FILE_FLAG_NO_BUFFERING = 0x20000000;
-            internal const int FILE_FLAG_RANDOM_ACCESS = 0x10000000;
-            internal const int FILE_FLAG_SEQUENTIAL_SCAN = 0x08000000;
-            internal const int FILE_FLAG_DELETE_ON_CLOSE = 0x04000000;
-            internal const int FILE_FLAG_BACKUP_SEMANTICS = 0x02000000;
-            internal const int FILE_FLAG_POSIX_SEMANTICS = 0x01000000;
+        #region IDispose management
 
+        public void Dispose()
+        {
+            this.Close();
+        }
 
-            /// <summary>
-            /// Returns an invalid handle instead of throwing. SetLastError lets callers read the
-            /// cause through Marshal or Win32Exception. FileMode and FileShare values are passed
-            /// unchanged; FileMode.Append has no matching creation disposition.
-            /// </summary>
-            [DllImport("kernel32.dll", SetLastError = true, CharSet = CharSet.Unicode)]
-            public static extern SafeFileHandle CreateFile(String lpFileName, int dwDesiredAccess,
-                                              FileShare dwShareMode, IntPtr securityAttrs, FileMode dwCreationDisposition,
-                                              int dwFlagsAndAttributes, IntPtr hTemplateFile);
+        #endregion IDispose management
 
+        #region Implementation of ILockable
+        /// <summary>
+        /// The lock is held until the returned ScopedLock is disposed, which suits a using block.
+        /// </summary>
+        public ScopedLock Lockable()
+        {
+            return new ScopedLock(this);
+        }
 
-            [DllImport("kernel32.dll", SetLastError = true)]
-            [SecurityCritical]  // auto-generated
-            public static extern bool SetEndOfFile(SafeFileHandle hFile);
+        /// <summary>
+        /// If the timeout expires, the ScopedLock is still returned but does not hold the lock, and
+        /// later calls fail EnsureLocked.
+        /// </summary>
+        public ScopedLock Lockable(TimeSpan timeout)
+        {
+            return new ScopedLock(this, timeout);
+        }
 
-            // Note that fMoveMethod must be FILE_BEGIN, FILE_END, or FILE_CURRENT.
-            [DllImport("kernel32.dll", SetLastError = true, CharSet = CharSet.Ansi)]
-            [SecurityCritical]  // auto-generated
-            private static extern unsafe int SetFilePointer(SafeFileHandle handle, int lo, int* hi, int origin);
+        #endregion Implementation of ILockable
 
-            [DllImport("kernel32", SetLastError = true)]
-            unsafe public static extern bool ReadFile(SafeFileHandle hFile, void* pBuffer,
-                                   int numberOfBytesToRead, int* pNumberOfBytesRead, IntPtr overlapped);
+        #region Open/Close/Flush
 
-            [DllImport("kernel32", SetLastError = true)]
-            unsafe public static extern bool WriteFile(SafeFileHandle hFile, void* pBuffer,
-                                    int numberOfBytesToWrite, int* pNumberOfBytesWritten, IntPtr overlapped);
+        /// <summary>
+        /// Opens an existing file read-only. Other handles may read it but not write it. Fails if
+        /// the file does not exist.
+        /// </summary>
+        public void OpenForReading(string fileName)
+        {
+            this.EnsureLocked();
 
+            const int accessMode = Win32Native.GENERIC_READ;
+            const FileMode fileMode = FileMode.Open;
+            const FileShare shareMode = FileShare.Read;
 
-            /// <summary>
-            /// Splits the 64-bit offset into low and high 32-bit halves, so offset 0x100000010
-            /// gives lo 0x10 and hi 1. SeekOrigin Begin, Current and End equal FILE_BEGIN,
-            /// FILE_CURRENT and FILE_END.
-            /// </summary>
-            [SecurityCritical]  // auto-generated
-            internal static unsafe long SetFilePointer(SafeFileHandle handle, long offset, SeekOrigin origin, out int hr)
+            this.InternalOpen(fileName, accessMode, shareMode, fileMode, false);
+
+            this.CanRead = true;
+            this.CanWrite = false;
+            this.CanSeek = true;
+        }
+
+        /// <summary>
+        /// Creates the file if it is missing. With deleteFileOnClose, the system deletes the file
+        /// when its last handle closes.
+        /// </summary>
+        public void OpenForReadingAndWriting(string fileName, bool deleteFileOnClose, FileShare fileShare)
+        {
+            this.EnsureLocked();
+
+            const int accessMode = Win32Native.GENERIC_READ | Win32Native.GENERIC_WRITE;
+            const FileMode fileMode = FileMode.OpenOrCreate;
+
+            this.InternalOpen(fileName, accessMode, fileShare, fileMode, deleteFileOnClose);
+
+            this.CanRead = true;
+            this.CanWrite = true;
+            this.CanSeek = true;
+        }
+
+        /// <summary>
+        /// Creates the file or truncates an existing one, and denies all sharing while it is open.
+        /// </summary>
+        public void CreateForReadingAndWriting(string fileName)
+        {
+            this.EnsureLocked();
+
+            const int accessMode = Win32Native.GENERIC_READ | Win32Native.GENERIC_WRITE;
+            const FileMode fileMode = FileMode.Create;
+            const FileShare shareMode = FileShare.None;
+
+            this.InternalOpen(fileName, accessMode, shareMode, fileMode, false);
+
+            this.CanRead = true;
+            this.CanWrite = true;
+            this.CanSeek = true;
+        }
+
+        public void Flush()
+        {
+        }
+
+        /// <summary>
+        /// The lock is required only while a handle is open. Closing a file that is already closed
+        /// just resets the state below.
+        /// </summary>
+        public void Close()
+        {
+            if (this.IsOpen)
             {
-                hr = 0;
-                int lo = (int)offset;
-                int hi = (int)(offset >> 32);
-                lo = SetFilePointer(handle, lo, &hi, (int)origin);
+                this.EnsureLocked();
+                this._fileHandle?.Close();
+                this._fileHandle?.Dispose();
+            }
 
-                // A low part of -1 is also a valid position for large offsets, so only a non-zero
-                // last error counts as failure.
-                if (lo == -1 && (hr = Marshal.GetLastWin32Error()) != 0)
-                    return -1;
+            this._fileHandle = null;
+            this.Filename = null;
 
-                // Rebuilds the position from both halves. The casts through ulong and uint stop
-                // sign extension of either half.
-                return (((long)((ulong)hi)) << 32) | ((uint)lo);
+            this.CanRead = false;
+            this.CanWrite = false;
+            this.CanSeek = false;
+
+            // FileSize tracks only values set by Resize, so closing resets it to 0.
+            this.FileSize = 0;
+        }
+
+        #endregion Open/Close managements
+
+        #region  Seek/Resize/Position managements
+
+        public void Seek(Int64 offsetFromFileBegin, SeekOrigin origin = SeekOrigin.Begin)
+        {
+            this.EnsureLocked();
+            this.EnsureOpenAndValid();
+
+            // Negative offsets are refused before any Win32 call. The resulting position must
+            // equal offsetFromFileBegin, otherwise IOException is thrown.
+            if (offsetFromFileBegin < 0)
+            {
+                string message = string.Format("Win32File: {0} must be greater than or equal to zero.", nameof(offsetFromFileBegin));
+                _logger.LogError(message, "Seek");
+                throw new ArgumentOutOfRangeException(message);
+            }
+
+            if (this.SetFilePointerWithErrorHandling(offsetFromFileBegin, origin) != offsetFromFileBegin)
+            {
+                string message = "Win32File: an error occurred seeking a file, we are not at the correct position, but don't ask me why!";
+                _logger.LogError(message, "Seek");
+                throw new IOException(message);
             }
         }
+
+        // The use of the Win32 SetEndOfFile API on a region file only
+        // modifies metadata; it doesn't perform any I/O. Consequently 
+        // this check should be synchronous even if opened asynchronously
+        // Can be use to Expand or truncate file
+        public void Resize(Int64 newSize)
+        {
+            // The same lock and open-handle rules as Seek apply.
+            this.EnsureLocked();
+            this.EnsureOpenAndValid();
+
+            if (newSize < 0)
+            {
+                string message = string.Format("Win32File: {0} must be greater than or equal to zero.", nameof(newSize));
+                _logger.LogError(message, "Resize");
+                throw new ArgumentOutOfRangeException(message);
+            }
+
+            Int64 oldPosition = this.Position;
+
+            // To shorten a file, use SetFilePointer to position the file pointer at
+            // the desired new end of the file. Then, use the SetEndOfFile function
+            // to truncate the file.
+            if (SetFilePointerWithErrorHandling(newSize, System.IO.SeekOrigin.Begin) != newSize)
+            {
+                string message = "Win32File: an error occurred seeking a file, we are not at the correct position, but don't ask me why!";
+                _logger.LogError(message, "Resize");
+                throw new System.IO.IOException(message);
+            }
+
+            // SetEndOfFile cuts or extends the file at the current pointer, which was just moved
+            // to newSize.
+            if (!Win32Native.SetEndOfFile(_fileHandle))
+            {
+                int hr = Marshal.GetLastWin32Error();
+                Win32Exception ex = new Win32Exception(hr);
+
+                string message = string.Format("Win32File: unable to set end of file. Cannot resize: {0}", ex.Message);
+                _logger.LogError(message, "Resize");
+                throw new IOException(message);
+            }
+
+            this.Seek(oldPosition > newSize ? newSize : oldPosition, SeekOrigin.Begin);
+
+            // Recorded only after both Win32 calls succeed, so a failed resize keeps the previous
+            // value.
+            this.FileSize = newSize;
+        }
+        #endregion // Seek/Resize/Position managements
+
+        #region Read/Write managements
+
+        // For inter-op we need pointers
+        public unsafe Int64 Read(IntPtr pinnedBuffer, Int64 numberBytesToRead)
+        {
+            this.EnsureLocked();
+            // A zero pointer is rejected before it is turned into a byte pointer.
+            if (pinnedBuffer == System.IntPtr.Zero)
+            {
+                string message = string.Format("Win32File: {0} cannot be null.", nameof(pinnedBuffer));
+                _logger.LogError(message, "Read");
+                throw new ArgumentNullException(message);
+            }
+
+            return this.Read((byte*)pinnedBuffer.ToPointer(), numberBytesToRead);
+        }
+
+        public unsafe void Write(IntPtr pinnedBuffer, Int64 numberBytesToWrite)
+        {
+            this.EnsureLocked();
+            if (pinnedBuffer == System.IntPtr.Zero)
+            {
+                string message = string.Format("Win32File: {0} cannot be null.", nameof(pinnedBuffer));
+                _logger.LogError(message, "Write");
+                throw new ArgumentNullException(message);
+            }
+
+            this.Write((byte*)pinnedBuffer.ToPointer(), numberBytesToWrite);
+        }
+
+        #endregion Read/Write management
+
+        #region Private methods
+
+        #region FilePointer managements
+
+        // Sets the file pointer in a file that is open for overlapped I/O without regarding
+        // to any pending overlapped I/O. The application must negotiate with the system to determine a
+        // quiet time in which to move the file pointer.
+        private Int64 SetFilePointerWithErrorHandling(Int64 offset, SeekOrigin origin)
+        {
+            int hr = 0;
+            Int64 pos = Win32Native.SetFilePointer(this._fileHandle, offset, origin, out hr);
+
+            // The native helper returns -1 only together with a non-zero error code, so any
+            // negative result here is a failure.
+            if (pos < 0)
+            {
+                // OutOfBound/allow
+                if (hr == Win32File.Win32Native.ERROR_INVALID_HANDLE)
+                    this._fileHandle.SetHandleAsInvalid();
+
+                // Error handling and reporting
+                Win32Exception exception = new Win32Exception(hr);
+                string message = string.Format("Win32File: an error occurred seeking a file {0}", exception.Message);
+                this._logger.LogError(message, "SetFilePointerWithErrorHandling");
+
+                throw new System.IO.IOException(message);
+            }
+
+            return pos;
+        }
+
+        #endregion FilePointer managements
+
+        #region Open/Close/
+
+        // Opens a file via CreateFile.  Do not use to create directories.
+        // Handles reading a subset of possible FileAccess, FileMode & FileShares.
+        // Note CreateFile doesn't necessarily grok all FileAccess values.
+        private void InternalOpen(string fileName, int desiredAccess, FileShare shareMode, FileMode creationDisposition, bool deleteFileOnClose)
+        {
+            Extensions.ThrowIfNull(fileName, "Filename can not be null");
+            // Any open handle is closed first, so reopening replaces it. Close needs the lock
+            // while a file is open.
+            this.Close();
+            // Delete-on-close replaces the normal-attribute flag instead of being combined with
+            // it.
+            int flag = deleteFileOnClose ? Win32Native.FILE_FLAG_DELETE_ON_CLOSE : Win32Native.FILE_FLAG_ATTRIBUTE_NORMAL;
+            this._fileHandle = Win32Native.CreateFile(fileName, desiredAccess, shareMode, IntPtr.Zero, creationDisposition, flag, IntPtr.Zero);
+
+            // CreateFile reports failure through an invalid handle. Win32Exception() picks up the
+            // last error that call set.
+            if (_fileHandle.IsInvalid)
+            {
+                Win32Exception wfe = new Win32Exception();
+                string message = string.Format("Win32File: could not open file {0} : {1}", fileName, wfe.Message);
+
+                this._logger.LogError(message, "InternalOpen");
+                throw new System.IO.IOException(message);
+            }
+
+            // Filename is set only after a successful open.
+            this.Filename = fileName;
+        }
+
+        private void EnsureOpenAndValid()
+        {
+            // Null is checked first, so the later checks can dereference the handle.
+            if (_fileHandle == null)
+            {
+                string message = "Win32File: file handle is null.";
+                this._logger.LogError(message, "EnsureOpenAndValid");
+                throw new NullReferenceException(message);
+            }
+
+            if (_fileHandle.IsInvalid)
+            {
+                string message = "Win32File: file handle is invalid.";
+                this._logger.LogError(message, "EnsureOpenAndValid");
+                throw new System.IO.IOException(message);
+            }
+
+            if (_fileHandle.IsClosed)
+            {
+                string message = "Win32File: file is closed.";
+                this._logger.LogError(message, "EnsureOpenAndValid");
+                throw new System.IO.IOException(message);
+            }
+        }
+
+        #endregion Open/Close/
+
+        #region Locks
+
+        /// <summary>
+        /// Monitor.IsEntered is true only when the calling thread holds the lock, so a lock held by
+        /// another thread also fails here.
+        /// </summary>
+        private void EnsureLocked()
+        {
+            if (!this.IsLocked())
+                throw new InvalidProgramException("Class should be locked!");
+        }
+
+        #endregion Locks
+
+        #region Utilities methods
+
+        /// <summary>
+        /// Sizes must be between 0 and int.MaxValue and a whole multiple of the system page size.
+        /// With 4096-byte pages, 8192 passes and 5000 fails.
+        /// </summary>
+        private static void StaticValidateBufferSize(Int64 bufferSizeInBytes)
+        {
+            // Win32File is capped at 2 GB
+            if (bufferSizeInBytes < 0)
+                throw new InvalidProgramException();
+
+            if (bufferSizeInBytes > int.MaxValue)
+                throw new InvalidProgramException();
+            // Make sure that the maximum buffer size is multiple of the page size
+            if (Win32File.roundUp(bufferSizeInBytes, Environment.SystemPageSize) != bufferSizeInBytes)
+                throw new InvalidProgramException();
+        }
+
+        /// <summary>
+        /// Rounds toward negative infinity: roundDown(5, 4) is 4 and roundDown(-5, 4) is -8.
+        /// multiple must be positive, and zero divides by zero.
+        /// </summary>
+        private static Int64 roundDown(Int64 number, Int64 multiple)
+        {
+            if (number < 0)
+                return ((number - multiple + 1) / multiple) * multiple;
+            return (number / multiple) * multiple;
+        }
+
+        /// <summary>
+        /// Rounds toward positive infinity: roundUp(5, 4) is 8 and roundUp(-5, 4) is -4. multiple
+        /// must be positive.
+        /// </summary>
+        private static Int64 roundUp(Int64 number, Int64 multiple)
+        {
+            if (number < 0)
+                return (number / multiple) * multiple;
+            return ((number + multiple - 1) / multiple) * multiple;
+        }
+        #endregion Utilities methods
+        #endregion Private methods
     }
 }
