@@ -586,8 +586,7 @@ namespace Minoza.Foundation.ExtensibleFile
                 {
                     // The hash covers the file after truncation and is written into the file
                     // header, which is excluded from the hash.
-                    byte[] hash = CalculateHashOnContent(_currentWriteOffset);
-                    _fileHeader.Hash = hash;
+                    _fileHeader.Hash = CalculateHashOnContent(_currentWriteOffset);
                     WriteFileHeader();
                 }
 
@@ -806,7 +805,7 @@ namespace Minoza.Foundation.ExtensibleFile
             {
                 // With no checksum the header still stores a zeroed 32-byte hash, the length of a
                 // SHA-256 hash.
-                return new byte[32];
+                return new byte[FileHeader.HashSize];
             }
             if (_fileHeader.FileChecksumType == ChecksumType.Sha256)
             {
@@ -818,7 +817,7 @@ namespace Minoza.Foundation.ExtensibleFile
 
         private byte[] CalculateSHA256OnContent(long fileSize)
         {
-            long fileHeaderSize = FileHeaderByteSize;
+            long blockOffset = FileHeaderByteSize;
             byte[] buffer = new byte[MinimumPageCacheSize];
             using (var pinnedBuffer = new ScopedGCHandlePinned(buffer))
             {
@@ -828,15 +827,15 @@ namespace Minoza.Foundation.ExtensibleFile
                     // Hashes full 4096-byte blocks starting after the file header. The last block,
                     // from 1 to 4096 bytes, is hashed separately below; for example 10000 bytes of
                     // content after the header are hashed as 4096, 4096, then 1808.
-                    for (; fileHeaderSize + MinimumPageCacheSize < endPosition; fileHeaderSize += MinimumPageCacheSize)
+                    for (; blockOffset + MinimumPageCacheSize < endPosition; blockOffset += MinimumPageCacheSize)
                     {
-                        _fileStream.Seek(fileHeaderSize, SeekOrigin.Begin);
+                        _fileStream.Seek(blockOffset, SeekOrigin.Begin);
                         _fileStream.Read(pinnedBuffer.ToPointer, MinimumPageCacheSize);
                         hasher.TransformBlock(buffer, 0, MinimumPageCacheSize, null, 0);
                     }
-                    _fileStream.Seek(fileHeaderSize, SeekOrigin.Begin);
+                    _fileStream.Seek(blockOffset, SeekOrigin.Begin);
                     // The cast holds because the loop leaves at most MinimumPageCacheSize bytes.
-                    int remainingBytes = (int)(endPosition - fileHeaderSize);
+                    int remainingBytes = (int)(endPosition - blockOffset);
                     _fileStream.Read(pinnedBuffer.ToPointer, remainingBytes);
                     hasher.TransformFinalBlock(buffer, 0, remainingBytes);
                     return hasher.Hash;

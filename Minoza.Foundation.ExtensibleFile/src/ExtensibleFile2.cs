@@ -323,7 +323,7 @@ namespace Minoza.Foundation.ExtensibleFile {
                 RequireWritable();
                 RequireDoesNotContains(sectionGuid);
                 SectionInfo newSection = new SectionInfo(
-                    new SectionHeader(sectionGuid, dataVersion, sectionCapacity), -1, SectionInfo.SectionType.Heap);
+                    new SectionHeader(sectionGuid, dataVersion, sectionCapacity), SectionInfo.UnknownOffset, SectionInfo.SectionType.Heap);
                 // The growth includes the section header as well as its data capacity.
                 long deltaCapacity = newSection.TotalSize();
                 if (deltaCapacity > AvailableCapacity) {
@@ -675,7 +675,7 @@ namespace Minoza.Foundation.ExtensibleFile {
         private byte[] CalculateHashOnContent(long fileSize) {
             if (_fileHeader.FileChecksumType == ChecksumType.None) {
                 // With no checksum the hash is 32 zero bytes; any other checksum type is rejected.
-                return new byte[32];
+                return new byte[FileHeader.HashSize];
             }
             throw new ArgumentException("Unknown Checksum type", $"ChecksumType : {_fileHeader.FileChecksumType}");
         }

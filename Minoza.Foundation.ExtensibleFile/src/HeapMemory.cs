@@ -70,12 +70,12 @@ namespace Minoza.Foundation.ExtensibleFile
             if (reallocHandle.Equals(IntPtr.Zero))
             {
                 // try for a more descriptive error
-                uint lastError = (uint)Marshal.GetExceptionCode();
+                uint exceptionCode = (uint)Marshal.GetExceptionCode();
 
-                if (lastError == STATUS_NO_MEMORY)
+                if (exceptionCode == STATUS_NO_MEMORY)
                     throw new System.OutOfMemoryException();
 
-                if (lastError == STATUS_ACCESS_VIOLATION)
+                if (exceptionCode == STATUS_ACCESS_VIOLATION)
                     throw new System.AccessViolationException();
 
 

@@ -30,10 +30,10 @@ namespace Minoza.Foundation.ExtensibleFile
         /// </summary>
         ISectionReader GetSectionReader(Guid sectionGuid, long cacheSize = 0, bool limitedToData = true);
         /// <summary>
-        /// By default a writer uses a 0x10000 (65536) byte cache and shrinks the section when it is
-        /// closed.
+        /// By default a writer uses a cache of ExtensibleFile.DefaultPageCacheSize (65536) bytes and
+        /// shrinks the section when it is closed.
         /// </summary>
-        ISectionWriter GetSectionWriter(Guid sectionGuid, long cacheSize = 0x10000, bool autoShrinkOnClose = true);
+        ISectionWriter GetSectionWriter(Guid sectionGuid, long cacheSize = ExtensibleFile.DefaultPageCacheSize, bool autoShrinkOnClose = true);
 
         /// <summary>
         /// Unless other options are passed, the section's existing data is cleared.

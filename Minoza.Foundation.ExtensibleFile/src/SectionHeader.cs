@@ -104,8 +104,8 @@ namespace Minoza.Foundation.ExtensibleFile
         {
             // Layout: 16 bytes Guid, 8 DataSize, 8 SectionCapacity, 6 Version, then padding. The 8
             // + 8 + 6 after the Guid are the 22 additional bytes.
-            Buffer.BlockCopy(Guid.ToByteArray(), 0, LocalBuffer, 0, 16);
-            var index = 16;
+            Buffer.BlockCopy(Guid.ToByteArray(), 0, LocalBuffer, 0, GuidSizeOf);
+            var index = GuidSizeOf;
             Buffer.BlockCopy(BitConverter.GetBytes(DataSize), 0, LocalBuffer, index, sizeof(long));
             index += 8;
             Buffer.BlockCopy(BitConverter.GetBytes(SectionCapacity), 0, LocalBuffer, index, sizeof(long));

@@ -112,12 +112,10 @@ namespace Minoza.Foundation.ExtensibleFile
 
         internal byte[] ToByteArray()
         {
-            var buffer = new byte[]
+            return new byte[]
             {
                 Major, Minor, (byte) (Qualifier), Revision, (byte) (OptionalAttribute), OptionalBuild
             };
-
-            return buffer;
         }
 
         /// <summary>

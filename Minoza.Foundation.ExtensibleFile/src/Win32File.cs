@@ -22,8 +22,7 @@ namespace Minoza.Foundation.ExtensibleFile
             this._lock = new Object();
             this._lockWasTaken = false;
 
-            var diagnostic = DiagnosticSingleton.Instance;
-            this._logger = diagnostic.Logger;
+            this._logger = DiagnosticSingleton.Instance.Logger;
         }
 
         #endregion Ctor
@@ -201,8 +200,7 @@ namespace Minoza.Foundation.ExtensibleFile
             // to newSize.
             if (!Win32Native.SetEndOfFile(_fileHandle))
             {
-                int hr = Marshal.GetLastWin32Error();
-                Win32Exception ex = new Win32Exception(hr);
+                Win32Exception ex = new Win32Exception(Marshal.GetLastWin32Error());
 
                 string message = string.Format("Win32File: unable to set end of file. Cannot resize: {0}", ex.Message);
                 _logger.LogError(message, "Resize");
@@ -302,8 +300,8 @@ namespace Minoza.Foundation.ExtensibleFile
             // last error that call set.
             if (_fileHandle.IsInvalid)
             {
-                Win32Exception wfe = new Win32Exception();
-                string message = string.Format("Win32File: could not open file {0} : {1}", fileName, wfe.Message);
+                Win32Exception exception = new Win32Exception();
+                string message = string.Format("Win32File: could not open file {0} : {1}", fileName, exception.Message);
 
                 this._logger.LogError(message, "InternalOpen");
                 throw new System.IO.IOException(message);

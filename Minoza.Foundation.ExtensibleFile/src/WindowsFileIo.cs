@@ -25,8 +25,7 @@ namespace Minoza.Foundation.ExtensibleFile
 
         public WindowsFileIo()
         {
-            var diag = DiagnosticSingleton.Instance;
-            _logger = diag.Logger;
+            _logger = DiagnosticSingleton.Instance.Logger;
         }
 
         #region IStream Implementation
@@ -151,11 +150,11 @@ namespace Minoza.Foundation.ExtensibleFile
             // The total is an int, so a single call returning more than int.MaxValue bytes would
             // overflow.
             var totalBytesRead = 0;
-            var numberOfBytesToRead = numberBytesToRead;
+            var remainingBytesToRead = numberBytesToRead;
 
             do
             {
-                var blockSize = Math.Min(numberOfBytesToRead, BlockSize);
+                var blockSize = Math.Min(remainingBytesToRead, BlockSize);
                 var bytesRead = 0;
 
                 var result = Kernel32.ReadFile(_fileHandle, byteBuffer.ToPointer(), (int) blockSize, &bytesRead,
@@ -177,8 +176,8 @@ namespace Minoza.Foundation.ExtensibleFile
                 // Advances the native pointer so the next block lands after the bytes already
                 // transferred.
                 byteBuffer += bytesRead;
-                numberOfBytesToRead -= bytesRead;
-            } while (numberOfBytesToRead > 0);
+                remainingBytesToRead -= bytesRead;
+            } while (remainingBytesToRead > 0);
 
             return totalBytesRead;
         }

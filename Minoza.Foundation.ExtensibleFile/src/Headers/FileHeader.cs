@@ -43,7 +43,7 @@ namespace Minoza.Foundation.ExtensibleFile.Headers
         /// </summary>
         internal override void Deserialize(BinaryReader reader)
         {
-            Version = Version.Create(reader.ReadBytes(6));
+            Version = Version.Create(reader.ReadBytes(Version.Sizeof));
             Guid = reader.ReadGuid();
             Hash = reader.ReadBytes(HashSize);
             FileChecksumType = (ChecksumType) reader.ReadByte();
@@ -57,8 +57,8 @@ namespace Minoza.Foundation.ExtensibleFile.Headers
         /// </summary>
         protected override void UpdateLocalBuffer()
         {
-            Buffer.BlockCopy(Version.ToByteArray(), 0, LocalBuffer, 0, 6);
-            int offset = 6;
+            Buffer.BlockCopy(Version.ToByteArray(), 0, LocalBuffer, 0, Version.Sizeof);
+            int offset = Version.Sizeof;
             Buffer.BlockCopy(Guid.ToByteArray(), 0, LocalBuffer, offset, GuidSizeOf);
             offset += GuidSizeOf;
             Buffer.BlockCopy(Hash, 0, LocalBuffer, offset, Hash.Length);

@@ -260,11 +260,11 @@ namespace Minoza.Foundation.ExtensibleFile.PaginatedStream
                         if (_pages.Count > MaxPagesToKeep)
                             for (var i = _pages.Count - 1; i > 0 && _pages.Count > MaxPagesToKeep; i--)
                             {
-                                var previousDirtyPage = _pages[i];
-                                if (previousDirtyPage.IsFree)
+                                var pageToEvict = _pages[i];
+                                if (pageToEvict.IsFree)
                                 {
                                     _pages.RemoveAt(i);
-                                    previousDirtyPage.Dispose();
+                                    pageToEvict.Dispose();
                                 }
                             }
                         page = new Page(File, targetOffset, targetPageSize, shorterSize, offsetLimit, readOnly);

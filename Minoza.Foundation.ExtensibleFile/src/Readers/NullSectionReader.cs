@@ -104,9 +104,7 @@ namespace Minoza.Foundation.ExtensibleFile.Readers
         {
             // The array has the requested length and stays all zeros; a negative count throws from
             // the array allocation.
-            var buffer = new byte[numberOfBytesToRead];
-
-            return buffer;
+            return new byte[numberOfBytesToRead];
         }
 
         public byte[] ReadAllBytes()

@@ -241,7 +241,7 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
                     var bytesToRead = Math.Min(numberOfBytesToRead - offset,
                         (int) allocationGranularity);
 
-                    offset += (int) OutStream.Read(new IntPtr(destinationPtr + offset), (int) bytesToRead);
+                    offset += (int) OutStream.Read(new IntPtr(destinationPtr + offset), bytesToRead);
                 }
             }
             else
@@ -286,14 +286,14 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
                     var bytesToWrite = Math.Min(numberOfBytesToWrite - offset,
                         (int) allocationGranularity);
 
-                    OutStream.Write(new IntPtr(sourcePtr + offset), (int) bytesToWrite);
+                    OutStream.Write(new IntPtr(sourcePtr + offset), bytesToWrite);
                     // Advances by the requested size rather than by a returned count.
-                    offset += (int) bytesToWrite;
+                    offset += bytesToWrite;
                 }
             }
             else
             {
-                OutStream.Write(new IntPtr(sourcePtr), (int) numberOfBytesToWrite);
+                OutStream.Write(new IntPtr(sourcePtr), numberOfBytesToWrite);
             }
 
             _streamPosition.RelativeToData += numberOfBytesToWrite;
@@ -309,11 +309,11 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
             }
 
             var data = new byte[bytesToRead];
-            fixed (byte* src = &data[0])
+            fixed (byte* destination = &data[0])
             {
                 // The cast to int restricts this to sections holding fewer than 2 GB of unread
                 // data.
-                InternalRead(src, (int) bytesToRead);
+                InternalRead(destination, (int) bytesToRead);
             }
 
             return data;
@@ -514,17 +514,17 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
         {
             ValidateArrayParameters(source, sourceStartIndex, count);
 
-            var tmp = _encoding.GetBytes(source, sourceStartIndex, count);
+            var encodedBytes = _encoding.GetBytes(source, sourceStartIndex, count);
 
-            if (tmp.Length == 0)
+            if (encodedBytes.Length == 0)
             {
                 RequireNotClosed();
                 return;
             }
 
-            fixed (byte* sourcePtr = &tmp[0])
+            fixed (byte* sourcePtr = &encodedBytes[0])
             {
-                InternalWrite(sourcePtr, tmp.Length);
+                InternalWrite(sourcePtr, encodedBytes.Length);
             }
         }
 
@@ -537,14 +537,14 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
             var allocationGranularity = Interlocked.Read(ref _allocationGranularity);
             // Wraps the section stream so BinaryReader can decode variable-length UTF-8 into the
             // requested number of chars.
-            var decoder = new SystemIoStream(OutStream, allocationGranularity);
-            var offsetOnFile = decoder.Seek(_streamPosition.RelativeToFile, SeekOrigin.Begin);
-            var br = new BinaryReader(decoder, _encoding);
+            var sectionStream = new SystemIoStream(OutStream, allocationGranularity);
+            var offsetOnFile = sectionStream.Seek(_streamPosition.RelativeToFile, SeekOrigin.Begin);
+            var br = new BinaryReader(sectionStream, _encoding);
 
             br.ReadChars(count).CopyTo(destination, destinationStartIndex);
-            // The position advances by the bytes the decoder actually used, not by count.
+            // The position advances by the bytes the section stream actually used, not by count.
             // BinaryReader may read ahead, and no end-of-section check limits it.
-            _streamPosition.RelativeToData += decoder.Position - offsetOnFile;
+            _streamPosition.RelativeToData += sectionStream.Position - offsetOnFile;
         }
 
         /// <summary>

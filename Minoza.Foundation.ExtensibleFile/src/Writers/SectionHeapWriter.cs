@@ -49,12 +49,9 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
         {
             _streamAccess = underlyingStream;
 
-            var allocationGranularityCopy =
-                Interlocked.Read(ref _allocationGranularity);
-
             // The heap window is sized to match the granularity that the base constructor settled
             // on.
-            _streamAccess.SetHeapSize(allocationGranularityCopy);
+            _streamAccess.SetHeapSize(Interlocked.Read(ref _allocationGranularity));
         }
 
         public override unsafe void Write<T>(IReadOnlyMemoryZone<T> source)

@@ -168,9 +168,9 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
             unsafe
             {
                 // Pins the array so its address stays fixed while the accessor copies into it.
-                fixed (byte* src = &data[0])
+                fixed (byte* destination = &data[0])
                 {
-                    InternalRead(src, bytesToRead);
+                    InternalRead(destination, bytesToRead);
                 }
             }
 
@@ -189,7 +189,7 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
             var sizeOfT = Unsafe.SizeOf<T>();
             // The unaligned write is needed because the accessor pointer can sit at any byte
             // offset in the section.
-            Unsafe.WriteUnaligned((byte*) _stream.AccessForWriting(sizeOfT), value);
+            Unsafe.WriteUnaligned(_stream.AccessForWriting(sizeOfT), value);
         }
 
         /// <summary>
@@ -320,17 +320,17 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
 
             // The number of bytes written is the UTF-8 length, not count. For example, 3 chars of
             // 'é' take 6 bytes.
-            var tmp = _encoding.GetBytes(source, sourceStartIndex, count);
+            var encodedBytes = _encoding.GetBytes(source, sourceStartIndex, count);
 
-            if (tmp.Length == 0)
+            if (encodedBytes.Length == 0)
             {
                 RequireNotClosed();
                 return;
             }
 
-            fixed (byte* sourcePtr = &tmp[0])
+            fixed (byte* sourcePtr = &encodedBytes[0])
             {
-                InternalWrite(sourcePtr, tmp.Length);
+                InternalWrite(sourcePtr, encodedBytes.Length);
             }
         }
 
