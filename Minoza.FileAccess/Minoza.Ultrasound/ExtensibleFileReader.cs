@@ -76,7 +76,7 @@ namespace Minoza.Ultrasound
                 if (_rawCycleDataSource.IsRunning())
                     _rawCycleDataSource.Stop();
 
-                ((IDisposable)_rawCycleDataSource).Dispose();
+                _rawCycleDataSource.Dispose();
             }
 
             if (_rawCycleStream != null)
@@ -109,10 +109,10 @@ namespace Minoza.Ultrasound
                     FileVersion = fileVersion;
 
                     byte[]       data = sectionReader.ReadAllBytes();
-                    List<string> desc;
+                    List<string> conversions;
                     // The parse result is not checked; if parsing fails, businessSetup may be
                     // whatever the parser put in its out parameter.
-                    MemoryParser.TryParseBusiness(data, fileVersion, out businessSetup, out desc);
+                    MemoryParser.TryParseBusiness(data, fileVersion, out businessSetup, out conversions);
                 }
             }
 
@@ -135,9 +135,9 @@ namespace Minoza.Ultrasound
                     };
 
                     byte[]       data = sectionReader.ReadAllBytes();
-                    List<string> desc;
+                    List<string> conversions;
                     // As with the business setup, the parse result and descriptions are ignored.
-                    MemoryParser.TryParseModel(data, fileVersion, out modelSetup, out desc);
+                    MemoryParser.TryParseModel(data, fileVersion, out modelSetup, out conversions);
                 }
             }
 
@@ -235,7 +235,7 @@ namespace Minoza.Ultrasound
             IPositionCollectionFactory posCollectionFactory = _rawCycleStream.DataSourceStream.PositionCollectionFactory();
             // Clamps to the last index, e.g. with 100 positions and to=500, to becomes 99. With no
             // positions, to becomes -1.
-            to = Math.Min((int) (posCollectionFactory.CreateNaturalOrderPositionCollection().Count() - 1), to);
+            to = Math.Min((posCollectionFactory.CreateNaturalOrderPositionCollection().Count() - 1), to);
             IPositionCollection positions = posCollectionFactory.CreateNaturalOrderPositionCollectionSubset(new Position(from), new Position(to));
             _rawCycleStream.DataSourceStream.SeekAndPushAsync(positions).Wait(TimeSpan.FromSeconds(30.0));
         }
@@ -259,8 +259,8 @@ namespace Minoza.Ultrasound
         private readonly string _filePath;
 
         // Section GUIDs that we will need.
-        private readonly Guid _businessSetupSection = new Guid("6B0CED33-E956-4804-BD37-2C745E6B3230");
-        private readonly Guid _modelSetupSection = new Guid("61B2E912-526E-467D-AF4B-33CF08299A12");
+        private readonly Guid _businessSetupSection = DataFileDefinition.BusinessSection.Guid;
+        private readonly Guid _modelSetupSection = DataFileDefinition.ModelSection.Guid;
 
         // The extensible file - this wraps the file provide with all the infrastructure needed to raw read and write
         // from the file in its byte format.

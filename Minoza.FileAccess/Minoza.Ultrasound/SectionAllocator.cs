@@ -86,16 +86,16 @@ namespace Minoza.Ultrasound
             if (sectionGuid == DataFileDefinition.DescriptorSection.Guid)
             {
                 // the old carscan section size at 10 MB seems to be a good value
-                return 10L * 1024L * 1024L; 
+                return 10 * FileSizeExtension.MegaByte; 
             }
             else if (sectionGuid == DataFileDefinition.DataSection.Guid)
             {
-                return 64L * 1024L; 
+                return 64 * FileSizeExtension.KiloByte; 
             }
             else if (sectionGuid == DataFileDefinition.PositionSection.Guid)
             {
                 // the old carscan section size at 5 MB seems to be a good value
-                return 5L * 1024L * 1024L; 
+                return 5 * FileSizeExtension.MegaByte; 
             }
             else
             {

@@ -20,9 +20,7 @@ namespace Minoza.FileAccess
             var path = storageLocation?.FullPath ?? Path.GetTempPath();
 
             var workingFileName = GetWorkingFileName();
-            var tempFile = Path.Combine(path, workingFileName);
-
-            return tempFile;
+            return Path.Combine(path, workingFileName);
         }
 
         public static string GetWorkingFileName()

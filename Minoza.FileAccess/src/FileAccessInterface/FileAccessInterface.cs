@@ -1,4 +1,4 @@
-using DataType = Minoza.DataComponent.RawCycleDataPlacementType;
+using PlacementType = Minoza.DataComponent.RawCycleDataPlacementType;
 using IRawCycleDescriptor = Minoza.DataComponent.RawData.IRawCycleDescriptor;
 
 using System;
@@ -15,7 +15,7 @@ namespace Minoza.FileAccess.FileAccessInterface
 	/// </summary>
 	interface IFile : IDisposable
 	{
-        void Open(string path, DataType placementType = DataType.SampleData);
+        void Open(string path, PlacementType placementType = PlacementType.SampleData);
         IFilePreviewSection Preview(string path);
 		void Close();
 		void Save(string path, Setup setup);

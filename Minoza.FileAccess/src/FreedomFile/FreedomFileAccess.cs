@@ -311,8 +311,8 @@ namespace Minoza.FileAccess.FreedomFile
                         // While the setup is applied, seeking is disabled and IsLoadingSetup
                         // reports true. Both flags are restored when the scopes end, even on
                         // failure.
-                        using (var toWrap = GetDisableSetupChangedNotificationScopeWrapper())
-                        using (var lol = GetDisablePlaybackScopeWrapper())
+                        using (GetDisableSetupChangedNotificationScopeWrapper())
+                        using (GetDisablePlaybackScopeWrapper())
                         {
                             ApplySetupAndOpenDataStream(fileResponse.FullPath, fileResponse.Setup, returnValue);
                             CurrentFileName = fileName;
@@ -430,7 +430,7 @@ namespace Minoza.FileAccess.FreedomFile
             OpenDataFileStreamOnProvidedFile(_bootDataFileFullPath, openMode);
             // Both ends of the tuple wrap the same _rawCycleStream. Later close and reopen calls
             // act on what callers already hold.
-            var result = new Tuple<IRawCycleDestinationStream, IRawCycleSourceStream>((IRawCycleDestinationStream)_rawCycleStream.DestinationStream, _rawCycleStream.DataSourceStream);
+            var result = new Tuple<IRawCycleDestinationStream, IRawCycleSourceStream>(_rawCycleStream.DestinationStream, _rawCycleStream.DataSourceStream);
             _streamHasBeenCreated = true;
             return result;
         }
@@ -784,7 +784,7 @@ namespace Minoza.FileAccess.FreedomFile
             if (!Enum.TryParse(filePreviewSection.Module, out moduleType))
                 moduleType = ModuleType.Undefined;
 
-            var filePreview = new FilePreviewInfo
+            return new FilePreviewInfo
                                         {
                                             FileName = Path.GetFileName(fullPath),
                                             SaveDateTime = filePreviewSection.SaveDateTime,
@@ -794,7 +794,6 @@ namespace Minoza.FileAccess.FreedomFile
                                             Header = filePreviewSection.Header,
                                             ChannelQuantity = filePreviewSection.ChannelQuantity
                                       };
-            return filePreview;
         }
 
         /// <summary>
@@ -907,10 +906,9 @@ namespace Minoza.FileAccess.FreedomFile
 
             try
             {
-                using (var internalFile = new InternalX3File((X3File.X3File)_freedomFile.CurrentFile, openMode))
+                using (var internalFile = new InternalX3File(_freedomFile.CurrentFile, openMode))
                 {
-                    var exporter = new RawCycleToCsv();
-                    exporter.ExportToCsv(internalFile, destinationFileName);
+                    new RawCycleToCsv().ExportToCsv(internalFile, destinationFileName);
                 }
             }
             finally
@@ -927,7 +925,7 @@ namespace Minoza.FileAccess.FreedomFile
 
             try
             {
-                using (var internalFile = new InternalX3File((X3File.X3File)_freedomFile.CurrentFile, openMode))
+                using (var internalFile = new InternalX3File(_freedomFile.CurrentFile, openMode))
                 using (var stream = new StreamWriter(settings.FilePath, append: false))
                 {
                     var cscanExporter = new CscanToCsv
@@ -1016,8 +1014,7 @@ namespace Minoza.FileAccess.FreedomFile
                     _rawCycleStream.DestinationStream.DataSectionRequestedSizeInBytes = HardDiskSpace.MaximumFileSize;
                 }
 
-                const RawCycleStreamMode mode = RawCycleStreamMode.Write;
-                OpenStream(mode);
+                OpenStream(RawCycleStreamMode.Write);
 
                 // The stack moves to Analysis only after the stream is open. Temporary files are
                 // purged afterwards, all but the copied working file, which is open.
@@ -1037,8 +1034,7 @@ namespace Minoza.FileAccess.FreedomFile
         private Setup ExtractCurrentSetup()
         {
             Setup completeSetup = ExtractCompleteSetup();
-            var universalSetup = new Setup(completeSetup.Business, completeSetup.Model, false);
-            return universalSetup;
+            return new Setup(completeSetup.Business, completeSetup.Model, false);
         }
 
         internal Setup ExtractCompleteSetup()
@@ -1081,14 +1077,14 @@ namespace Minoza.FileAccess.FreedomFile
 
         private void ApplySetup(Setup setup, OpenResult currentResults)
         {
-            BusinessSetup busSetup = setup.Business;
-            ModelSetup uSetup = setup.Model;
-            if (busSetup != null)
+            BusinessSetup businessSetup = setup.Business;
+            ModelSetup modelSetup = setup.Model;
+            if (businessSetup != null)
             {
                 HashSet<BusinessAdjustmentType> businessAdjustments;
                 using (_ultrasoundController.GetDetachAttachBusinessScope())
                 {
-                    businessAdjustments = _businessCore.ApplySetup(busSetup);
+                    businessAdjustments = _businessCore.ApplySetup(businessSetup);
                 }
                 // Each business adjustment is added to the results that the caller already holds.
                 foreach (BusinessAdjustmentType adjustment in businessAdjustments)
@@ -1096,10 +1092,10 @@ namespace Minoza.FileAccess.FreedomFile
                     currentResults.BusinessAdjustment.Add(adjustment);
                 }
             }
-            if (uSetup != null)
+            if (modelSetup != null)
             {
                 // Presenter adjustments replace any earlier value.
-                currentResults.PresenterAdjustment = _ultrasoundController.ApplySetup(uSetup);
+                currentResults.PresenterAdjustment = _ultrasoundController.ApplySetup(modelSetup);
             }
         }
 
@@ -1132,8 +1128,8 @@ namespace Minoza.FileAccess.FreedomFile
 
             if (setup.Business != null)
             {
-                var busValidations = _businessCore.ValidateSetup(setup.Business);
-                foreach (var validationType in busValidations)
+                var businessValidations = _businessCore.ValidateSetup(setup.Business);
+                foreach (var validationType in businessValidations)
                 {
                     openResult.BusinessValidation.Add(ModelEnumsConverter.ValidationTypeConverter.Convert(validationType));
                 }
@@ -1152,11 +1148,11 @@ namespace Minoza.FileAccess.FreedomFile
             return true;
         }
 
-        private static string GetRandomTemporaryDataFileNameFullPath(string temporaryFilePath)
+        private static string GetRandomTemporaryDataFileNameFullPath(string temporaryDirectoryPath)
         {
             // A new working name is generated on every call, so each reset writes to its own file.
             string workingFileName = AutoNamingFile.GetWorkingFileName();
-            return Path.Combine(temporaryFilePath, workingFileName);
+            return Path.Combine(temporaryDirectoryPath, workingFileName);
         }
 
         #endregion

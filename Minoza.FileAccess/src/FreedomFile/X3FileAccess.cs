@@ -231,8 +231,7 @@ namespace Minoza.FileAccess.FreedomFile
                 var setup = File.ReadSetup(sourcePath);
                 ValidateSetup(setup, results);
 
-                var fileOpenResult = new FileOpenResult(results, setup, sourcePath);
-                if (fileOpenResult.OpenResult.AnyValidation)
+                if (results.AnyValidation)
                 {
                     return results;
                 }
@@ -330,8 +329,7 @@ namespace Minoza.FileAccess.FreedomFile
                 var setup = File.ReadSetup(sourcePath);
                 ValidateSetup(setup, results);
 
-                var fileOpenResult = new FileOpenResult(results, setup, sourcePath);
-                if (fileOpenResult.OpenResult.AnyValidation)
+                if (results.AnyValidation)
                 {
                     return results;
                 }
@@ -565,10 +563,10 @@ namespace Minoza.FileAccess.FreedomFile
             {
                 return;
             }
-            var hardDiskSpace = HardDiskSpace.SpaceLeftOnDisk(workingPath);
+            var spaceLeftOnDisk = HardDiskSpace.SpaceLeftOnDisk(workingPath);
             var fileSizeToCopy = HardDiskSpace.GetFileSize(sourceFilename);
 
-            if (hardDiskSpace <= fileSizeToCopy)
+            if (spaceLeftOnDisk <= fileSizeToCopy)
             {
                 throw new IOException("DeveloperSettings.TestHardDiskSpaceSettings.HardDiskIsFull");
             }
@@ -600,14 +598,14 @@ namespace Minoza.FileAccess.FreedomFile
             File.TryDeleteAllTemporaryDataFile(_temporaryDataFileStorageLocation); // Not used in FREEDOM (kept for Omniscan)
 
             _workingFileFullPath = AutoNamingFile.GetWorkingFileFullPath(_temporaryDataFileStorageLocation);
-            var pipelineDimension = HardDiskSpace.ComputeFileSizeToUse(_workingFileFullPath);
+            var dataFileSize = HardDiskSpace.ComputeFileSizeToUse(_workingFileFullPath);
             // The file is created only when the computed size is positive and adding it would not
             // reach critical disk space. Otherwise the field stays null, and null is passed to the
             // pipeline and data area below.
-            if (pipelineDimension > 0 && !_hardDiskSpaceChecker.WillReachCriticalSpaceAddingThisFileSize(pipelineDimension))
+            if (dataFileSize > 0 && !_hardDiskSpaceChecker.WillReachCriticalSpaceAddingThisFileSize(dataFileSize))
             {
                 _x3File = new InternalX3File();
-                _x3File.RawCycleFile.DataSectionRequestedSizeInBytes = pipelineDimension;
+                _x3File.RawCycleFile.DataSectionRequestedSizeInBytes = dataFileSize;
                 _x3File.Create(_workingFileFullPath, FileMode.Create, _freedomStackHelper.DataPlacementType);
             }
 
@@ -758,10 +756,10 @@ namespace Minoza.FileAccess.FreedomFile
             return true;
         }
 
-        private bool ValidateDestinationFile(string sourceFile, bool isSetupFile)
+        private bool ValidateDestinationFile(string destinationFile, bool isSetupFile)
         {
             // Data files must not overwrite an existing file; setup files may.
-            if (!isSetupFile && System.IO.File.Exists(sourceFile))
+            if (!isSetupFile && System.IO.File.Exists(destinationFile))
             {
                 FileAccessHelper.InvokeFileError(FileErrorType.SaveError);
                 return false;
@@ -775,7 +773,7 @@ namespace Minoza.FileAccess.FreedomFile
                 return false;
             }
 
-            var extension = Path.GetExtension(sourceFile);
+            var extension = Path.GetExtension(destinationFile);
 
             if (!(isSetupFile ? SetupFileExtension.Contains(extension) : DataFileExtension.Contains(extension)))
             {

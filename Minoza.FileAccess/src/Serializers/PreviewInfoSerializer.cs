@@ -97,14 +97,14 @@ namespace Minoza.FileAccess.Serializers
         {
             public void GetObjectData(object obj, SerializationInfo info, StreamingContext context)
             {
-                var X3PreviewSection = (X3Preview)obj;
-                info.AddValue("<IsReadOnly>k__BackingField", X3PreviewSection.IsReadOnly);
-                info.AddValue("<SaveDateTime>k__BackingField", X3PreviewSection.SaveDateTime);
-                info.AddValue("<Version>k__BackingField", X3PreviewSection.Version);
-                info.AddValue("<Module>k__BackingField", X3PreviewSection.Module);
-                info.AddValue("<Notes>k__BackingField", X3PreviewSection.Notes);
-                info.AddValue("<Header>k__BackingField", X3PreviewSection.Header);
-                info.AddValue("<ChannelQuantity>k__BackingField", X3PreviewSection.ChannelQuantity);
+                var preview = (X3Preview)obj;
+                info.AddValue("<IsReadOnly>k__BackingField", preview.IsReadOnly);
+                info.AddValue("<SaveDateTime>k__BackingField", preview.SaveDateTime);
+                info.AddValue("<Version>k__BackingField", preview.Version);
+                info.AddValue("<Module>k__BackingField", preview.Module);
+                info.AddValue("<Notes>k__BackingField", preview.Notes);
+                info.AddValue("<Header>k__BackingField", preview.Header);
+                info.AddValue("<ChannelQuantity>k__BackingField", preview.ChannelQuantity);
             }
 
             public object SetObjectData(object obj, SerializationInfo info, StreamingContext context, ISurrogateSelector selector)

@@ -34,7 +34,7 @@ namespace Minoza.FileAccess.Serializers
         /// <returns>Setup object.</returns>
         internal static BusinessSetup Deserialize(byte[] buffer, Foundation.ExtensibleFile.Version version, out List<string> conversions)
         {
-            BusinessCore.Setup.Version assemblyVersion = new BusinessCore.Setup.Version()
+            BusinessCore.Setup.Version setupVersion = new BusinessCore.Setup.Version()
             {
                 Major = version.Major,
                 Minor = version.Minor,
@@ -43,7 +43,7 @@ namespace Minoza.FileAccess.Serializers
             };
             // Returns null when no converter targets this version or parsing fails; conversions is
             // a list in every case.
-            if (SetupXmlParser.TryParseSetup(buffer, assemblyVersion.ToString(), out BusinessSetup setup, out conversions, BusinessSetupHistory.Versions.Converters)) return setup;
+            if (SetupXmlParser.TryParseSetup(buffer, setupVersion.ToString(), out BusinessSetup setup, out conversions, BusinessSetupHistory.Versions.Converters)) return setup;
             return null;
         }
 
@@ -180,7 +180,7 @@ namespace Minoza.FileAccess.Serializers
         /// <returns>Setup object.</returns>
         internal static ModelSetup Deserialize(byte[] buffer, Foundation.ExtensibleFile.Version version, out List<string> conversions)
         {
-            Minoza.Model.Setup.Version assemblyVersion = new Minoza.Model.Setup.Version()
+            Minoza.Model.Setup.Version setupVersion = new Minoza.Model.Setup.Version()
                                                  {
                                                      Major = version.Major,
                                                      Minor = version.Minor,
@@ -188,7 +188,7 @@ namespace Minoza.FileAccess.Serializers
                                                      Build = version.Revision,
                                                  };
             ModelSetup setup = null;
-            if (SetupXmlParser.TryParseSetup(buffer, assemblyVersion.ToString(), out setup, out conversions, ModelSetupHistory.Versions.Converters)) return setup;
+            if (SetupXmlParser.TryParseSetup(buffer, setupVersion.ToString(), out setup, out conversions, ModelSetupHistory.Versions.Converters)) return setup;
             return null;
         }
 

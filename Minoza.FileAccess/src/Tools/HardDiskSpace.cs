@@ -1,4 +1,5 @@
 using Minoza.FileAccess.DeveloperSettings;
+using Minoza.Foundation.ExtensibleFile;
 using System.IO;
 using System.Runtime.CompilerServices;
 
@@ -20,13 +21,11 @@ namespace Minoza.FileAccess.Tools
 
         public static long WarningSpaceSize => GetWarningSpaceSize();
 
-        public static long CriticalSpaceSize => GetCriticalFileSize();
+        public static long CriticalSpaceSize => GetCriticalSpaceSize();
 
         public static long GetFileSize(string filePathName)
         {
-            var fi = new FileInfo(filePathName);
-            var fileSize = fi.Length;
-            return fileSize;
+            return new FileInfo(filePathName).Length;
         }
 
         public static long ComputeFileSizeToUse(string filePathName)
@@ -49,7 +48,7 @@ namespace Minoza.FileAccess.Tools
             var settings = DeveloperSettingsFile.Current;
             if (settings.TestHardDiskSpaceSettings.IsEnable)
             {
-                return (long)(settings.TestHardDiskSpaceSettings.SpaceLeftOnDiskInGigaByte * 1_073_741_824);
+                return (long)(settings.TestHardDiskSpaceSettings.SpaceLeftOnDiskInGigaByte * FileSizeExtension.GigaByte);
             }
             var driveInfo = new DriveInfo(Path.GetPathRoot(filePathName));
             if (driveInfo.IsReady)
@@ -73,7 +72,7 @@ namespace Minoza.FileAccess.Tools
             return GetMaximumFileSize() + GigaBytesToBytes(1);
         }
 
-        private static long GetCriticalFileSize()
+        private static long GetCriticalSpaceSize()
         {
             var hardDiskSpaceSettings = DeveloperSettingsFile.Current.TestHardDiskSpaceSettings;
             if (hardDiskSpaceSettings.IsEnable)
@@ -107,7 +106,7 @@ namespace Minoza.FileAccess.Tools
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private static long GigaBytesToBytes(float giga)
         {
-            return (long)(giga * 1_073_741_824);
+            return (long)(giga * FileSizeExtension.GigaByte);
         }
 
         #endregion Private methods

@@ -359,8 +359,7 @@ namespace Minoza.FileAccess.X3File
             {
                 return null;
             }
-            var preview = PreviewInfoSerializer.Deserialize(serializedPreview, version);
-            return preview;
+            return PreviewInfoSerializer.Deserialize(serializedPreview, version);
         }
 
         private BusinessSetup ReadAndDeserializeBusinessSetup(out List<string> conversions)
@@ -372,8 +371,7 @@ namespace Minoza.FileAccess.X3File
             {
                 return null;
             }
-            var businessSetup = BusinessSetupSerializer.Deserialize(serializedBusinessSetup, version, out conversions);
-            return businessSetup;
+            return BusinessSetupSerializer.Deserialize(serializedBusinessSetup, version, out conversions);
         }
 
         private ModelSetup ReadAndDeserializeModelSetup(out List<string> conversions)
@@ -385,8 +383,7 @@ namespace Minoza.FileAccess.X3File
             {
                 return null;
             }
-            var modelSetup = ModelSetupSerializer.Deserialize(serializedModelSetup, version, out conversions);
-            return modelSetup;
+            return ModelSetupSerializer.Deserialize(serializedModelSetup, version, out conversions);
         }
 
         private void LogReadError(Exception e)

@@ -23,7 +23,7 @@ namespace Minoza.FileAccess.FreedomFile.X3FileAdapter
             ".odat",
         };
 
-        private readonly IHardDiskSpaceChecker _hardDiskSpace;
+        private readonly IHardDiskSpaceChecker _hardDiskSpaceChecker;
         /// <summary>
         /// Null until the first Open or OpenEditableDataFileCopy. Open sets false and the editable
         /// copy sets true; SaveDataFile treats null as false.
@@ -38,9 +38,9 @@ namespace Minoza.FileAccess.FreedomFile.X3FileAdapter
 
         private String CurrentFilePath { get { return _x3File?.Name ?? string.Empty; } }
 
-        public FreedomFile(IHardDiskSpaceChecker hardDiskSpace)
+        public FreedomFile(IHardDiskSpaceChecker hardDiskSpaceChecker)
         {
-            _hardDiskSpace = hardDiskSpace;
+            _hardDiskSpaceChecker = hardDiskSpaceChecker;
             _isUsingEditableCopy = null;
         }
 
@@ -284,12 +284,12 @@ namespace Minoza.FileAccess.FreedomFile.X3FileAdapter
         private bool HardDiskIsTooFull()
         {
             // Without a checker, disk space never blocks opening.
-            if (_hardDiskSpace == null)
+            if (_hardDiskSpaceChecker == null)
             {
                 return false;
             }
 
-            return _hardDiskSpace.HasReachedCriticalSpaceValue();
+            return _hardDiskSpaceChecker.HasReachedCriticalSpaceValue();
         }
 
         private void CloseDataFile()
