@@ -26,7 +26,7 @@ namespace Minoza.DataComponent.ProcessConfiguration
             set
             {
                 // The list is checked before it replaces the current one. ValidateInputs is
-                // inherited and not shown in this file.
+                // inherited from CScanBaseEnvelopeConfiguration.
                 ValidateInputs(value);
                 _inputs = value;
             }

@@ -64,8 +64,7 @@ namespace Minoza.DataComponent.ProcessConfiguration
         /// </summary>
         public ContextCorrectionInfo Clone()
         {
-            var copy = MemberwiseClone() as ContextCorrectionInfo;
-            return copy;
+            return MemberwiseClone() as ContextCorrectionInfo;
         }
 
         public ISerializableDescription GetDescription()

@@ -210,7 +210,7 @@ namespace Minoza.DataComponent.ProcessConfiguration
                 {
                     var properties = new Dictionary<string, IReadOnlyCollection<string>>
                     {
-                        { nameof(RuleBycontext), RuleBycontext.Select(type => $"{type:F}").ToArray() },
+                        { nameof(RuleBycontext), RuleBycontext.Select(rule => $"{rule:F}").ToArray() },
                     };
                     return new SerializableDescription(thisName, properties);
                 }

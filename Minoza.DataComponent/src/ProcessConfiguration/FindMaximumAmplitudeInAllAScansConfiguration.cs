@@ -35,8 +35,8 @@ namespace Minoza.DataComponent.ProcessConfiguration
                 // An inverted zone throws before it is stored, so listeners never see an invalid
                 // zone.
                 value.Validate();
-                // The shown code has no equality check here, so assigning the same zone may still
-                // notify listeners.
+                // There is no equality check here, so assigning the same zone may still notify
+                // listeners.
                 _zoneParams.Value = value;
             }
         }

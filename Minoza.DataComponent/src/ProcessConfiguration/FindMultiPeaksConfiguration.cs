@@ -131,8 +131,7 @@ namespace Minoza.DataComponent.ProcessConfiguration
             ValidateThread();
             // A shallow copy is enough because every property is get-only; DestinationIDs is
             // shared with the original.
-            var clone = this.MemberwiseClone() as FindMultiPeaksConfiguration;
-            return clone;
+            return this.MemberwiseClone() as FindMultiPeaksConfiguration;
         }
 
         /// <summary>

@@ -290,12 +290,12 @@ namespace Minoza.DataComponent.ProcessConfiguration
 
             for (int i = 0; i < minimumPosition.Index.Count; i++)
             {
-                long newMinIndex = minimumPosition.Index[i];
-                long newMaxIndex = maximumPosition.Index[i];
+                long minIndex = minimumPosition.Index[i];
+                long maxIndex = maximumPosition.Index[i];
                 // Equal bounds are allowed, so a zero-width patch on an axis passes.
-                if (newMinIndex > newMaxIndex)
+                if (minIndex > maxIndex)
                 {
-                    throw new ArgumentException($"MinimumPosition[{i}] is greater than MaximumPosition[{i}] (e.g. {newMinIndex} > {newMaxIndex})");
+                    throw new ArgumentException($"MinimumPosition[{i}] is greater than MaximumPosition[{i}] (e.g. {minIndex} > {maxIndex})");
                 }
             }
         }

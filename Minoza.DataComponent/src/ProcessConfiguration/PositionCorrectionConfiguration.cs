@@ -68,18 +68,18 @@ namespace Minoza.DataComponent.ProcessConfiguration
             var className = "PositionCorrectionConfiguration";
 
             var properties = new Dictionary<string, IReadOnlyCollection<string>>{
-                { "DataTypesCorrected", DataTypesCorrected.Select((DataTypes dataTypes) => string.Format("{0:F}", dataTypes)).ToArray() }
+                { "DataTypesCorrected", DataTypesCorrected.Select((DataTypes dataType) => string.Format("{0:F}", dataType)).ToArray() }
             };
 
             var children = new[]{
                 new SerializableDescription("CorrectionInfos", null, CorrectionInfos.Select(
                     (KeyValuePair<uint, ContextCorrectionInfo> info) =>
                     {
-                        string className2 = "CorrectionInfo";
-                        var properties2 = new Dictionary<string, IReadOnlyCollection<string>>();
-                        properties2.Add("Key", new[] { string.Format("{0}", info.Key) });
+                        string entryName = "CorrectionInfo";
+                        var entryProperties = new Dictionary<string, IReadOnlyCollection<string>>();
+                        entryProperties.Add("Key", new[] { string.Format("{0}", info.Key) });
 
-                        return new SerializableDescription(className2, properties2, new[] { info.Value.GetDescription() });
+                        return new SerializableDescription(entryName, entryProperties, new[] { info.Value.GetDescription() });
                         
                     }).ToArray())
             };

@@ -39,7 +39,7 @@ namespace Minoza.DataComponent.ProcessConfiguration
                     throw new ArgumentOutOfRangeException(nameof(PublishParam.MinimumPublishFrequency), "Invalid negative or null MinimumPublishFrequency.");
                 }
 
-                // The shown checks do not reject a ratio above 1.
+                // This setter does not reject a ratio above 1.
                 if (value.Ratio <= 0.0d)
                 {
                     throw new ArgumentOutOfRangeException(nameof(PublishParam.Ratio), "Invalid negative or null sampling ratio.");

@@ -10,9 +10,9 @@ namespace Minoza.DataComponent.ProcessConfiguration
         private readonly object _lock;
         private Action<TValue> _valueChanged;
 
-        public SharedProperty(TValue v) : this()
+        public SharedProperty(TValue initialValue) : this()
         {
-            Value = v;
+            Value = initialValue;
         }
 
         public SharedProperty()
@@ -73,9 +73,9 @@ namespace Minoza.DataComponent.ProcessConfiguration
         /// <summary>
         /// Stores a clone, so later changes to the caller's object do not reach the shared value.
         /// </summary>
-        public SharedCloneable(TValue v) : this()
+        public SharedCloneable(TValue initialValue) : this()
         {
-            Value = v.Clone();
+            Value = initialValue.Clone();
         }
 
         public SharedCloneable()

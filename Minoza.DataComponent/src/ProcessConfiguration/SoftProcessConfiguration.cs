@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Minoza.DataComponent.RawData;
-using Ow = Minoza.DataComponent;
 
 namespace Minoza.DataComponent.ProcessConfiguration
 {
@@ -430,7 +429,7 @@ namespace Minoza.DataComponent.ProcessConfiguration
                 _dataSource = dataSource;
             }
 
-            public Ow.PositionStatus WriteRawCscanAt(Position position, IRawCycleData rawCycleData)
+            public PositionStatus WriteRawCscanAt(Position position, IRawCycleData rawCycleData)
             {
                 return _dataSource.RawCycleFile.OverwriteRawCscanAt(position, rawCycleData);
             }

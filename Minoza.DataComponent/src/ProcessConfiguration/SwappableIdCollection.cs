@@ -141,8 +141,8 @@ namespace Minoza.DataComponent.ProcessConfiguration
             }
             // The event is raised outside the lock, so handlers can call back into this
             // collection.
-            var eventManager = new SwappableIdEventArgs(sourceValue, newValue);
-            NotifyChangedContent(eventManager);
+            var eventArgs = new SwappableIdEventArgs(sourceValue, newValue);
+            NotifyChangedContent(eventArgs);
         }
 
         #endregion
@@ -182,7 +182,7 @@ namespace Minoza.DataComponent.ProcessConfiguration
             string className = "SwappableIdCollection";
             var properties = new Dictionary<string, IReadOnlyCollection<string>>()
               {
-              {"_ids", _ids.Select((uint _id) => _id.ToString()).ToArray()}
+              {"_ids", _ids.Select((uint id) => id.ToString()).ToArray()}
               };
             return new SerializableDescription(className, properties, null);
         }

@@ -83,14 +83,14 @@ namespace Minoza.DataComponent.ProcessConfiguration
             ValidateValueStartEnd(DepthStart, DepthEnd, "Depth");
         }
 
-        private void ValidateValueStartEnd(int valueStart, int valueEnd, string indexName)
+        private void ValidateValueStartEnd(int valueStart, int valueEnd, string axisName)
         {
             // Equal start and end are allowed, giving a one-sample zone on that axis.
             if (valueStart > valueEnd)
             {
                 // This throws a plain Exception, not an ArgumentException, so callers must catch
                 // Exception.
-                throw new Exception($"{indexName} Start > End ({valueStart} > {valueEnd})");
+                throw new Exception($"{axisName} Start > End ({valueStart} > {valueEnd})");
             }
         }
     }

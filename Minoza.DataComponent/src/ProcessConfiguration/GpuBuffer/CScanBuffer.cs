@@ -159,7 +159,7 @@ namespace Minoza.DataComponent.ProcessConfiguration.GpuBuffer
             private void ValidateAmplitudeParameters()
             {
                 // Validate gate ID.
-                if (GateId < 0 || GateId > 2)
+                if (GateId < 0 || GateId > ProcessConfiguration.GateDefinition.IdGateB)
                 {
                     throw new ArgumentOutOfRangeException(nameof(GateId), GateId, $"{nameof(GateId)} should be 0, 1 or 2.");
                 }
@@ -218,7 +218,7 @@ namespace Minoza.DataComponent.ProcessConfiguration.GpuBuffer
                 }
 
                 // Validate gate ID.
-                if (SecondGateId.Value < 0 || SecondGateId.Value > 2)
+                if (SecondGateId.Value < 0 || SecondGateId.Value > ProcessConfiguration.GateDefinition.IdGateB)
                 {
                     throw new ArgumentOutOfRangeException(nameof(SecondGateId), SecondGateId, $"{nameof(SecondGateId)} should be 0, 1 or 2.");
                 }
@@ -333,7 +333,7 @@ namespace Minoza.DataComponent.ProcessConfiguration.GpuBuffer
                 var dictionary = new Dictionary<string, IReadOnlyCollection<string>>()
                 {
                     { nameof(GroupId), new[] { $"{this.GroupId}" } },
-                    { nameof(ContextIds), ContextIds.Select(contextIds => $"{string.Join(",", contextIds)}").ToArray() }
+                    { nameof(ContextIds), ContextIds.Select(contextId => $"{string.Join(",", contextId)}").ToArray() }
                 };
                 var children = GateSources.Select(x => x.GetDescription()).ToArray();
 
