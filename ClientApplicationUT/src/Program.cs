@@ -739,10 +739,10 @@ namespace ClientApplicationUT
 						Tracer.logInformation("\n---------- axis :");
 						
 						System.String axis1Name = asc.getMecaScanningAxisName();
-						System.String s1 = "cartographic primary axis name (the scanning axis) : ";
+						System.String axisLabel = "cartographic primary axis name (the scanning axis) : ";
 						if (axis1Name != null)
 						{
-							Tracer.logInformation(s1 + axis1Name);
+							Tracer.logInformation(axisLabel + axis1Name);
 							// Axis id 0 is the scanning axis and id 1 below the incremental axis,
 							// each queried only when its name exists.
 							data = asc.get(GallaliaAttribute.cartoCorrespondingAxisRP_cartoAxisId, 0);
@@ -751,20 +751,20 @@ namespace ClientApplicationUT
 							Tracer.logInformation(data.toString());
 						}
 						else
-							Tracer.logInformation(s1 + "no scanning axis found");
+							Tracer.logInformation(axisLabel + "no scanning axis found");
 						
 						System.String axis2Name = asc.getMecaIncrementalAxisName();
-						s1 = "cartographic secondary axis name (the incremental axis) : ";
+						axisLabel = "cartographic secondary axis name (the incremental axis) : ";
 						if (axis2Name != null)
 						{
-							Tracer.logInformation(s1 + axis2Name);
+							Tracer.logInformation(axisLabel + axis2Name);
 							data = asc.get(GallaliaAttribute.cartoCorrespondingAxisRP_cartoAxisId, 1);
 							Tracer.logInformation(data.toString());
 							data = asc.get(GallaliaAttribute.cartoOriginRP_cartoAxisId, 1);
 							Tracer.logInformation(data.toString());
 						}
 						else
-							Tracer.logInformation(s1 + "not found");
+							Tracer.logInformation(axisLabel + "not found");
 						
 						Tracer.logInformation("\nsalvo coordinates in cartographic referential (RC) :");
 						for (int s = 0; s < nbSalvos; s++)
@@ -974,8 +974,7 @@ namespace ClientApplicationUT
 							
 							// Measured after filling and any dumping, so a single-call run
 							// includes dump time in t2.
-							long t3 = java.lang.System.currentTimeMillis();
-							t2 = t3 - t2;
+							t2 = java.lang.System.currentTimeMillis() - t2;
 							System.String tInfo = "t2 : (" + t2 + " ms), for reading binary data of config " + (c + 1);
 							if (displayGallaliaInLogFile)
 								Tracer.logInformation(tInfo);
@@ -984,8 +983,7 @@ namespace ClientApplicationUT
 						} // end of dataDesc tests.
 					}
 					
-					long t11 = java.lang.System.currentTimeMillis();
-					t1 = t11 - t0;
+					t1 = java.lang.System.currentTimeMillis() - t0;
 					System.String tInfo2 = "\nt1 : (" + t1 + " ms), for reading " + length + " config";
 					// Plural suffix for more than one configuration.
 					if (length > 1)
@@ -1015,33 +1013,32 @@ namespace ClientApplicationUT
 			}
 			finally
 			{
-				System.String s3 = null;
+				System.String exitMessage = null;
 				// The whole-run time t0 is only reported on a normal exit; on error only the exit
 				// code is logged.
 				if (exitCode == 0)
 				{
-					long t11 = java.lang.System.currentTimeMillis();
-					t00 = t11 - t00;
-					s3 = "UT ClientApplication exited normally";
-					System.String s4 = "t0 : (" + t00 + " ms), whole API execution";
+					t00 = java.lang.System.currentTimeMillis() - t00;
+					exitMessage = "UT ClientApplication exited normally";
+					System.String wholeRunTimeInfo = "t0 : (" + t00 + " ms), whole API execution";
 					if (displayGallaliaInLogFile)
 					{
-						Tracer.logInformation("\n---------- " + s3);
-						Tracer.logInformation(s4);
+						Tracer.logInformation("\n---------- " + exitMessage);
+						Tracer.logInformation(wholeRunTimeInfo);
 					}
 					else
 					{
-						System.Console.Out.WriteLine(s3);
-						System.Console.Out.WriteLine(s4);
+						System.Console.Out.WriteLine(exitMessage);
+						System.Console.Out.WriteLine(wholeRunTimeInfo);
 					}
 				}
 				else
 				{
-					s3 = "UT ClientApplication exited with error : " + exitCode;
+					exitMessage = "UT ClientApplication exited with error : " + exitCode;
 					if (displayGallaliaInLogFile)
-						Tracer.logInformation("\n---------- " + s3);
+						Tracer.logInformation("\n---------- " + exitMessage);
 					else
-						System.Console.Out.WriteLine(s3);
+						System.Console.Out.WriteLine(exitMessage);
 				}
 			}
 		}

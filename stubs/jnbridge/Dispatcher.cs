@@ -112,9 +112,9 @@ namespace com.jnbridge.jnbcore
         }
 
         /// <summary>The .NET element type of a Java array from its component descriptor ("F", "[F", "Ljava.lang.String;").</summary>
-        private static Type ElementType(string d)
+        private static Type ElementType(string descriptor)
         {
-            switch (d[0])
+            switch (descriptor[0])
             {
                 case 'Z': return typeof(bool);
                 case 'B': return typeof(sbyte);
@@ -124,9 +124,9 @@ namespace com.jnbridge.jnbcore
                 case 'J': return typeof(long);
                 case 'F': return typeof(float);
                 case 'D': return typeof(double);
-                case '[': return ElementType(d.Substring(1)).MakeArrayType();
+                case '[': return ElementType(descriptor.Substring(1)).MakeArrayType();
             }
-            return d == "Ljava.lang.String;" ? typeof(string) : typeof(object);
+            return descriptor == "Ljava.lang.String;" ? typeof(string) : typeof(object);
         }
 
         private void WriteInt(int v)
