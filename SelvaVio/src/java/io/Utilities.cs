@@ -522,7 +522,7 @@ namespace fr.deli.application.errtrace
 					object returnObjID = ObjectWrapper.statJnbDispatcher.getObjectStaticField("fr.deli.application.errtrace.Trace", "SYSTEM_PROP_TRACE_LEVEL", "Ljava.lang.String;");
 					returnValue = (string)ObjectWrapper.convertObjFromJava(null, Type.GetType("System.String, mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), returnObjID);
 					// Each read fetches the field from Java again and overwrites this cache; the
-					// cached copy is never read in the code shown, so the getter always goes back
+					// cached copy is never read here, so the getter always goes back
 					// to Java.
 					fr.deli.application.errtrace.Trace.m_SYSTEM_PROP_TRACE_LEVEL = returnValue;
 				}

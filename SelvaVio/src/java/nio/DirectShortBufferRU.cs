@@ -57,7 +57,7 @@ namespace java.nio {
 
   /// <summary>
   /// The codes "[S","I","I" select put(short[], int, int). The array goes through
-  /// convertParamsToJava, and the shown code does not tell whether Java gets a copy or a shared
+  /// convertParamsToJava, and nothing here tells whether Java gets a copy or a shared
   /// reference. Any offset or length error is raised by Java and surfaces through ExceptionFactory.
   /// </summary>
   public override ShortBuffer put (short[] p1, int p2, int p3) {
