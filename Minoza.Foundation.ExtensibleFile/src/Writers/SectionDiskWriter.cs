@@ -231,33 +231,20 @@ namespace Minoza.Foundation.ExtensibleFile.Writers
 
             var allocationGranularity = Interlocked.Read(ref _allocationGranularity);
 
-            // Large reads are split into granularity-sized calls; the loop adds what each Read
-            // returns, so short reads are retried.
-            if (numberOfBytesToRead > allocationGranularity)
+            // Reads are split into granularity-sized calls; the loop adds what each Read returns,
+            // so short reads are retried, and a Read that returns nothing ends the stream.
+            var offset = 0;
+            while (offset < numberOfBytesToRead)
             {
-                var offset = 0;
-                while (offset < numberOfBytesToRead)
+                var bytesToRead = Math.Min(numberOfBytesToRead - offset,
+                    (int) allocationGranularity);
+                var bytesRead = (int) OutStream.Read(new IntPtr(destinationPtr + offset), bytesToRead);
+                if (bytesRead <= 0)
                 {
-                    var bytesToRead = Math.Min(numberOfBytesToRead - offset,
-                        (int) allocationGranularity);
-
-                    offset += (int) OutStream.Read(new IntPtr(destinationPtr + offset), bytesToRead);
+                    throw new EndOfStreamException("Unexpected end of stream");
                 }
-            }
-            else
-            {
-                var offset = 0;
-                while (offset < numberOfBytesToRead)
-                {
-                    var bytesRead = (int) OutStream.Read(new IntPtr(destinationPtr + offset),
-                        numberOfBytesToRead - offset);
-                    if (bytesRead <= 0)
-                    {
-                        throw new EndOfStreamException("Unexpected end of stream");
-                    }
 
-                    offset += bytesRead;
-                }
+                offset += bytesRead;
             }
 
             // Advancing the position also raises the maximum reached, even for a read, when the
