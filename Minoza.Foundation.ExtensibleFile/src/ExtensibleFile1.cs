@@ -224,11 +224,11 @@ namespace Minoza.Foundation.ExtensibleFile
             {
                 try
                 {
-                    // The stream is resized to the current _capacity, not the requested one; the
-                    // page manager below gets the requested size and _capacity then follows it.
+                    // The stream is resized to the requested capacity; _capacity then follows
+                    // the page manager's.
                     lock (_fileStream)
                     {
-                        _fileStream.Resize(_capacity);
+                        _fileStream.Resize(fileCapacity);
                     }
                 }
                 catch (ApplicationException e)

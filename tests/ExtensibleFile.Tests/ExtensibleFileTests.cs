@@ -233,6 +233,17 @@ public sealed class ExtensibleFileTests : IDisposable
         }
     }
 
+    [Fact]
+    public void AddingASectionGrowsAnExpandableFileOnDisk()
+    {
+        using (var file = New(FileType.Original))
+        {
+            file.Open(PathOf("file.ext"), FileMode.CreateNew, -1, false);
+            file.AddSection(First, V1, 4096);
+            Assert.True(new FileInfo(PathOf("file.ext")).Length >= ExtensibleFile.FileHeaderByteSize + ExtensibleFile.SectionHeaderByteSize + 4096);
+        }
+    }
+
     [Theory]
     [InlineData(FileType.Original, typeof(ApplicationException))]
     [InlineData(FileType.Heap, typeof(IOException))]
