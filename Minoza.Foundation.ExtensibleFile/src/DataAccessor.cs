@@ -60,11 +60,11 @@ namespace Minoza.Foundation.ExtensibleFile
         }
 
         /// <summary>
-        /// The read-only view reports the header's DataSize. The writer keeps its own high-water
-        /// mark.
+        /// The read-only view reports the header's DataSize and ignores the mark a move sets. The
+        /// writer keeps its own high-water mark.
         /// </summary>
         public virtual Int64 PositionMaximumReached
-        { get { return _sectionInfo.Header.DataSize; } protected set { throw new NotSupportedException("Need to have something here in order to override in HeapSectionReaderWriter"); } }
+        { get { return _sectionInfo.Header.DataSize; } protected set { } }
 
         /// <summary>
         /// Changing the value flushes first. Zero or negative selects DefaultGranularity (1 MB).
