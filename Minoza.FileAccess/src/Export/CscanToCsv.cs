@@ -113,20 +113,20 @@ namespace Minoza.FileAccess.Export
             long scanIndexMax = posMax.Index[0];
 
             // Rows start at IndexAxisEnd with the highest context and step down by
-            // IndexAxisResolution. SetAngle receives the already decremented value: with End 10
-            // and resolution 1, the row labelled 10 is converted with angle 9.
+            // IndexAxisResolution. SetAngle receives the row's own value: with End 10 and
+            // resolution 1, the row labelled 10 is converted with angle 10.
             double currentIndexAxisValue = IndexAxisEnd;
             for (int contextId = ContextIdMax; contextId >= ContextIdMin; contextId--)
             {
                 destinationFile.Write(_converter.IndexAxisToString(currentIndexAxisValue));
                 destinationFile.Write("\t");
 
-                currentIndexAxisValue -= IndexAxisResolution;
-
                 if (IndexAxisUnit == BaseUtil.Net.Unit.UnitType.UT_Degrees)
                 {
                     SecondToDistance?.SetAngle(currentIndexAxisValue);
                 }
+
+                currentIndexAxisValue -= IndexAxisResolution;
 
                 for (Int64 scanIndex = scanIndexMin; scanIndex <= scanIndexMax; scanIndex++)
                 {
@@ -185,12 +185,12 @@ namespace Minoza.FileAccess.Export
                     destinationFile.Write(_converter.IndexAxisToString(currentIndexAxisValue));
                     destinationFile.Write("\t");
 
-                    currentIndexAxisValue -= IndexAxisResolution;
-
                     if (IndexAxisUnit == BaseUtil.Net.Unit.UnitType.UT_Degrees)
                     {
                         SecondToDistance?.SetAngle(currentIndexAxisValue);
                     }
+
+                    currentIndexAxisValue -= IndexAxisResolution;
 
                     for (long scanIndex = scanIndexMin; scanIndex <= scanIndexMax; scanIndex++)
                     {
